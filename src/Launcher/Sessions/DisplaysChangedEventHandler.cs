@@ -1,0 +1,7 @@
+namespace Daldevel.Launcher.Sessions
+{
+    /// <summary>
+    /// Carries the whole display array, not just the changed entry.
+    /// </summary>
+    public delegate void DisplaysChangedEventHandler(IDisplaySession session, SessionDisplay[] displays);
+}
