@@ -102,6 +102,10 @@ namespace Daldevel.Protocols
 	public enum CompletionCode
 	{
 		SUCCESS = 0,
+		/// <summary>
+		/// The name ProxyTunnel reports a started tunnel under.
+		/// </summary>
+		PROXY_TUNNEL_SUCCESS = SUCCESS,
 		FAIL = -1,
 		FAIL_OUT_OF_MEMORY = -2,
 		FAIL_PERMISSION_DENIED = -3,
@@ -139,6 +143,7 @@ namespace Daldevel.Protocols
 		FAIL_CERTIFICATE_UNTRUSTED = -31,
 		FAIL_NEED_PASSWORD = -32,
 		FAIL_BUFFER_TOO_SMALL = -33,
+		FAIL_BAD_USERNAME = -34,
 
 		// FTP.
 		FTP_FAIL_BAD_REPLY = -1000,

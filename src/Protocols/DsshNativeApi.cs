@@ -57,10 +57,9 @@ namespace Daldevel.Protocols
 			public static extern IntPtr InteractiveGetPrompt(IntPtr context, int index, out byte isEcho);
 
 			/// <summary>
-			/// This binding uses the same EntryPoint as InteractiveGetPrompt, so calling it runs
-			/// the native GetPrompt function with a different signature.
+			/// Adds the answer to the next prompt, in prompt order; the string is copied.
 			/// </summary>
-			[DllImport("DaldevelProtocols", EntryPoint = "SshInteractiveGetPrompt", CallingConvention = CallingConvention.Cdecl)]
+			[DllImport("DaldevelProtocols", EntryPoint = "SshInteractiveAddResponse", CallingConvention = CallingConvention.Cdecl)]
 			public static extern void InteractiveAddResponse(IntPtr context, IntPtr response);
 
 		#endregion

@@ -123,7 +123,11 @@ namespace Daldevel.Protocols
 		Copy = 8,
 		IsConnected = 9,
 		EmptyTrash = 10,
-		Command = 11
+		Command = 11,
+
+		// Names the TFTP view uses.
+		RESULT_DOWNLOAD = Download,
+		RESULT_UPLOAD = Upload
 	}
 
 	public interface IDaldevelProtocolsResultListItem

@@ -202,6 +202,8 @@ namespace Daldevel.Protocols
                 for (int n = instances.Count, i = 0; i < n; i++)
                 {
                     ScpClient r = (ScpClient)instances[i];
+                    if (r == null)
+                        continue;
                     lock (r)
                     {
                         if (r.context == context)

@@ -451,10 +451,12 @@ namespace Daldevel.Protocols
 				int count = instances.Count;
 				for (int i = 0; i < count; i++)
 				{
-					// Slot 0 and freed slots hold null, so lock(tmp) on them would throw
-					// ArgumentNullException; any caller reaching those slots gets an exception,
-					// not null.
+					// Free slots hold null and are skipped.
 					SftpClient tmp = (SftpClient)instances[i];
+					if (tmp == null)
+					{
+						continue;
+					}
 					lock (tmp)
 					{
 						if (tmp.context == context)

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
-using Daldevel.Cyclone;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -209,6 +208,10 @@ namespace Daldevel.Protocols
 				for (int index = 0, count = instances.Count; index < count; ++index)
 				{
 					var instance = (TftpClient)instances[index];
+					if (instance == null)
+					{
+						continue;
+					}
 					lock (instance)
 					{
 						if (instance.context == context)
@@ -1374,10 +1377,10 @@ namespace Daldevel.Protocols
 
 			switch(commandType)
 			{
-				// Only the GetList and PutList types collect per-item details. Every other type is
+				// Only the Download and Upload types collect per-item details. Every other type is
 				// reported as Empty, with Details left null.
-				case ResultType.GetList:
-				case ResultType.PutList:
+				case ResultType.Download:
+				case ResultType.Upload:
 					buffer = TftpNativeAPI.GetTransferBuffer(this.transfer);
 
 					{

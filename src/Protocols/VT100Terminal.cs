@@ -532,10 +532,10 @@ namespace Daldevel.Protocols
 				case 48: case 49: case 50: case 51: case 52: case 53: case 54: case 55: case 56: case 57:
 				{
 					if ((theEvent.ModifierFlags & NSEventModifierMask.NumericPadKeyMask) != 0) {
-						// The one-byte array is not pinned, so the pointer is only read during the
-						// Send call.
-						var ptr = Marshal.UnsafeAddrOfPinnedArrayElement<byte>(new byte[] { (byte)firstCharacter }, 0);
-						Send(ptr, 1, 1, isCtrl, 0, true);
+						// The one-byte array is pinned for the Send call, which reads it.
+						var handle = GCHandle.Alloc(new byte[] { (byte)firstCharacter }, GCHandleType.Pinned);
+						Send(handle.AddrOfPinnedObject(), 1, 1, isCtrl, 0, true);
+						handle.Free();
 						return;
 					}
 					break;
@@ -545,8 +545,9 @@ namespace Daldevel.Protocols
 			// Control combinations with a character below 256 go out as that one raw byte. All
 			// other keys go to NSTextView, which passes typed text back through InsertText.
 			if (isCtrl != 0 && firstCharacter < 256) {
-				var ptr = Marshal.UnsafeAddrOfPinnedArrayElement<byte>(new byte[] { (byte)firstCharacter }, 0);
-				Send(ptr, 1, 0, isCtrl, 0);
+				var handle = GCHandle.Alloc(new byte[] { (byte)firstCharacter }, GCHandleType.Pinned);
+				Send(handle.AddrOfPinnedObject(), 1, 0, isCtrl, 0);
+				handle.Free();
 			}
 			else {
 				base.KeyDown(theEvent);

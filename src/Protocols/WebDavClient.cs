@@ -230,6 +230,10 @@ namespace Daldevel.Protocols
 				for (int i = 0; i < count; i++)
 				{
 					WebDavClient c = (WebDavClient)instances[i];
+					if (c == null)
+					{
+						continue;
+					}
 					lock (c)
 					{
 						if (c.context == context)
@@ -1271,7 +1275,7 @@ namespace Daldevel.Protocols
 				}
 				if (SshServerAuthentication != null)
 				{
-					SshServerAuthenticationResponse response = this.SshServerAuthentication((SshServerAuthenticationCode)code, fingerPrint);
+					SshServerAuthenticationResponse response = this.SshServerAuthentication(this, (SshServerAuthenticationCode)code, fingerPrint);
 					this.sshFingerPrint = fingerPrint;
 					return (short)response;
 				}
@@ -1302,7 +1306,7 @@ namespace Daldevel.Protocols
 				}
 				if (SslCertificateVerify != null)
 				{
-					SslCertificateVerifyResponse response = this.SslCertificateVerify((SslCertificateVerifyCode)reason, certificate);
+					SslCertificateVerifyResponse response = this.SslCertificateVerify(this, (SslCertificateVerifyCode)reason, certificate);
 					if (response == SslCertificateVerifyResponse.SSL_CERTIFICATE_ONE_TIME)
 					{
 						sslCertificateHash = certificate.GetCertHashString();

@@ -60,7 +60,7 @@ namespace Daldevel.Launcher.MacOS
         [Action("urlDaldevelWebsite_Click:")]
         private void urlDaldevelWebsite_Click(Foundation.NSObject sender)
         {
-            System.Diagnostics.Process.Start(Daldevel_Web);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", Daldevel_Web));
         }
 
         #endregion

@@ -1,11 +1,8 @@
-using Daldevel.IdentityModel;
 using Daldevel.Launcher.Api;
 using Daldevel.Launcher.Extensions;
 using Daldevel.Launcher.Helpers;
 using Daldevel.Launcher.Misc;
-using Daldevel.Launcher.Properties;
 using Daldevel.Launcher.Sessions;
-using Daldevel.Launcher.Sources.RDM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -309,9 +306,9 @@ namespace Daldevel.Launcher.Managers
                 {
                     if (overSshSettings.PrivateKeyTypeOverSsh == PrivateKeyType.None)
                     {
-                        // The gateway password is asked for again even when one is stored,
-                        // whenever it is non-empty.
-                        if (overSshSettings.PromptForPasswordOverSsh || overSshSettings.PasswordOverSsh?.Length > 0)
+                        // The gateway password is asked for when the entry says so or none is
+                        // stored, as for the session password below.
+                        if (overSshSettings.PromptForPasswordOverSsh || overSshSettings.PasswordOverSsh == null || overSshSettings.PasswordOverSsh.Length == 0)
                         {
                             overSshSettings.PasswordOverSsh = await LauncherApp.Current.UIManager.GetCustomPasswordAsync(UIResources.FrmSSHGatewayPassword_WizardTitle);
                         }

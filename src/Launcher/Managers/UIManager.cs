@@ -1,9 +1,7 @@
-using Daldevel.Launcher.Controls;
 using Daldevel.Launcher.Misc;
 using Daldevel.Launcher.Sessions;
 using Daldevel.Launcher.Sources;
 using Daldevel.Launcher.Sources.Authentication;
-using Daldevel.Launcher.Windows;
 using System;
 using System.Security;
 using System.Threading.Tasks;

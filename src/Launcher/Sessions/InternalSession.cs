@@ -80,7 +80,7 @@ namespace Daldevel.Launcher.Sessions
 
             Result result =  ConnectCore();
 
-            State = result.Succeeded ? SessionState.Connected : SessionState.ConnectFailed;
+            State = result.Succeeded ? SessionState.Connected : SessionState.ConnectionFailed;
 
             return result;
         }
@@ -96,7 +96,7 @@ namespace Daldevel.Launcher.Sessions
 
             Result result = DisconnectCore();
 
-            State = result.Succeeded ? SessionState.Disconnected : SessionState.DisconnectFailed;
+            State = result.Succeeded ? SessionState.Disconnected : SessionState.DisconnectionFailed;
 
             return result;
         }
@@ -112,7 +112,7 @@ namespace Daldevel.Launcher.Sessions
 
             Result result = InitializeCore();
 
-            State = result.Succeeded ? SessionState.Initialized : SessionState.InitializeFailed;
+            State = result.Succeeded ? SessionState.Initialized : SessionState.InitializationFailed;
 
             return result;
         }
@@ -186,7 +186,7 @@ namespace Daldevel.Launcher.Sessions
 
             Result result = UninitializeCore();
 
-            State = result.Succeeded ? SessionState.Uninitialized : SessionState.UninitializeFailed;
+            State = result.Succeeded ? SessionState.Uninitialized : SessionState.UninitializationFailed;
 
             return result;
         }

@@ -9,8 +9,8 @@ namespace Daldevel.Launcher.Sessions
     public class SessionCursor : IDisposable
     {
         /// <summary>
-        /// Copies the native buffer into Data but also keeps that same buffer as Handle. Dispose
-        /// will free it, so it must be memory that FreeHGlobal can release.
+        /// Copies the native buffer, which is only lent for the call, into Data and a native copy
+        /// of its own that Dispose frees.
         /// </summary>
         public SessionCursor(IntPtr buffer, int length, int width, int height, int hotX, int hotY)
         {
@@ -18,7 +18,7 @@ namespace Daldevel.Launcher.Sessions
 
             Marshal.Copy(buffer, data, 0, length);
 
-            Initialize(data, buffer, width, height, hotX, hotY);
+            Initialize(data, IntPtr.Zero, width, height, hotX, hotY);
         }
         
         /// <summary>

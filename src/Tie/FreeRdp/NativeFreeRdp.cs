@@ -24,8 +24,8 @@ namespace Daldevel.Tie.FreeRdp
 		/// The wheel values are whole flag words. They are not single bits, so do not OR them with
 		/// the button bits.
 		/// </summary>
-		public const int MouseWheelDown = 0x0278;
-		public const int MouseWheelUp = 0x0388;
+		public const int MouseWheelDown = 0x0388;
+		public const int MouseWheelUp = 0x0278;
 
 		/// <summary>
 		/// A button bit is combined with MouseDown for a press and passed on its own for a release.

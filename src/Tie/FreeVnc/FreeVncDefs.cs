@@ -29,7 +29,11 @@ namespace Daldevel.Tie.FreeVnc
 	public enum FreeVncConnectionMode
 	{
 		Vnc = 1,
-		Ard = 2
+		Ard = 2,
+		/// <summary>
+		/// The name the ARD session passes its mode under.
+		/// </summary>
+		FREEVNC_DEDICATED = Ard
 	}
 
 	/// <summary>

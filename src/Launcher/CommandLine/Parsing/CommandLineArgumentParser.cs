@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Reflection;
+using System.Web;
 
 namespace Daldevel.Launcher.CommandLine.Parsing
 {

@@ -312,10 +312,11 @@ namespace Daldevel.Launcher.MacOS.Controllers
         {
             SecretString password = null;
 
-            LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
+            LauncherApp.Current.ThreadManager.InvokeOnMainThreadAsync(() =>
             {
-                // .Result waits on the password dialog task. InvokeOnMainThread must finish before
-                // the return below, or the method returns null.
+                // .Result waits on the password dialog task, which is already complete because the
+                // prompt runs inline on the main thread. Wait() below keeps the return from
+                // running before the password is set.
                 password = SecretStringUtils.FromString(SecureStringHelper.ToString(LauncherApp.Current.UIManager.GetPasswordAsync().Result));
 
                 if (password?.Length > 0)
@@ -325,7 +326,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
                     txtLogs.TextStorage.Append(dbg);
                     txtLogs.Editable = false;
                 }
-            });
+            }).Wait();
 
             return password;
         }

@@ -53,15 +53,15 @@ namespace Daldevel.Launcher.MacOS.Controllers
         [Action("Forum_Click:")]
         void Forum_Click(NSObject sender)
         {
-            // Process.Start with a URL hands it to the system's default handler, so the forum
-            // opens in the user's browser rather than inside the app.
-            Process.Start(DALDEVEL_FORUM);
+            // xdg-open hands the URL to the desktop's default handler, so the forum opens in the
+            // user's browser rather than inside the app.
+            Process.Start(new ProcessStartInfo("xdg-open", DALDEVEL_FORUM));
         }
 
         [Action("OnlineHelp_Click:")]
         void OnlineHelp_Click(NSObject sender)
         {
-            Process.Start(DALDEVEL_HELP_RDM);
+            Process.Start(new ProcessStartInfo("xdg-open", DALDEVEL_HELP_RDM));
         }
 
         [Action("SendReport_Click:")]
@@ -86,7 +86,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
         [Action("Website_Click:")]
         void Website_Click(NSObject sender)
         {
-            Process.Start(DALDEVEL_WEB);
+            Process.Start(new ProcessStartInfo("xdg-open", DALDEVEL_WEB));
         }
 
         [Action("OpenSource_Click:")]

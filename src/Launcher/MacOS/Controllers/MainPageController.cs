@@ -111,7 +111,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
                         // network call is awaited.
                         await Task.Run(async () =>
                         {
-                            await LauncherApp.Current.WebSourceManager.TryLoginAsync<BrarovanWebSource>(canUnlock: false);
+                            await LauncherApp.Current.WebSourceManager.TryLoginAsync<BrarovanWebSource>(automatic: false);
                         });
                     }
                 }

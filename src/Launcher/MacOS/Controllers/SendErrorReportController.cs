@@ -27,11 +27,9 @@ namespace Daldevel.Launcher.MacOS.Controllers
         public override void ViewDidAppear()
         {
            
-            // Subscribed on each appearance, so a window shown again would add another handler.
-            btnDisclosure.Activated += (sender, e) =>
-            {
-                scDiagnostic.Hidden = btnDisclosure.State == NSCellStateValue.Off ? true : false;
-            };
+            // Removed first, so a window shown again does not add another handler.
+            btnDisclosure.Activated -= BtnDisclosure_Activated;
+            btnDisclosure.Activated += BtnDisclosure_Activated;
             txtDiagnostic.Editable = false;
             if (SendErrorReportViewModel.DiagnosticString != null)
             {
@@ -53,6 +51,10 @@ namespace Daldevel.Launcher.MacOS.Controllers
 
         }
         #region Events
+        void BtnDisclosure_Activated(object sender, EventArgs e)
+        {
+            scDiagnostic.Hidden = btnDisclosure.State == NSCellStateValue.Off ? true : false;
+        }
         partial void Cancel_Click(Foundation.NSObject sender)
         {
             View.Window.Close();

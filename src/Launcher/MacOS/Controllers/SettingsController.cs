@@ -11,8 +11,6 @@ using System.Security;
 using Daldevel.Launcher.MacOS.ViewModels;
 using Daldevel.Launcher.MacOS.Localization;
 using System.Threading.Tasks;
-using Daldevel.Launcher.DataSources;
-using Daldevel.Launcher.Sources.Dps.ApiModels;
 using Daldevel.Launcher.Sources;
 using Daldevel.Launcher.Sources.Dps;
 
@@ -47,11 +45,15 @@ namespace Daldevel.Launcher.MacOS.Controllers {
 
         /// <summary>
         /// Handlers are attached here rather than in the constructor because the window exists only
-        /// once the view is about to appear.
+        /// once the view is about to appear; each is removed first so a second appearance does not
+        /// attach it twice.
         /// </summary>
         public override void ViewWillAppear() {
+            this.cmbTheme.SelectionChanged -= UpdateTheme;
             this.cmbTheme.SelectionChanged += UpdateTheme;
+            this.cmbLanguage.SelectionChanged -= UpdateLanguage;
             this.cmbLanguage.SelectionChanged += UpdateLanguage;
+            this.View.Window.WillClose -= Window_WillClose;
             this.View.Window.WillClose += Window_WillClose;
             this.UpdateTabShown();
             this.imgBRAROVAN.Image = this.SettingsViewModel.ProfileImage;
@@ -163,7 +165,7 @@ namespace Daldevel.Launcher.MacOS.Controllers {
             // Runs off the main thread so the sign-in flow does not block the settings window; the
             // result is not awaited here.
             Task.Run(() => {
-                return LauncherApp.Current.WebSourceManager.TryLoginAsync<BrarovanWebSource>(isSSO: false);
+                return LauncherApp.Current.WebSourceManager.TryLoginAsync<BrarovanWebSource>(automatic: false);
             });
         }
 

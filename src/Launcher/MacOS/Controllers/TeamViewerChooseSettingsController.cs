@@ -2,17 +2,13 @@ using System;
 using AppKit;
 using Foundation;
 using Daldevel.Launcher.Api;
-using Daldevel.Launcher.Dto;
 using Daldevel.Launcher.Helpers;
 using Daldevel.Launcher.MacOS.Utilities;
-using Daldevel.Launcher.MacOS.Services;
 using Daldevel.Launcher.MacOS.Managers;
 using Daldevel.Launcher.MacOS.Localization;
 using Daldevel.Launcher.MacOS.ViewModels;
-using Daldevel.Launcher.MacOS.Stores;
 using Daldevel.Launcher.MacOS.Objects;
 using System.Linq.Expressions;
-using Daldevel.Launcher.MacOS.Collections;
 
 namespace Daldevel.Launcher.MacOS.Controllers
 {

@@ -204,9 +204,9 @@ namespace Daldevel.Launcher.MacOS.Controllers
 
         public Task<LoginMethod> GetLoginMethodAsync(LoginMethod[] availableLoginMethods)
         {
-            // LoginMethod.none stands for no saved choice, and is also how the dialog reports a
+            // LoginMethod.None stands for no saved choice, and is also how the dialog reports a
             // cancel.
-            if (automatic && LauncherApp.Current.Settings.WebSourceLoginMethod != LoginMethod.none)
+            if (automatic && LauncherApp.Current.Settings.WebSourceLoginMethod != LoginMethod.None)
             {
                 return Task.FromResult(LauncherApp.Current.Settings.WebSourceLoginMethod);
             }
@@ -214,7 +214,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
             return LauncherApp.Current.ThreadManager.InvokeOnMainThread(async () =>
             {
                 var result = await loginPageController.ShowGetLoginMethodController(availableLoginMethods);
-                if (result == LoginMethod.none) { throw new CancellationException(); }
+                if (result == LoginMethod.None) { throw new CancellationException(); }
                 else { return result; }
             });
         }

@@ -1,4 +1,3 @@
-using Daldevel.Launcher.MacOS.Enums;
 using Daldevel.Launcher.MacOS.ViewModels;
 using Daldevel.Launcher.MacOS.Views;
 using AppKit;

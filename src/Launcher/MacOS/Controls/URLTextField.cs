@@ -48,7 +48,7 @@ namespace Daldevel.Launcher.MacOS.Controls
         public void OnClickUrl()
         {
             if (url != null)
-                Process.Start(url);
+                Process.Start(new ProcessStartInfo("xdg-open", url));
         }
         
         void UpdateColor(NSColor newColor)
@@ -67,9 +67,9 @@ namespace Daldevel.Launcher.MacOS.Controls
 
         public override void MouseDown(NSEvent theEvent)
         {
-            // Process.Start hands the URL to the system to open.
+            // xdg-open hands the URL to the desktop to open.
             if (url != null)
-                Process.Start(url);
+                Process.Start(new ProcessStartInfo("xdg-open", url));
             base.MouseDown(theEvent);
         }
 

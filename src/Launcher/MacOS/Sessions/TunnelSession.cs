@@ -3,6 +3,7 @@ using System.Threading;
 using AppKit;
 using Daldevel.Launcher.Api;
 using Daldevel.Launcher.Misc;
+using Daldevel.Launcher.MacOS.Controllers;
 using Daldevel.Launcher.MacOS.Views;
 using Daldevel.Launcher.Sessions;
 using Daldevel.Protocols;

@@ -300,7 +300,7 @@ namespace Daldevel.Launcher.MacOS.Views
                         NSApplication.SharedApplication.RunModalForWindow (modalWindowController.Window);
 
                         if (viewController.Result == DialogResult.Yes) {
-                            NSUrlProtectionSpace space = new NSUrlProtectionSpace (webView.Url.Host, webView.Url.Port, webView.Url.Scheme, challenge.ProtectionSpace.Realm, challenge.ProtectionSpace.AuthenticationMethod);
+                            NSUrlProtectionSpace space = new NSUrlProtectionSpace (webView.Url.Host, webView.Url.Port?.Int32Value ?? 0, webView.Url.Scheme, challenge.ProtectionSpace.Realm, challenge.ProtectionSpace.AuthenticationMethod);
                             NSUrlCredential credential = new NSUrlCredential (viewController.Username, viewController.Password, NSUrlCredentialPersistence.ForSession);
 
                             NSUrlCredentialStorage.SharedCredentialStorage.SetCredential (credential, space);

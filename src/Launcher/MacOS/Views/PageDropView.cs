@@ -130,7 +130,7 @@ namespace Daldevel.Launcher.MacOS.Views
 			window.Window.AccessibilityFrame = new CGRect(newWindowPosition, currentSessionTab.Superview.Superview.Frame.Size);
 			((currentSessionTab).Superview as SessionTabs).RemoveDraggedTab();
 			window.Window.OrderFront(window.Window);
-			((window.ContentViewController as DockPageController).InitializeWithDraggedTab(currentSessionTab));
+			(window.ContentViewController as DockPageController).InitializeWithDraggedTab(currentSessionTab);
 		}
 
 		private bool SearchDragOverView(CGPoint mousePos, CustomSplitView currentCustomSplitView, NSWindow currentWindow)

@@ -199,7 +199,7 @@ namespace Daldevel.Launcher.Sessions.FreeArd
             NativeFreeVnc.SetQualityMode(context, (uint)Settings.Quality);
             NativeFreeVnc.SetPreferredEncoding(context, (uint)Settings.Encoding);
             NativeFreeVnc.SetSessionSelectRequestType(context, (uint)Settings.SessionRequestType);
-            NativeFreeVnc.SetConnectionMode(context, (int)FreeVncConnectionMode.FREEVNC_DEDICATED);
+            NativeFreeVnc.SetConnectionMode(context, (int)FreeVncConnectionMode.Ard);
             NativeFreeVnc.SetOnDisplayInfo(context, displayInfo2Callback);
             NativeFreeVnc.SetOnRegionUpdated(context, regionUpdatedCallback);
             NativeFreeVnc.SetOnServerClipboard(context, serverClipboardCallback);
@@ -342,7 +342,8 @@ namespace Daldevel.Launcher.Sessions.FreeArd
 
                             if (eventArgs.CloseSession)
                             {
-                                Close();
+                                // Close waits for this thread to finish, so it runs on another task.
+                                System.Threading.Tasks.Task.Run(() => Close());
                                 break;
                             }
                             else

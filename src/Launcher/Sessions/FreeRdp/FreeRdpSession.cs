@@ -464,13 +464,16 @@ namespace Daldevel.Launcher.Sessions.FreeRdp
 
             NativeFreeRdp.SetSecurityInfo(context, Settings.EnableTLS, Settings.EnableNetworkLevelAuthentication);
 
-            NativeFreeRdp.SetPerformanceFlags(context, Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.ShowWallpaper),
+            // The native arguments are disableWallpaper, allowFontSmoothing,
+            // allowDesktopComposition, bitmapCacheEnabled, disableFullWindowDrag,
+            // disableMenuAnims and disableThemes.
+            NativeFreeRdp.SetPerformanceFlags(context, !Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.ShowWallpaper),
                 Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.EnableFontSmoothing),
                 Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.EnableDesktopComposition),
-                Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.MenuAnimations),
-                Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.WindowDrag),
-                Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.WindowAnimations),
-                Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.Themes)
+                true,
+                !Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.WindowDrag),
+                !Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.MenuAnimations),
+                !Settings.PerformanceFlags.HasFlag(RdpPerformanceFlags.Themes)
                 );
 
             if (!string.IsNullOrEmpty(Settings.PreConnectionBlob))

@@ -374,7 +374,8 @@ namespace Daldevel.Launcher.Sessions.FreeVnc
                         }
                         else
                         {
-                            this.Close();
+                            // Close waits for this thread to finish, so it runs on another task.
+                            System.Threading.Tasks.Task.Run(() => this.Close());
                             break;
                         }
                     }

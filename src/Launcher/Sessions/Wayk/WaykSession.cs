@@ -44,7 +44,7 @@ namespace Daldevel.Launcher.Sessions.Wayk
         /// Reads the peer's capabilities only once Connected, so the sharee is not queried before
         /// the handshake finishes.
         /// </summary>
-        public bool IsAppleSession => this.State == SessionState.Connected && this.sharee.Capabilities.GetSystemRemoteCapset().osInfo.osType == NowOsType.Mac;
+        public bool IsAppleSession => this.IsConnected && this.sharee.Capabilities.GetSystemRemoteCapset().osInfo.osType == NowOsType.Mac;
 
         #endregion
 

@@ -20,7 +20,7 @@ namespace Daldevel.Launcher.Sources.Common
     /// </summary>
     public class RestClient
     {
-        private const string Accept = "Accept-application/json";
+        private const string Accept = "application/json";
         private const string Content = "text/json";
         private const string GET = "GET";
         private const string DELETE = "DELETE";

@@ -3,6 +3,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Threading.Tasks;
+using Daldevel.Launcher.Api;
 using Daldevel.Launcher.Api.Helpers;
 using Daldevel.Launcher.Sources.Common;
 using Daldevel.Launcher.Sources.Common.Entities;

@@ -216,7 +216,7 @@ namespace Daldevel.Launcher.Sources.Dps
 
             switch (loginResult.Result)
             {
-                case SaveResult.Failed:
+                case SaveResult.Error:
                     // Only these three results lead to a second-factor prompt; any other failure
                     // falls through to the exception below.
                     if (loginResult.Data.Result == ServerLoginResult.TwoFactorIsRequired ||
@@ -246,11 +246,11 @@ namespace Daldevel.Launcher.Sources.Dps
         {
             switch (loginEntity.TwoFactorEntity.TwoFactorAuthenticationType)
             {
-                case TwoFactorAuthenticationType.Google:
+                case TwoFactorAuthenticationType.GoogleAuthenticator:
                     return GoogleAuthenticatorLoginAsync(handler, loginParameters, password);
                 case TwoFactorAuthenticationType.Yubikey:
                     return YubikeyLoginAsync(handler, loginParameters, password);
-                case TwoFactorAuthenticationType.SMS:
+                case TwoFactorAuthenticationType.Sms:
                     return SmsLoginAsync(handler, loginParameters, password);
                 case TwoFactorAuthenticationType.Email:
                     return EmailLoginAsync(handler, loginParameters, password);
@@ -400,9 +400,8 @@ namespace Daldevel.Launcher.Sources.Dps
 
         public Task LogSessionClosedAsync(Guid logID, int activeTime)
         {
-            // Returns null instead of a task when not connected, so awaiting the result then
-            // throws.
-            return webClient?.UpdateLogEntryEndAsync(logID, activeTime);
+            // When not connected there is nothing to tell; the task is then already complete.
+            return webClient?.UpdateLogEntryEndAsync(logID, activeTime) ?? Task.CompletedTask;
         }
     }
 }

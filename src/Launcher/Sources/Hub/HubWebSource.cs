@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Threading.Tasks;
 using Daldevel.Launcher.Api;
+using Daldevel.Launcher.Api.Helpers;
 using Daldevel.Launcher.Misc;
 using Daldevel.Launcher.Sources.Authentication;
 using Daldevel.Launcher.Sources.Common;

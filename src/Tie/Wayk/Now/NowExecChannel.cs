@@ -13,7 +13,7 @@ namespace Daldevel.Tie.Wayk.Now
 		{}
 		public override void Start()
 		{
-			NativeNow.NowExecChannel_Stop(this);
+			NativeNow.NowExecChannel_Start(this);
 		}
 		public override void Stop()
 		{

@@ -1,6 +1,7 @@
 using AppKit;
 using Daldevel.Launcher.Api;
 using Daldevel.Launcher.Misc;
+using Daldevel.Launcher.MacOS.Controllers;
 using Daldevel.Launcher.MacOS.Views;
 using Daldevel.Launcher.Sessions;
 using Daldevel.Protocols;

@@ -6,7 +6,6 @@ using Client;
 using Daldevel.Launcher.MacOS.Controllers;
 using Daldevel.Launcher.MacOS.Localization;
 using Daldevel.Launcher.MacOS.Objects;
-using Daldevel.Launcher.MacOS.UI;
 using Daldevel.Protocols;
 using Foundation;
 using Transfer = Client.TransferView.Transfer;
@@ -155,8 +154,8 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
                 {
                     switch (transfer.DaldevelProtocolsCommandType)
                     {
-                        case ResultType.RESULT_UPLOAD:
-                        case ResultType.RESULT_DOWNLOAD:
+                        case ResultType.Upload:
+                        case ResultType.Download:
                             var t = trTransfers.Transfers.FirstOrDefault(x => x.ID == transfer.Id);
                             if (t != null)
                             {

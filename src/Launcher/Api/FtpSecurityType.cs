@@ -1,0 +1,9 @@
+namespace Daldevel.Launcher.Api
+{
+    public enum FtpSecurityType
+    {
+        None,
+        Explicit,
+        Implicit
+    }
+}

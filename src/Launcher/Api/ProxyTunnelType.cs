@@ -1,0 +1,10 @@
+namespace Daldevel.Launcher.Api
+{
+    public enum ProxyTunnelType
+    {
+        HTTP,
+        Socks4,
+        Socks4A,
+        Socks5
+    }
+}

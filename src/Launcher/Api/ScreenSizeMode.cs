@@ -1,0 +1,9 @@
+namespace Daldevel.Launcher.Api
+{
+    public enum ScreenSizeMode
+    {
+        Window,
+        FullScreen,
+        SmartSizing
+    }
+}

@@ -1,0 +1,10 @@
+namespace Daldevel.Launcher.Api
+{
+    public enum WaykAuthType
+    {
+        Srp,
+        Srd,
+        Sspi,
+        License
+    }
+}

@@ -1,0 +1,8 @@
+namespace Daldevel.Launcher.Api
+{
+    public enum WebBrowserAuthenticationMode
+    {
+        Form,
+        Basic
+    }
+}

@@ -1,0 +1,115 @@
+// Stand-in servers for the launcher's runs and tests: starts the vendor's web site (https://vendor.example,
+// see VendorSite) behind a local HTTP proxy (see VendorProxy) that terminates TLS for vendor.example with a
+// certificate made at start (see VendorCertificate). A later password server part adds its routes beside it.
+using System.Net;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
+
+namespace Daldevel.Stubs.Servers;
+
+public sealed class ServerOptions
+{
+    public int ProxyPort { get; set; }
+    public string? CertOut { get; set; }
+    public string? ReportsDirectory { get; set; }
+    public string? LatestVersion { get; set; }
+    public string? ReadyFile { get; set; }
+    public bool ExitOnStdinClose { get; set; }
+    public string DataDirectory { get; set; } = Path.Combine(AppContext.BaseDirectory, "data");
+
+    public static ServerOptions Parse(string[] args)
+    {
+        var o = new ServerOptions();
+        for (int i = 0; i < args.Length; i++)
+        {
+            string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException($"{args[i]} needs a value");
+            switch (args[i])
+            {
+                case "--proxy-port": o.ProxyPort = int.Parse(Next()); break;
+                case "--cert-out": o.CertOut = Next(); break;
+                case "--reports": o.ReportsDirectory = Next(); break;
+                case "--latest-version": o.LatestVersion = Next(); break;
+                case "--ready-file": o.ReadyFile = Next(); break;
+                case "--data": o.DataDirectory = Next(); break;
+                case "--exit-on-stdin-close": o.ExitOnStdinClose = true; break;
+                default: throw new ArgumentException($"unknown option {args[i]}");
+            }
+        }
+        if (o.CertOut == null)
+            throw new ArgumentException("--cert-out FILE is required");
+        return o;
+    }
+}
+
+public static class Program
+{
+    public const string Usage = "usage: Servers --proxy-port N --cert-out FILE [--reports DIR] [--latest-version V] " +
+                                "[--ready-file FILE] [--data DIR] [--exit-on-stdin-close]";
+
+    public static async Task<int> Main(string[] args)
+    {
+        ServerOptions options;
+        try
+        {
+            options = ServerOptions.Parse(args);
+        }
+        catch (Exception e) when (e is ArgumentException or FormatException)
+        {
+            Console.Error.WriteLine(e.Message);
+            Console.Error.WriteLine(Usage);
+            return 2;
+        }
+
+        var certificate = VendorCertificate.Create(options.CertOut!);
+
+        var builder = WebApplication.CreateSlimBuilder();
+        builder.Logging.SetMinimumLevel(LogLevel.Warning);
+        builder.Services.AddSingleton(options);
+        builder.WebHost.ConfigureKestrel(k =>
+        {
+            // Two inner endpoints on loopback, reached only through the proxy: TLS for CONNECT tunnels
+            // (https://vendor.example) and plain HTTP for http://vendor.example requests.
+            k.Listen(IPAddress.Loopback, 0, l => l.UseHttps(certificate));
+            k.Listen(IPAddress.Loopback, 0);
+        });
+
+        var app = builder.Build();
+        VendorSite.Map(app, options);
+        // The password server's /api part is mapped here later.
+
+        await app.StartAsync();
+
+        var addresses = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses;
+        var httpsInner = new Uri(addresses.First(a => a.StartsWith("https:")));
+        var httpInner = new Uri(addresses.First(a => a.StartsWith("http:")));
+
+        var proxy = new VendorProxy(options.ProxyPort, httpsInner.Port, httpInner.Port);
+        proxy.Start();
+
+        string ready = $"ready proxy=127.0.0.1:{proxy.Port}";
+        Console.WriteLine(ready);
+        if (options.ReadyFile != null)
+            File.WriteAllText(options.ReadyFile, ready + "\n");
+
+        var lifetime = app.Services.GetRequiredService<IHostApplicationLifetime>();
+        if (options.ExitOnStdinClose)
+        {
+            new Thread(() =>
+            {
+                using var stdin = Console.OpenStandardInput();
+                var buffer = new byte[256];
+                while (stdin.Read(buffer, 0, buffer.Length) > 0) { }
+                lifetime.StopApplication();
+            }) { IsBackground = true }.Start();
+        }
+
+        await app.WaitForShutdownAsync();
+        proxy.Stop();
+        return 0;
+    }
+}

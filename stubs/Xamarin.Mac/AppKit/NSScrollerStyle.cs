@@ -1,0 +1,9 @@
+// Stand-in for AppKit's NSScrollerStyle: the style of scroll bars.
+namespace AppKit
+{
+	public enum NSScrollerStyle : long
+	{
+		Legacy = 0,
+		Overlay = 1,
+	}
+}

@@ -1,0 +1,360 @@
+// Stand-in machinery (not an AppKit type): what a binding name means on each kind of control (which property holds
+// "value", "selectedIndex", "content"...), and how the text screen names a control's kind and value.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Foundation;
+
+namespace StandIn
+{
+	internal static class Controls
+	{
+		/// <summary>True when the object's class is, or derives from, the framework class of that name.</summary>
+		public static bool IsA(object obj, string className)
+		{
+			for (var t = obj?.GetType(); t != null; t = t.BaseType)
+				if (t.Name == className && t.Assembly == typeof(Controls).Assembly)
+					return true;
+			return false;
+		}
+
+		static string Pascal(string name) => string.IsNullOrEmpty(name) ? name : char.ToUpperInvariant(name[0]) + name.Substring(1);
+
+		static object Get(object obj, params string[] properties)
+		{
+			foreach (var p in properties)
+				if (Reflect.TryGet(obj, p, out var value))
+					return value;
+			return null;
+		}
+
+		static bool Set(object obj, object value, params string[] properties)
+		{
+			foreach (var p in properties)
+				if (Reflect.TrySet(obj, p, value))
+					return true;
+			return false;
+		}
+
+		public static bool IsCheckbox(object control)
+		{
+			var cell = control as AppKit.NSButtonCell ?? (control as AppKit.NSButton)?.Cell;
+			return cell != null && !(control is AppKit.NSPopUpButton) && cell.ButtonType is AppKit.NSButtonType.Switch or AppKit.NSButtonType.Radio or AppKit.NSButtonType.PushOnPushOff or AppKit.NSButtonType.Toggle or AppKit.NSButtonType.OnOff;
+		}
+
+		static bool IsOn(object control) => Get(control, "State")?.ToString() == "On";
+
+		/// <summary>Sets what a binding of that name shows on the control.</summary>
+		public static void SetBindingValue(NSObject control, string binding, NSObject value)
+		{
+			switch (binding) {
+			case "value":
+				if (IsCheckbox(control) || IsA(control, "NSButton") && value is NSNumber) {
+					Reflect.TryConvert(value, typeof(bool), out var on);
+					Set(control, (bool)on ? "On" : "Off", "State");
+				} else if (IsA(control, "NSImageView"))
+					Set(control, value, "Image");
+				else if (IsA(control, "NSTextView"))
+					Set(control, Reflect.Text(value), "Value");
+				else if (IsA(control, "NSDatePicker"))
+					Set(control, value, "DateValue");
+				else if (IsA(control, "NSProgressIndicator") || IsA(control, "NSSlider") || IsA(control, "NSLevelIndicator") || IsA(control, "NSStepper"))
+					Set(control, value, "DoubleValue");
+				else if (IsA(control, "NSTableCellView"))
+					Set(control, value, "ObjectValue");
+				else if (!Set(control, Reflect.Text(value), "StringValue"))
+					Set(control, value, "ObjectValue", "Value");
+				break;
+			case "selectedIndex":
+				if (!Reflect.TryConvert(value, typeof(long), out var index))
+					break;
+				if (!Reflect.TryCall(control, "SelectItem", out _, (nint)(long)index))
+					Set(control, value, "SelectedIndex", "IndexOfSelectedItem", "SelectedSegment");
+				break;
+			case "selectedValue":
+				if (IsA(control, "NSPopUpButton")) {
+					if (!Reflect.TryCall(control, "SelectItem", out _, Reflect.Text(value)))
+						Reflect.TryCall(control, "SelectItemWithTitle", out _, Reflect.Text(value));
+				} else if (IsA(control, "NSComboBox"))
+					Set(control, Reflect.Text(value), "StringValue");
+				else
+					Set(control, value, "SelectedValue");
+				break;
+			case "selectedObject":
+				if (!Set(control, value, "SelectedObject", "SelectedValue") && IsA(control, "NSComboBox"))
+					Set(control, Reflect.Text(value), "StringValue");
+				break;
+			case "content":
+			case "contentArray":
+			case "contentValues":
+			case "contentObjects":
+			case "contentSet":
+				SetContent(control, binding, value);
+				break;
+			default:
+				Set(control, value, Pascal(binding));
+				break;
+			}
+		}
+
+		static void SetContent(NSObject control, string binding, NSObject value)
+		{
+			var items = value is IEnumerable<NSObject> list ? list.ToArray() : value == null ? Array.Empty<NSObject>() : new[] { value };
+			if (IsA(control, "NSComboBox") || IsA(control, "NSPopUpButton")) {
+				if (binding == "contentObjects" && (Kvc.BindingOf(control, "contentValues") != null))
+					return;
+				if (Set(control, NSArray.FromNSObjects(items), "Content"))
+					return;
+				if (IsA(control, "NSComboBox")) {
+					Reflect.TryCall(control, "RemoveAll", out _);
+					Reflect.TryCall(control, "Add", out _, (object)items);
+				} else {
+					Reflect.TryCall(control, "RemoveAllItems", out _);
+					Reflect.TryCall(control, "AddItems", out _, (object)items.Select(i => Reflect.Text(i)).ToArray());
+				}
+				return;
+			}
+			if (!Set(control, value, "Content", Pascal(binding)))
+				Set(control, NSArray.FromNSObjects(items), "Content");
+		}
+
+		/// <summary>The control's current value for a binding name (what goes back to the model).</summary>
+		public static NSObject GetBindingValue(NSObject control, string binding)
+		{
+			switch (binding) {
+			case "value":
+				if (IsCheckbox(control))
+					return new NSNumber(IsOn(control));
+				if (IsA(control, "NSImageView"))
+					return Reflect.Wrap(Get(control, "Image"));
+				if (IsA(control, "NSTextView"))
+					return Reflect.Wrap(Get(control, "Value"));
+				if (IsA(control, "NSDatePicker"))
+					return Reflect.Wrap(Get(control, "DateValue"));
+				if (IsA(control, "NSProgressIndicator") || IsA(control, "NSSlider") || IsA(control, "NSLevelIndicator") || IsA(control, "NSStepper"))
+					return Reflect.Wrap(Get(control, "DoubleValue"));
+				if (IsA(control, "NSTableCellView"))
+					return Reflect.Wrap(Get(control, "ObjectValue"));
+				return Reflect.Wrap(Get(control, "StringValue", "ObjectValue", "Value"));
+			case "selectedIndex":
+				return Reflect.Wrap(Get(control, "SelectedIndex", "IndexOfSelectedItem", "SelectedSegment"));
+			case "selectedValue":
+				if (IsA(control, "NSPopUpButton"))
+					return Reflect.Wrap(Get(control, "TitleOfSelectedItem"));
+				if (IsA(control, "NSComboBox")) {
+					var selected = Get(control, "SelectedValue");
+					return selected != null ? new NSString(Reflect.Text(selected)) : Reflect.Wrap(Get(control, "StringValue"));
+				}
+				return Reflect.Wrap(Get(control, "SelectedValue"));
+			case "selectedObject":
+				return Reflect.Wrap(Get(control, "SelectedObject", "SelectedValue"));
+			case "content":
+			case "contentArray":
+			case "contentValues":
+			case "contentObjects":
+				return Reflect.Wrap(Get(control, "Content", Pascal(binding)));
+			default:
+				return Reflect.Wrap(Get(control, Pascal(binding)));
+			}
+		}
+
+		// Text screen
+
+		/// <summary>The kind word and the value text the text screen prints for an outlet.</summary>
+		public static (string kind, string value) Describe(object obj)
+		{
+			string kind, value = string.Empty;
+			if (obj == null)
+				return ("none", string.Empty);
+			if (IsA(obj, "NSSecureTextField")) {
+				kind = "secure";
+				value = new string('*', Reflect.Text(Get(obj, "StringValue")).Length);
+			} else if (IsA(obj, "NSSearchField")) {
+				kind = "search";
+				value = Quote(Get(obj, "StringValue"));
+			} else if (IsA(obj, "NSComboBox")) {
+				kind = "combo";
+				value = Quote(Get(obj, "StringValue")) + " " + List(Items(obj));
+			} else if (IsA(obj, "NSPopUpButton")) {
+				kind = "popup";
+				value = Quote(Get(obj, "TitleOfSelectedItem")) + " " + List(Items(obj));
+			} else if (IsA(obj, "NSTextField")) {
+				kind = Get(obj, "Editable") is bool editable && editable ? "text" : "label";
+				value = Quote(Get(obj, "StringValue"));
+			} else if (IsA(obj, "NSButton") || IsA(obj, "NSButtonCell")) {
+				if (IsCheckbox(obj)) {
+					kind = "checkbox";
+					value = Quote(Get(obj, "Title")) + " " + (IsOn(obj) ? "on" : "off");
+				} else {
+					kind = "button";
+					value = Quote(Get(obj, "Title"));
+				}
+			} else if (IsA(obj, "NSTextView")) {
+				kind = "textview";
+				value = Quote(Get(obj, "Value"));
+			} else if (IsA(obj, "NSImageView")) {
+				kind = "image";
+				value = Get(obj, "Image") == null ? "(none)" : "(set)";
+			} else if (IsA(obj, "NSOutlineView") || IsA(obj, "NSTableView")) {
+				kind = IsA(obj, "NSOutlineView") ? "outline" : "table";
+				var rows = Rows(obj);
+				var selected = Get(obj, "SelectedRow");
+				if (rows.Count > 12)
+					rows = rows.Take(12).Concat(new[] { "..." }).ToList();
+				value = rows.Count + " rows, selected " + Reflect.Text(selected ?? -1) + (rows.Count > 0 ? " " + List(rows) : string.Empty);
+			} else if (IsA(obj, "NSTabView")) {
+				kind = "tabs";
+				var selected = Get(obj, "Selected");
+				value = Quote(selected == null ? null : Get(selected, "Label")) + " " + List(Items(obj));
+			} else if (IsA(obj, "NSDatePicker")) {
+				kind = "date";
+				value = Reflect.Text(Get(obj, "DateValue"));
+			} else if (IsA(obj, "NSMenu")) {
+				kind = "menu";
+				value = List(Items(obj));
+			} else if (IsA(obj, "NSMenuItem")) {
+				kind = "menu item";
+				value = Quote(Get(obj, "Title"));
+			} else if (IsA(obj, "NSToolbarItem")) {
+				kind = "toolbar item";
+				value = Quote(Get(obj, "Label"));
+			} else if (IsA(obj, "NSToolbar")) {
+				kind = "toolbar";
+				value = Get(obj, "Visible") is bool visible && !visible ? "(hidden)" : string.Empty;
+			} else if (IsA(obj, "NSArrayController") || IsA(obj, "NSTreeController")) {
+				kind = "controller";
+				var content = Get(obj, "ArrangedObjects", "Content");
+				value = (content is IEnumerable e && !(content is string) ? e.Cast<object>().Count() : content == null ? 0 : 1) + " objects";
+			} else if (IsA(obj, "WKWebView")) {
+				kind = "web";
+				value = Reflect.Text(Get(obj, "Url"));
+			} else if (IsA(obj, "NSProgressIndicator")) {
+				kind = "progress";
+				value = Reflect.Text(Get(obj, "DoubleValue"));
+			} else if (IsA(obj, "NSBox")) {
+				kind = "box";
+				value = Quote(Get(obj, "Title"));
+			} else if (IsA(obj, "NSTabViewItem")) {
+				kind = "tab";
+				value = Quote(Get(obj, "Label"));
+			} else if (IsA(obj, "NSScrollView")) {
+				kind = "scroll";
+				var document = Get(obj, "DocumentView");
+				if (document != null && (IsA(document, "NSTextView") || IsA(document, "NSTableView")))
+					return Describe(document);
+				value = document?.GetType().Name ?? string.Empty;
+			} else if (IsA(obj, "NSView")) {
+				kind = "view";
+				value = obj.GetType().Name;
+			} else if (IsA(obj, "NSViewController") || IsA(obj, "NSWindowController")) {
+				kind = "controller";
+				value = obj.GetType().Name;
+			} else {
+				kind = "object";
+				value = obj.GetType().Name;
+			}
+			if (Get(obj, "Enabled") is bool enabled && !enabled)
+				value += " (disabled)";
+			if (Get(obj, "Hidden") is bool hidden && hidden)
+				value += " (hidden)";
+			return (kind, value.TrimEnd());
+		}
+
+		static string Quote(object value)
+		{
+			var text = Reflect.Text(value).Replace("\\", "\\\\").Replace("\n", "\\n").Replace("\r", "\\r").Replace("\"", "\\\"");
+			if (text.Length > 200)
+				text = text.Substring(0, 200) + "...";
+			return "\"" + text + "\"";
+		}
+
+		static string List(IList<string> items)
+		{
+			const int max = 12;
+			if (items.Count == 0)
+				return string.Empty;
+			var shown = items.Take(max).Select(i => i.Replace(",", "\\,"));
+			return "[" + string.Join(", ", shown) + (items.Count > max ? ", ... (" + items.Count + ")" : string.Empty) + "]";
+		}
+
+		/// <summary>The item texts of a combo box, popup, menu or tab view.</summary>
+		public static IList<string> Items(object obj)
+		{
+			var result = new List<string>();
+			if (IsA(obj, "NSComboBox")) {
+				var values = Get(obj, "Values", "ObjectValues");
+				if (values is IEnumerable e)
+					foreach (var v in e)
+						result.Add(Reflect.Text(v));
+				else if (Get(obj, "Count") is object count && Reflect.TryConvert(count, typeof(long), out var n))
+					for (long i = 0; i < (long)n; i++)
+						if (Reflect.TryCall(obj, "GetItemObject", out var item, (nint)i))
+							result.Add(Reflect.Text(item));
+			} else if (IsA(obj, "NSPopUpButton")) {
+				if (Get(obj, "ItemTitles") is IEnumerable titles)
+					foreach (var t in titles)
+						result.Add(Reflect.Text(t));
+			} else if (IsA(obj, "NSMenu")) {
+				if (Get(obj, "Items") is IEnumerable items)
+					foreach (var i in items)
+						if (!(Get(i, "IsSeparatorItem") is bool sep && sep))
+							result.Add(Reflect.Text(Get(i, "Title")));
+			} else if (IsA(obj, "NSTabView")) {
+				if (Get(obj, "Items") is IEnumerable items)
+					foreach (var i in items)
+						result.Add(Reflect.Text(Get(i, "Label")));
+			}
+			return result;
+		}
+
+		/// <summary>The text of each row of a table or outline view: the data source's values of each column, else the row's
+		/// object (an outline view's item, or the bound content's object).</summary>
+		public static IList<string> Rows(object obj)
+		{
+			var result = new List<string>();
+			if (!(obj is AppKit.NSTableView table))
+				return result;
+			long count = table.RowCount;
+			var columns = table.TableColumns();
+			for (long row = 0; row < count && row < 500; row++) {
+				var parts = new List<string>();
+				foreach (var column in columns) {
+					string cellText = null;
+					// A column bound to "arrangedObjects.key" of an array controller shows the row's key.
+					var binding = Kvc.BindingOf(column, "value");
+					if (binding != null && Kvc.ValueForKeyPath(binding.Value.model, binding.Value.keyPath) is NSArray values && (long)values.Count > row)
+						cellText = Reflect.Text(values[(nint)row]);
+					if (cellText == null && !(table is AppKit.NSOutlineView) && table.DataSource != null) {
+						try {
+							var v = table.DataSource.GetObjectValue(table, column, (nint)row);
+							if (v != null)
+								cellText = Reflect.Text(v);
+						} catch (Exception) {
+						}
+					}
+					if (cellText == null) {
+						AppKit.NSView view = null;
+						try {
+							view = table.GetView(Array.IndexOf(columns, column), (nint)row, true);
+						} catch (Exception) {
+						}
+						var field = view as AppKit.NSTextField ?? (view as AppKit.NSTableCellView)?.TextField;
+						cellText = field?.StringValue;
+					}
+					if (!string.IsNullOrEmpty(cellText))
+						parts.Add(cellText);
+				}
+				string text = string.Join(" | ", parts);
+				if (string.IsNullOrEmpty(text)) {
+					var item = table.RowObject((nint)row);
+					var represented = item is AppKit.NSTreeNode node ? node.RepresentedObject : item;
+					text = Reflect.Text(represented);
+				}
+				result.Add(text ?? string.Empty);
+			}
+			return result;
+		}
+	}
+}

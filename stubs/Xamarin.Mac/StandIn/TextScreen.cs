@@ -1,0 +1,745 @@
+// Stand-in machinery (not an AppKit type): the text screen. With no pixels, windows show as text on standard output
+// (title, class, then one line per named control: outlet name, kind, value) when they are shown or closed, when a modal
+// session starts or an alert or file panel runs; a person's actions come as command lines on standard input:
+//   windows | show [n] | set <name> <text> | type <text> | click <name> | choose <name> <item> | menu <selector> | close | quit
+// Tests drive the same commands in-process through Execute.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using AppKit;
+using Foundation;
+using ObjCRuntime;
+
+namespace StandIn
+{
+	public static class TextScreen
+	{
+		static readonly object gate = new object();
+		static StringBuilder capture;
+		static Thread reader;
+
+		/// <summary>Where the screen is printed (standard output unless a test sets another writer).</summary>
+		public static TextWriter Out { get; set; } = Console.Out;
+
+		/// <summary>Raised for every line printed (from the thread that printed it).</summary>
+		public static event Action<string> LinePrinted;
+
+		/// <summary>Any line for the screen.</summary>
+		public static void Print(string line)
+		{
+			Action<string> handlers;
+			lock (gate) {
+				try {
+					Out?.WriteLine(line);
+					Out?.Flush();
+				} catch (ObjectDisposedException) {
+				} catch (IOException) {
+				}
+				capture?.AppendLine(line);
+				handlers = LinePrinted;
+			}
+			handlers?.Invoke(line);
+		}
+
+		public static void WindowShown(NSWindow window) => PrintWindow(window, ModalSession.Of(window) != null ? "modal" : "window");
+
+		public static void WindowClosed(NSWindow window) => Print("[closed] \"" + window?.Title + "\" " + window?.GetType().Name);
+
+		public static void ModalStarted(NSWindow window) => PrintWindow(window, "modal");
+
+		// Output
+
+		static void PrintWindow(NSWindow window, string tag)
+		{
+			if (window == null)
+				return;
+			var owners = Owners(window).Select(o => o.GetType().Name).Distinct().ToList();
+			Print("[" + tag + "] \"" + window.Title + "\" " + window.GetType().Name + (owners.Count > 0 ? " (" + string.Join(", ", owners) + ")" : string.Empty));
+			PrintNamed(Named(window));
+		}
+
+		static void PrintNamed(IEnumerable<(string name, object obj)> named)
+		{
+			var list = named.ToList();
+			int width = list.Count == 0 ? 0 : Math.Min(24, list.Max(n => n.name.Length));
+			foreach (var (name, obj) in list) {
+				var (kind, value) = Controls.Describe(obj);
+				Print("  " + name.PadRight(width) + "  " + kind + (value.Length > 0 ? " " + value : string.Empty));
+			}
+		}
+
+		/// <summary>An alert began (RunModal or as a sheet): its texts, accessory controls and numbered buttons.</summary>
+		internal static void AlertStarted(NSAlert alert)
+		{
+			Print("[alert] \"" + alert.MessageText + "\" " + alert.GetType().Name + " (" + alert.AlertStyle.ToString().ToLowerInvariant() + ")");
+			if (!string.IsNullOrEmpty(alert.InformativeText))
+				foreach (var line in alert.InformativeText.Replace("\r", string.Empty).Split('\n'))
+					Print("  | " + line);
+			PrintNamed(AlertNamed(alert).Where(n => !(n.obj is string)));
+		}
+
+		/// <summary>A file panel began: the folder or typed path, the name field (save), the file types and the buttons.</summary>
+		internal static void PanelStarted(NSSavePanel panel)
+		{
+			Print("[panel] \"" + panel.Title + "\" " + panel.GetType().Name + " (" + panel.Kind + ")" + (string.IsNullOrEmpty(panel.Message) ? string.Empty : " " + panel.Message));
+			Print("  path  " + "\"" + (panel.TypedPath ?? panel.StartFolder) + "\"");
+			if (!(panel is NSOpenPanel))
+				Print("  name  \"" + panel.NameFieldStringValue + "\"");
+			else {
+				var open = (NSOpenPanel)panel;
+				Print("  choose " + (open.CanChooseFiles ? "files" : string.Empty) + (open.CanChooseFiles && open.CanChooseDirectories ? " or " : string.Empty) + (open.CanChooseDirectories ? "folders" : string.Empty) + (open.AllowsMultipleSelection ? " (several, separated by |)" : string.Empty));
+			}
+			if (panel.AllowedFileTypes != null && panel.AllowedFileTypes.Length > 0)
+				Print("  types [" + string.Join(", ", panel.AllowedFileTypes) + "]");
+			Print("  1  button \"OK\"");
+			Print("  2  button \"Cancel\"");
+		}
+
+		// Names
+
+		/// <summary>The objects whose outlets name a window's controls: window controller, content view controller and its
+		/// children, the window's delegate, every view controller of a view in the window, and custom views with outlets.</summary>
+		static List<object> Owners(NSWindow window)
+		{
+			var owners = new List<object>();
+			void Add(object o)
+			{
+				if (o != null && !owners.Contains(o))
+					owners.Add(o);
+			}
+			void AddController(NSViewController vc)
+			{
+				if (vc == null || owners.Contains(vc))
+					return;
+				Add(vc);
+				foreach (var child in vc.ChildViewControllers)
+					AddController(child);
+			}
+			Add(window.WindowController);
+			AddController(window.ContentViewController);
+			if (window.Delegate != null && HasOutlets(window.Delegate.GetType()))
+				Add(window.Delegate);
+			foreach (var view in window.ContentView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>()) {
+				AddController(view.ViewController);
+				if (HasOutlets(view.GetType()))
+					Add(view);
+			}
+			return owners;
+		}
+
+		static bool HasOutlets(Type type) => OutletProperties(type).Any();
+
+		static IEnumerable<(string name, PropertyInfo property)> OutletProperties(Type type)
+		{
+			const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			for (var t = type; t != null && t.Assembly != typeof(NSObject).Assembly; t = t.BaseType)
+				foreach (var p in t.GetProperties(flags)) {
+					if (p.GetIndexParameters().Length > 0 || p.GetGetMethod(true) == null)
+						continue;
+					var outlet = p.GetCustomAttribute<OutletAttribute>(false);
+					if (outlet != null)
+						yield return (outlet.Name ?? p.Name, p);
+					else if (p.GetCustomAttribute<ConnectAttribute>(false) != null)
+						yield return (p.Name, p);
+				}
+		}
+
+		/// <summary>Named controls of a window: outlets of its owners (first name wins), then views with an identifier.</summary>
+		static List<(string name, object obj)> Named(NSWindow window)
+		{
+			var named = new List<(string, object)>();
+			var seen = new HashSet<object>();
+			foreach (var owner in Owners(window))
+				foreach (var (name, property) in OutletProperties(owner.GetType())) {
+					object value;
+					try {
+						value = property.GetValue(owner);
+					} catch (Exception) {
+						continue;
+					}
+					if (value == null || value is NSViewController || value is NSWindowController || named.Any(n => n.Item1 == name))
+						continue;
+					named.Add((name, value));
+					seen.Add(value);
+				}
+			foreach (var view in window.ContentView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>())
+				if (!string.IsNullOrEmpty(view.Identifier) && !seen.Contains(view) && !view.Identifier.StartsWith("_", StringComparison.Ordinal) && !named.Any(n => n.Item1 == view.Identifier)) {
+					named.Add((view.Identifier, view));
+					seen.Add(view);
+				}
+			return named;
+		}
+
+		/// <summary>An alert's accessory controls (by identifier, else field1, field2...) and its buttons (1, 2...).</summary>
+		static List<(string name, object obj)> AlertNamed(NSAlert alert)
+		{
+			var named = new List<(string, object)>();
+			int fields = 0;
+			foreach (var view in alert.AccessoryView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>())
+				if (view is NSControl && !(view is NSTextField label && !label.Editable && !(view is NSComboBox)))
+					named.Add((string.IsNullOrEmpty(view.Identifier) ? (view is NSTextField ? "field" : "control") + (++fields) : view.Identifier, view));
+			if (alert.ShowsSuppressionButton)
+				named.Add(("suppress", alert.SuppressionButton));
+			var titles = alert.ButtonTitles;
+			for (int i = 0; i < titles.Length; i++)
+				named.Add(((i + 1).ToString(), alert.Buttons.Length > i ? alert.Buttons[i] : (object)new NSButton { Title = titles[i] }));
+			return named;
+		}
+
+		/// <summary>What commands act on: the innermost modal session's alert, panel or window, else the key window.</summary>
+		static object Focus()
+		{
+			var session = ModalSession.Top;
+			if (session != null)
+				return session.Subject;
+			return NSWindow.CurrentKeyWindow ?? NSWindow.OpenWindows.LastOrDefault();
+		}
+
+		static object FindNamed(NSWindow window, string name)
+		{
+			var named = Named(window);
+			var hit = named.FirstOrDefault(n => n.name == name).obj ?? named.FirstOrDefault(n => string.Equals(n.name, name, StringComparison.OrdinalIgnoreCase)).obj;
+			if (hit != null)
+				return hit;
+			foreach (var view in window.ContentView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>())
+				if (view.Identifier == name || Reflect.TryGet(view, "AccessibilityIdentifier", out var a) && a as string == name)
+					return view;
+			return null;
+		}
+
+		// Commands
+
+		/// <summary>Starts reading commands from standard input (a background thread; each command runs on the main loop).</summary>
+		internal static void Start()
+		{
+			lock (gate) {
+				if (reader != null)
+					return;
+				reader = new Thread(ReadCommands) { IsBackground = true, Name = "Text screen input" };
+			}
+			reader.Start();
+		}
+
+		static void ReadCommands()
+		{
+			try {
+				string line;
+				while ((line = Console.In.ReadLine()) != null) {
+					if (MainLoop.Stopping)
+						break;
+					var command = line;
+					MainLoop.BeginInvoke(() => Run(command));
+				}
+			} catch (IOException) {
+			} catch (ObjectDisposedException) {
+			}
+		}
+
+		/// <summary>Runs a command on the main loop and returns what was printed meanwhile. Returns when the command is done,
+		/// or when it opened a modal session that now waits for the next command.</summary>
+		public static string Execute(string commandLine)
+		{
+			var output = new StringBuilder();
+			StringBuilder previous;
+			lock (gate) {
+				previous = capture;
+				capture = output;
+			}
+			try {
+				if (MainLoop.IsMainThread || !MainLoop.IsRunning && MainLoop.Depth == 0) {
+					Run(commandLine);
+				} else {
+					using (var done = new ManualResetEventSlim(false))
+					using (var waiting = new ManualResetEventSlim(false)) {
+						int startDepth = int.MaxValue;
+						Action<int> idle = depth => {
+							if (depth > Volatile.Read(ref startDepth))
+								waiting.Set();
+						};
+						MainLoop.Idle += idle;
+						try {
+							MainLoop.BeginInvoke(() => {
+								Volatile.Write(ref startDepth, MainLoop.Depth);
+								try {
+									Run(commandLine);
+								} finally {
+									done.Set();
+								}
+							});
+							WaitHandle.WaitAny(new[] { done.WaitHandle, waiting.WaitHandle }, TimeSpan.FromSeconds(60));
+						} finally {
+							MainLoop.Idle -= idle;
+						}
+					}
+				}
+			} finally {
+				lock (gate)
+					capture = previous == null ? null : previous.Append(output.ToString());
+			}
+			return output.ToString();
+		}
+
+		/// <summary>Runs one command line (on the main thread).</summary>
+		internal static void Run(string line)
+		{
+			line = line?.Trim();
+			if (string.IsNullOrEmpty(line) || line.StartsWith("#", StringComparison.Ordinal))
+				return;
+			try {
+				var (verb, rest) = Split(line);
+				switch (verb.ToLowerInvariant()) {
+				case "windows": Windows(); break;
+				case "show": Show(rest); break;
+				case "set": Set(rest); break;
+				case "type": Type(rest); break;
+				case "click": Click(Unquote(rest)); break;
+				case "choose": Choose(rest); break;
+				case "menu": Menu(rest); break;
+				case "close": Close(); break;
+				case "quit": NSApplication.SharedApplication.Terminate(null); break;
+				default:
+					if (int.TryParse(line, out _) && Focus() is NSAlert)
+						Click(line);
+					else
+						Print("? unknown command: " + verb + " (windows, show, set, type, click, choose, menu, close, quit)");
+					break;
+				}
+			} catch (Exception e) {
+				Print("! " + e.GetType().Name + ": " + e.Message);
+				Console.Error.WriteLine(e);
+			}
+		}
+
+		static (string first, string rest) Split(string text)
+		{
+			text = text.TrimStart();
+			if (text.StartsWith("\"", StringComparison.Ordinal)) {
+				int end = 1;
+				var sb = new StringBuilder();
+				for (; end < text.Length && text[end] != '"'; end++) {
+					if (text[end] == '\\' && end + 1 < text.Length)
+						end++;
+					sb.Append(text[end]);
+				}
+				return (sb.ToString(), end + 1 < text.Length ? text.Substring(end + 1).TrimStart() : string.Empty);
+			}
+			int space = text.IndexOf(' ');
+			return space < 0 ? (text, string.Empty) : (text.Substring(0, space), text.Substring(space + 1));
+		}
+
+		/// <summary>A quoted argument loses its quotes and its escapes (\n, \t, \", \\); an unquoted one is taken as it is.</summary>
+		static string Unquote(string text)
+		{
+			text = text ?? string.Empty;
+			if (text.Length < 2 || text[0] != '"' || text[text.Length - 1] != '"')
+				return text;
+			return Unescape(text.Substring(1, text.Length - 2));
+		}
+
+		static string Unescape(string text)
+		{
+			var sb = new StringBuilder();
+			for (int i = 0; i < text.Length; i++) {
+				char c = text[i];
+				if (c == '\\' && i + 1 < text.Length) {
+					char n = text[++i];
+					sb.Append(n == 'n' ? '\n' : n == 't' ? '\t' : n == 'r' ? '\r' : n == 'e' ? '\u001b' : n == 'b' ? '\u007f' : n);
+				} else
+					sb.Append(c);
+			}
+			return sb.ToString();
+		}
+
+		static void Windows()
+		{
+			var key = NSWindow.CurrentKeyWindow;
+			var open = NSWindow.OpenWindows;
+			if (open.Length == 0 && ModalSession.All.Length == 0)
+				Print("(no windows)");
+			for (int i = 0; i < open.Length; i++) {
+				var w = open[i];
+				var owners = Owners(w).OfType<NSResponder>().Where(o => o is NSWindowController || o is NSViewController).Select(o => o.GetType().Name).Distinct();
+				Print((i + 1) + (w == key ? "* " : "  ") + "\"" + w.Title + "\" " + w.GetType().Name + " (" + string.Join(", ", owners) + ")" + (ModalSession.Of(w) != null ? " [modal]" : string.Empty));
+			}
+			foreach (var session in ModalSession.All)
+				if (session.Subject is NSAlert alert)
+					Print("   alert \"" + alert.MessageText + "\"");
+				else if (session.Subject is NSSavePanel panel)
+					Print("   panel \"" + panel.Title + "\" (" + panel.Kind + ")");
+		}
+
+		static void Show(string rest)
+		{
+			object target = Focus();
+			if (int.TryParse(rest.Trim(), out var n)) {
+				var open = NSWindow.OpenWindows;
+				if (n < 1 || n > open.Length) {
+					Print("? no window " + n);
+					return;
+				}
+				target = open[n - 1];
+			}
+			switch (target) {
+			case NSAlert alert: AlertStarted(alert); break;
+			case NSSavePanel panel: PanelStarted(panel); break;
+			case NSWindow window: PrintWindow(window, ModalSession.Of(window) != null ? "modal" : "window"); break;
+			default: Print("(no windows)"); break;
+			}
+		}
+
+		static object Require(string name, out NSWindow window)
+		{
+			window = null;
+			var focus = Focus();
+			if (focus is NSAlert alert) {
+				var hit = AlertNamed(alert).FirstOrDefault(n => string.Equals(n.name, name, StringComparison.OrdinalIgnoreCase)).obj;
+				if (hit == null)
+					Print("? the alert has no " + name);
+				return hit;
+			}
+			window = focus as NSWindow;
+			if (window == null) {
+				Print("? no window");
+				return null;
+			}
+			var found = FindNamed(window, name);
+			if (found == null)
+				Print("? no control named " + name + " in \"" + window.Title + "\"");
+			return found;
+		}
+
+		static void PrintOne(string name, object obj)
+		{
+			var (kind, value) = Controls.Describe(obj);
+			Print("  " + name + "  " + kind + (value.Length > 0 ? " " + value : string.Empty));
+		}
+
+		static void Set(string rest)
+		{
+			var (name, text) = Split(rest);
+			text = Unquote(text);
+			if (Focus() is NSSavePanel panel) {
+				if (name.Equals("path", StringComparison.OrdinalIgnoreCase))
+					panel.TypedPath = text;
+				else if (name.Equals("name", StringComparison.OrdinalIgnoreCase))
+					panel.NameFieldStringValue = text;
+				else {
+					Print("? a file panel takes: set path <path>, set name <file>");
+					return;
+				}
+				Print("  " + name + "  \"" + text + "\"");
+				return;
+			}
+			var control = Require(name, out _);
+			if (control == null)
+				return;
+			switch (control) {
+			case NSTextField field:
+				if (!field.Enabled) {
+					Print("? " + name + " is disabled");
+					return;
+				}
+				field.UserSetText(text);
+				break;
+			case NSText textView:
+				if (!Reflect.TryCall(textView, "UserSetText", out _, text)) {
+					textView.Value = text;
+					Kvc.ControlValueChanged(textView, "value");
+					Kvc.ControlValueChanged(textView, "attributedString");
+				}
+				break;
+			case NSButton button when Controls.IsCheckbox(button):
+				Reflect.TryConvert(text, typeof(bool), out var on);
+				if ((button.State == NSCellStateValue.On) != (bool)on)
+					button.PerformClick(null);
+				break;
+			default:
+				if (Controls.IsA(control, "NSDatePicker")) {
+					if (!DateTime.TryParse(text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out var date)) {
+						Print("? not a date: " + text);
+						return;
+					}
+					Reflect.TrySet(control, "DateValue", (NSDate)date);
+					Kvc.ControlValueChanged((NSObject)control, "value");
+					if (control is NSControl picker)
+						picker.PerformClick(null);
+				} else if (!Reflect.TrySet(control, "StringValue", text)) {
+					Print("? cannot set " + name);
+					return;
+				}
+				break;
+			}
+			PrintOne(name, control);
+		}
+
+		static void Type(string rest)
+		{
+			var window = Focus() as NSWindow;
+			if (window == null) {
+				Print("? no window to type into");
+				return;
+			}
+			var text = rest.Length >= 2 && rest[0] == '"' && rest[rest.Length - 1] == '"' ? rest.Substring(1, rest.Length - 2) : rest;
+			text = Unescape(text);
+			if (window.FirstResponder == window) {
+				// Nothing has the keyboard: as if the user clicked into the first view that takes keys (a terminal...).
+				var target = window.ContentView?.SelfAndDescendants().FirstOrDefault(v => !v.IsHiddenOrHasHiddenAncestor && v.AcceptsFirstResponder()
+					&& v.GetType().GetMethod("KeyDown", new[] { typeof(NSEvent) })?.DeclaringType?.Assembly != typeof(NSView).Assembly)
+					?? window.ContentView?.SelfAndDescendants().FirstOrDefault(v => !v.IsHiddenOrHasHiddenAncestor && v.AcceptsFirstResponder());
+				if (target != null)
+					window.MakeFirstResponder(target);
+			}
+			foreach (char c in text) {
+				string chars = c == '\n' ? "\r" : c.ToString();
+				ushort code = c switch {
+					'\n' or '\r' => 36,
+					'\t' => 48,
+					'\u001b' => 53,
+					'\u007f' or '\b' => 51,
+					' ' => 49,
+					_ => 0,
+				};
+				var responder = window.FirstResponder;
+				var ev = NSEvent.ForKey(chars, chars, code, 0);
+				if (responder != null && responder != window)
+					responder.KeyDown(ev);
+				else
+					window.KeyDown(ev);
+			}
+		}
+
+		static void Click(string name)
+		{
+			var focus = Focus();
+			if (focus is NSAlert alert) {
+				var titles = alert.ButtonTitles;
+				int index = int.TryParse(name, out var n) && n >= 1 && n <= titles.Length ? n - 1 : Array.FindIndex(titles, t => string.Equals(t, name, StringComparison.OrdinalIgnoreCase));
+				if (index >= 0) {
+					alert.Choose(index);
+					return;
+				}
+				var accessory = AlertNamed(alert).FirstOrDefault(x => string.Equals(x.name, name, StringComparison.OrdinalIgnoreCase)).obj;
+				if (accessory is NSControl control) {
+					control.PerformClick(null);
+					return;
+				}
+				Print("? the alert's buttons: " + string.Join(", ", titles.Select((t, i) => (i + 1) + " " + t)));
+				return;
+			}
+			if (focus is NSSavePanel panel) {
+				if (name == "1" || name.Equals("OK", StringComparison.OrdinalIgnoreCase) || name.Equals(panel.Prompt, StringComparison.OrdinalIgnoreCase))
+					panel.Finish(true);
+				else if (name == "2" || name.Equals("Cancel", StringComparison.OrdinalIgnoreCase))
+					panel.Finish(false);
+				else
+					Print("? a file panel takes: click OK, click Cancel");
+				return;
+			}
+			var window = focus as NSWindow;
+			object target = window == null ? null : FindNamed(window, name);
+			if (target == null && window != null)
+				target = window.ContentView?.SelfAndDescendants().OfType<NSButton>().FirstOrDefault(b => !b.IsHiddenOrHasHiddenAncestor && string.Equals(b.Title, name, StringComparison.OrdinalIgnoreCase));
+			if (target == null)
+				target = FindMenuItem(window, name);
+			if (target == null) {
+				Print("? nothing to click named " + name + (window == null ? string.Empty : " in \"" + window.Title + "\""));
+				return;
+			}
+			ClickObject(target, name);
+		}
+
+		static void ClickObject(object target, string name)
+		{
+			switch (target) {
+			case NSView clicked when !(clicked is NSButton) && OwnMouseDown(clicked):
+				// A view of the program that handles the mouse itself gets the click as mouse events.
+				if (clicked.Window != null && clicked.AcceptsFirstResponder())
+					clicked.Window.MakeFirstResponder(clicked);
+				clicked.MouseDown(new NSEvent());
+				clicked.MouseUp(new NSEvent());
+				break;
+			case NSTextField field:
+				// A click into a text field gives it the keyboard (for `type`).
+				if (field.Window?.MakeFirstResponder(field) == true)
+					Print("  " + name + "  focused");
+				break;
+			case NSControl control:
+				if (!control.Enabled) {
+					Print("? " + name + " is disabled");
+					return;
+				}
+				control.PerformClick(null);
+				if (Controls.IsCheckbox(control))
+					PrintOne(name, control);
+				break;
+			case NSCell cell:
+				if (cell.ControlView is NSControl owner && owner.Cell == cell)
+					ClickObject(owner, name);
+				else if (!cell.Enabled)
+					Print("? " + name + " is disabled");
+				else if (cell.Action != null)
+					NSApplication.SharedApplication.SendAction(cell.Action, cell.Target, cell);
+				break;
+			case NSMenuItem item:
+				if (!item.Enabled) {
+					Print("? " + name + " is disabled");
+					return;
+				}
+				item.Perform();
+				break;
+			case NSToolbarItem toolbarItem:
+				if (!toolbarItem.Enabled) {
+					Print("? " + name + " is disabled");
+					return;
+				}
+				toolbarItem.Perform();
+				break;
+			default:
+				if (Controls.IsA(target, "NSTabViewItem") && Reflect.TryGet(target, "TabView", out var tabView) && tabView != null) {
+					if (!Reflect.TryCall(tabView, "Select", out _, target))
+						Reflect.TryCall(tabView, "SelectTabViewItem", out _, target);
+					PrintOne(name, tabView);
+				} else if (target is NSView view && view.Window != null && view.AcceptsFirstResponder()) {
+					view.Window.MakeFirstResponder(view);
+					Print("  " + name + "  focused");
+				} else
+					Print("? " + name + " (" + target.GetType().Name + ") cannot be clicked");
+				break;
+			}
+		}
+
+		static bool OwnMouseDown(NSView view) => view.GetType().GetMethod("MouseDown", new[] { typeof(NSEvent) })?.DeclaringType?.Assembly != typeof(NSView).Assembly;
+
+		/// <summary>A menu item by title or action selector: in the context menus of the window's views, then the main menu.</summary>
+		static NSMenuItem FindMenuItem(NSWindow window, string name)
+		{
+			var menus = new List<NSMenu>();
+			foreach (var view in window?.ContentView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>())
+				if (view.Menu != null && !menus.Contains(view.Menu))
+					menus.Add(view.Menu);
+			foreach (var menu in menus)
+				menu.Delegate?.MenuWillOpen(menu);
+			if (NSApplication.SharedApplication.MainMenu != null)
+				menus.Add(NSApplication.SharedApplication.MainMenu);
+			foreach (var menu in menus) {
+				var item = FindInMenu(menu, name);
+				if (item != null)
+					return item;
+			}
+			return null;
+		}
+
+		static NSMenuItem FindInMenu(NSMenu menu, string name)
+		{
+			foreach (var item in AllItems(menu))
+				if (string.Equals(item.Title, name, StringComparison.OrdinalIgnoreCase) || string.Equals(item.Title?.TrimEnd('.', '…'), name, StringComparison.OrdinalIgnoreCase))
+					return item;
+			foreach (var item in AllItems(menu))
+				if (item.Action != null && (item.Action.Name == name || item.Action.Name == name + ":"))
+					return item;
+			return null;
+		}
+
+		static IEnumerable<NSMenuItem> AllItems(NSMenu menu)
+		{
+			foreach (var item in menu.Items) {
+				if (item.IsSeparatorItem)
+					continue;
+				if (item.Submenu != null)
+					foreach (var sub in AllItems(item.Submenu))
+						yield return sub;
+				else
+					yield return item;
+			}
+		}
+
+		static void Choose(string rest)
+		{
+			var (name, itemText) = Split(rest);
+			itemText = Unquote(itemText);
+			var control = Require(name, out _);
+			if (control == null)
+				return;
+			IList<string> items;
+			if (Controls.IsA(control, "NSComboBox") || Controls.IsA(control, "NSPopUpButton") || Controls.IsA(control, "NSTabView"))
+				items = Controls.Items(control);
+			else if (Controls.IsA(control, "NSTableView"))
+				items = Controls.Rows(control);
+			else {
+				Print("? " + name + " (" + control.GetType().Name + ") has nothing to choose");
+				return;
+			}
+			int index = -1;
+			for (int i = 0; i < items.Count && index < 0; i++)
+				if (items[i] == itemText)
+					index = i;
+			for (int i = 0; i < items.Count && index < 0; i++)
+				if (string.Equals(items[i], itemText, StringComparison.OrdinalIgnoreCase))
+					index = i;
+			for (int i = 0; i < items.Count && index < 0; i++)
+				if (items[i].Split(new[] { " | " }, StringSplitOptions.None).Any(part => string.Equals(part, itemText, StringComparison.OrdinalIgnoreCase)))
+					index = i;
+			if (index < 0 && int.TryParse(itemText, out var number) && number >= 0 && number < items.Count)
+				index = number;
+			if (index < 0) {
+				Print("? " + name + " has no item " + itemText + (items.Count > 0 ? " (items: " + string.Join(", ", items.Take(20)) + ")" : string.Empty));
+				return;
+			}
+			if (Controls.IsA(control, "NSTabView")) {
+				if (!Reflect.TryCall(control, "SelectAt", out _, (nint)index) && Reflect.TryGet(control, "Items", out var tabItems) && tabItems is IList list)
+					Reflect.TryCall(control, "Select", out _, list[index]);
+			} else if (!Reflect.TryCall(control, "UserSelect", out _, index)) {
+				Print("? " + name + " cannot be chosen from");
+				return;
+			}
+			PrintOne(name, control);
+		}
+
+		static void Menu(string rest)
+		{
+			var name = Unquote(rest.Trim());
+			if (name.Length == 0) {
+				var main = NSApplication.SharedApplication.MainMenu;
+				if (main == null)
+					Print("(no main menu)");
+				else
+					foreach (var item in AllItems(main))
+						Print("  " + item.Title + (item.Action != null ? "  " + item.Action.Name : string.Empty) + (item.Enabled ? string.Empty : " (disabled)"));
+				return;
+			}
+			var menu = NSApplication.SharedApplication.MainMenu;
+			var found = menu == null ? null : AllItems(menu).FirstOrDefault(i => i.Action != null && (i.Action.Name == name || i.Action.Name == name + ":")) ?? FindInMenu(menu, name);
+			if (found != null) {
+				ClickObject(found, name);
+				return;
+			}
+			var selector = new Selector(name.EndsWith(":", StringComparison.Ordinal) ? name : name + ":");
+			if (!NSApplication.SharedApplication.SendAction(selector, null, NSApplication.SharedApplication))
+				Print("? nobody handles " + selector.Name);
+		}
+
+		static void Close()
+		{
+			switch (Focus()) {
+			case NSAlert alert:
+				int cancel = Array.FindIndex(alert.ButtonTitles, t => string.Equals(t, "Cancel", StringComparison.OrdinalIgnoreCase));
+				alert.Choose(cancel >= 0 ? cancel : alert.ButtonTitles.Length - 1);
+				break;
+			case NSSavePanel panel:
+				panel.Finish(false);
+				break;
+			case NSWindow window:
+				window.PerformClose(null);
+				break;
+			default:
+				Print("? no window");
+				break;
+			}
+		}
+	}
+}
