@@ -12,7 +12,7 @@ namespace Daldevel.Protocols
 		IntPtr context;
 		bool isReadOnly;
 
-		[DllImport("DaldevelProtocols", CallingConvention = CallingConvention.Cdecl)]
+		[DllImport("DaldevelProtocols", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
 		static extern int CryptedStringAppendUtf16(IntPtr context, char c);
 
 		[DllImport("DaldevelProtocols", CallingConvention = CallingConvention.Cdecl)]

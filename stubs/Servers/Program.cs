@@ -1,6 +1,7 @@
 // Stand-in servers for the launcher's runs and tests: starts the vendor's web site (https://vendor.example,
 // see VendorSite) behind a local HTTP proxy (see VendorProxy) that terminates TLS for vendor.example with a
-// certificate made at start (see VendorCertificate). A later password server part adds its routes beside it.
+// certificate made at start (see VendorCertificate), and the password server (see PasswordServer) on
+// http://127.0.0.1:<port>, with its users and entries from a JSON file (see PasswordServerData).
 using System.Net;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -21,6 +22,8 @@ public sealed class ServerOptions
     public string? ReadyFile { get; set; }
     public bool ExitOnStdinClose { get; set; }
     public string DataDirectory { get; set; } = Path.Combine(AppContext.BaseDirectory, "data");
+    public string? PasswordData { get; set; }
+    public int PasswordPort { get; set; }
 
     public static ServerOptions Parse(string[] args)
     {
@@ -37,6 +40,8 @@ public sealed class ServerOptions
                 case "--ready-file": o.ReadyFile = Next(); break;
                 case "--data": o.DataDirectory = Next(); break;
                 case "--exit-on-stdin-close": o.ExitOnStdinClose = true; break;
+                case "--password-data": o.PasswordData = Next(); break;
+                case "--password-port": o.PasswordPort = int.Parse(Next()); break;
                 default: throw new ArgumentException($"unknown option {args[i]}");
             }
         }
@@ -49,7 +54,7 @@ public sealed class ServerOptions
 public static class Program
 {
     public const string Usage = "usage: Servers --proxy-port N --cert-out FILE [--reports DIR] [--latest-version V] " +
-                                "[--ready-file FILE] [--data DIR] [--exit-on-stdin-close]";
+                                "[--ready-file FILE] [--data DIR] [--exit-on-stdin-close] [--password-data FILE] [--password-port N]";
 
     public static async Task<int> Main(string[] args)
     {
@@ -66,21 +71,24 @@ public static class Program
         }
 
         var certificate = VendorCertificate.Create(options.CertOut!);
+        var passwordServer = new PasswordServer(PasswordServerData.Load(
+            options.PasswordData ?? Path.Combine(options.DataDirectory, "password-server.json")));
 
         var builder = WebApplication.CreateSlimBuilder();
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         builder.Services.AddSingleton(options);
         builder.WebHost.ConfigureKestrel(k =>
         {
-            // Two inner endpoints on loopback, reached only through the proxy: TLS for CONNECT tunnels
-            // (https://vendor.example) and plain HTTP for http://vendor.example requests.
+            // Two endpoints on loopback: TLS for the proxy's CONNECT tunnels (https://vendor.example), and
+            // plain HTTP, both for http://vendor.example requests through the proxy and for the password
+            // server, which the launcher reaches directly (routes are told apart by the Host header).
             k.Listen(IPAddress.Loopback, 0, l => l.UseHttps(certificate));
-            k.Listen(IPAddress.Loopback, 0);
+            k.Listen(IPAddress.Loopback, options.PasswordPort);
         });
 
         var app = builder.Build();
         VendorSite.Map(app, options);
-        // The password server's /api part is mapped here later.
+        passwordServer.Map(app);
 
         await app.StartAsync();
 
@@ -91,7 +99,7 @@ public static class Program
         var proxy = new VendorProxy(options.ProxyPort, httpsInner.Port, httpInner.Port);
         proxy.Start();
 
-        string ready = $"ready proxy=127.0.0.1:{proxy.Port}";
+        string ready = $"ready password=http://127.0.0.1:{httpInner.Port} proxy=127.0.0.1:{proxy.Port}";
         Console.WriteLine(ready);
         if (options.ReadyFile != null)
             File.WriteAllText(options.ReadyFile, ready + "\n");

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Threading;
 
 namespace Daldevel.Launcher.Tests
@@ -18,6 +19,10 @@ namespace Daldevel.Launcher.Tests
         private static readonly string Configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
 
         private readonly List<string> lines = new List<string>();
+        private readonly List<string> serverLines = new List<string>();
+        private readonly string proxy;
+        private readonly string certificate;
+        private int serverCursor;
         private readonly Process launcher;
         private readonly Process servers;
         private int cursor;
@@ -26,11 +31,18 @@ namespace Daldevel.Launcher.Tests
 
         public string ReportsDirectory { get; }
 
+        /// <summary>
+        /// The password server's address (http://127.0.0.1:port), as typed into the sign-in wizard.
+        /// </summary>
+        public string PasswordUrl { get; private set; }
+
         private LauncherRun(string configDirectory, Process servers, string proxy, string certificate, string reports, string[] args)
         {
             ConfigDirectory = configDirectory;
             ReportsDirectory = reports;
             this.servers = servers;
+            this.proxy = proxy;
+            this.certificate = certificate;
             var start = new ProcessStartInfo("dotnet")
             {
                 RedirectStandardInput = true,
@@ -79,7 +91,181 @@ namespace Daldevel.Launcher.Tests
                 Thread.Sleep(100);
             }
             string proxy = File.ReadAllText(ready).Split("proxy=")[1].Trim();
-            return new LauncherRun(configDirectory ?? Path.Combine(run, "config"), servers, proxy, Path.Combine(run, "vendor-ca.pem"), reports, args ?? new string[0]);
+            var launcherRun = new LauncherRun(configDirectory ?? Path.Combine(run, "config"), servers, proxy, Path.Combine(run, "vendor-ca.pem"), reports, args ?? new string[0]);
+            launcherRun.PasswordUrl = File.ReadAllText(ready).Split("password=")[1].Split(' ')[0];
+            servers.OutputDataReceived += (s, e) => launcherRun.AddServerLine(e.Data);
+            servers.BeginOutputReadLine();
+            return launcherRun;
+        }
+
+        /// <summary>
+        /// Starts the password server with one user ("alice", password "secret", no two-factor) and these
+        /// entries (each the JSON object GET /api/launcher/{id} hands out, with its "ID"), starts the launcher,
+        /// signs in through the wizard on the text screen and waits for the main window.
+        /// </summary>
+        public static LauncherRun StartSignedIn(params string[] entries)
+        {
+            string data = WritePasswordData("{ \"userName\": \"alice\", \"password\": \"secret\" }", entries);
+            LauncherRun run = Start(null, null, "--password-data", data);
+            run.WaitFor(l => l.StartsWith("[alert]") && l.Contains("\"Launcher\""));
+            run.Send("click Login");
+            run.SignIn("alice", "secret");
+            run.WaitFor(l => l.StartsWith("[window]") && l.Contains("MainPageController"));
+            return run;
+        }
+
+        /// <summary>
+        /// Writes a password server data file (see stubs/Servers/PasswordServerData.cs) with these users
+        /// (JSON objects) and entries; extra top-level members (e.g. "\"tokenValidTime\": 1") may follow.
+        /// </summary>
+        public static string WritePasswordData(string users, string[] entries, string extra = null)
+        {
+            string file = Path.Combine(Directory.CreateTempSubdirectory("password-data").FullName, "password-server.json");
+            File.WriteAllText(file, "{ \"users\": [ " + users + " ], \"entries\": [ " + string.Join(", ", entries ?? new string[0]) + " ]"
+                + (extra == null ? "" : ", " + extra) + " }");
+            return file;
+        }
+
+        /// <summary>
+        /// The wizard from its first page: the password server's URL, then user name and password.
+        /// </summary>
+        public void SignIn(string user, string password)
+        {
+            WaitForPage("GetUrlController");
+            Send("set txtUrl " + PasswordUrl);
+            Send("click butNext");
+            WaitForPage("GetBasicCredentialsController");
+            Send("set txtUsername " + user);
+            Send("set txtPassword " + password);
+            Send("click butNext");
+        }
+
+        /// <summary>
+        /// Waits until the key window shows this controller (e.g. a page of the sign-in wizard, which
+        /// changes inside the same window): asks the text screen to show the window again until it does.
+        /// </summary>
+        public string WaitForPage(string controller, int milliseconds = 30000)
+        {
+            DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (true)
+            {
+                Send("show");
+                try
+                {
+                    return WaitFor(l => (l.StartsWith("[modal]") || l.StartsWith("[window]")) && l.Contains(controller), 500);
+                }
+                catch (TimeoutException) when (DateTime.UtcNow < end && !launcher.HasExited)
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// A second start of the program with `open entryId` (same configuration folder); waits for it to
+        /// exit. The first instance opens the entry.
+        /// </summary>
+        public void Open(string entryId) => SecondStart("open", entryId);
+
+        /// <summary>
+        /// A second start with these arguments; it hands them to this one and exits (its output is
+        /// added to this run's lines with "[second] " in front).
+        /// </summary>
+        public void SecondStart(params string[] args)
+        {
+            using Process second = new Process { StartInfo = LauncherStartInfo(args) };
+            second.OutputDataReceived += (s, e) => Add(e.Data == null ? null : "[second] " + e.Data);
+            second.ErrorDataReceived += (s, e) => Add(e.Data == null ? null : "[second] " + e.Data);
+            second.Start();
+            second.BeginOutputReadLine();
+            second.BeginErrorReadLine();
+            if (!second.WaitForExit(30000))
+            {
+                second.Kill(true);
+                throw new TimeoutException("The second start did not exit:\n" + Output);
+            }
+        }
+
+        private ProcessStartInfo LauncherStartInfo(string[] args)
+        {
+            var start = new ProcessStartInfo("dotnet")
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                UseShellExecute = false
+            };
+            start.ArgumentList.Add(Path.Combine(Root, "src", "bin", Configuration, "net10.0", "Daldevel.Launcher.dll"));
+            foreach (string arg in args)
+            {
+                start.ArgumentList.Add(arg);
+            }
+            start.Environment["XDG_CONFIG_HOME"] = ConfigDirectory;
+            start.Environment["HTTPS_PROXY"] = "http://" + proxy;
+            start.Environment["NO_PROXY"] = "127.0.0.1,localhost";
+            start.Environment["SSL_CERT_FILE"] = certificate;
+            start.Environment["PATH"] = Path.Combine(Root, "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH");
+            return start;
+        }
+
+        /// <summary>
+        /// The password server's state (GET /test/state): Tokens [{Token, User, State}], SignIns [{User,
+        /// Method, Token, Time}], Codes [{User, Kind, Code}], Logs [{LogId, EntryId, User, Opened, Closed,
+        /// ActiveSeconds}].
+        /// </summary>
+        public System.Text.Json.JsonElement ServerState()
+        {
+            using var client = new HttpClient();
+            return System.Text.Json.JsonDocument.Parse(client.GetStringAsync(PasswordUrl + "/test/state").Result).RootElement.Clone();
+        }
+
+        /// <summary>
+        /// The password server forgets every token it issued (is-logged then answers false).
+        /// </summary>
+        public void DropTokens()
+        {
+            using var client = new HttpClient();
+            client.PostAsync(PasswordUrl + "/test/drop-tokens", null).Result.EnsureSuccessStatusCode();
+        }
+
+        /// <summary>
+        /// Waits for a line of the servers' output after the last one matched (e.g. a code the password
+        /// server sent: "password-server: code Email for alice: 123456").
+        /// </summary>
+        public string WaitForServer(Func<string, bool> match, int milliseconds = 30000)
+        {
+            DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            lock (serverLines)
+            {
+                while (true)
+                {
+                    for (; serverCursor < serverLines.Count; serverCursor++)
+                    {
+                        if (match(serverLines[serverCursor]))
+                        {
+                            return serverLines[serverCursor++];
+                        }
+                    }
+                    TimeSpan left = end - DateTime.UtcNow;
+                    if (left <= TimeSpan.Zero)
+                    {
+                        throw new TimeoutException("Not seen in the servers' output:\n" + string.Join("\n", serverLines));
+                    }
+                    Monitor.Wait(serverLines, left < TimeSpan.FromMilliseconds(200) ? left : TimeSpan.FromMilliseconds(200));
+                }
+            }
+        }
+
+        private void AddServerLine(string line)
+        {
+            if (line == null)
+            {
+                return;
+            }
+            lock (serverLines)
+            {
+                serverLines.Add(line);
+                Monitor.PulseAll(serverLines);
+            }
         }
 
         public string Output

@@ -29,7 +29,7 @@ namespace Daldevel.Tie.FreeVnc
 		public static extern void SetSecurityType(IntPtr context, UInt32 securityType);
 
 		/// <summary>
-		/// Takes a FreeVncEncoding wire id.
+		/// Takes the Launcher's VncEncoding value as the sessions pass it (Automatic 0 to Zrle 6).
 		/// </summary>
 		[DllImport(LibName, EntryPoint = "freevnc_set_preferred_encoding", CallingConvention = CallingConvention.Cdecl)]
 		public static extern void SetPreferredEncoding(IntPtr context, UInt32 encoding);
@@ -155,7 +155,7 @@ namespace Daldevel.Tie.FreeVnc
 		public delegate void RegionUpdatedCallback(IntPtr context, Int32 x, Int32 y, Int32 width, Int32 height);
 
 		/// <summary>
-		/// The text is length bytes of Latin-1 (RFB cut text), valid only during the call.
+		/// The text is length bytes of UTF-8 (RFB cut text converted from Latin-1), valid only during the call.
 		/// </summary>
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 		public delegate void ServerClipboardCallback(IntPtr context, IntPtr text, Int32 length);

@@ -23,8 +23,10 @@ namespace StandIn
 			if (key == "self")
 				return target;
 			var access = Reflect.Key(target.GetType(), key);
-			if (access?.Get == null)
+			if (access?.Get == null) {
+				Unknown(target, key);
 				return null;
+			}
 			return Reflect.Wrap(Invoke(() => access.Get(target)));
 		}
 
@@ -35,8 +37,10 @@ namespace StandIn
 			if (target == null || string.IsNullOrEmpty(key))
 				return;
 			var access = Reflect.Key(target.GetType(), key);
-			if (access?.Set == null)
+			if (access?.Set == null) {
+				Unknown(target, key);
 				return;
+			}
 			if (!Reflect.TryConvert(value, access.ValueType, out var converted))
 				return;
 			var told = new Notified(target, key);
@@ -49,6 +53,20 @@ namespace StandIn
 			}
 			if (!told.Done)
 				DidChange(target, key);
+		}
+
+		static readonly HashSet<(Type, string)> warned = new HashSet<(Type, string)>();
+
+		/// <summary>Where AppKit would throw "not key value coding-compliant for the key", the stand-in returns null and says so once on standard error.</summary>
+		static void Unknown(NSObject target, string key)
+		{
+			if (target is NSNull)
+				return;
+			lock (warned) {
+				if (!warned.Add((target.GetType(), key)))
+					return;
+			}
+			Console.Error.WriteLine("KVC: " + target.GetType().FullName + " is not key value coding-compliant for the key " + key);
 		}
 
 		/// <summary>Follows a dotted key path through ValueForKey of each object on the way.</summary>

@@ -361,7 +361,7 @@ namespace StandIn
 		}
 
 		/// <summary>The target of a control or menu item with a segue: instantiates the destination scene and shows it.</summary>
-		sealed class SegueTrigger : NSObject
+		internal sealed class SegueTrigger : NSObject
 		{
 			public string Storyboard;
 			public string Destination;
@@ -565,11 +565,6 @@ namespace StandIn
 						foreach (var t in child.Elements())
 							if (Attr(t, "id") != null)
 								Build(t, obj);
-						continue;
-					case "objectValues":
-						var values = child.Elements().Select(v => (NSObject)new NSString(v.Attribute("value")?.Value ?? v.Value)).ToArray();
-						if (values.Length > 0)
-							Reflect.TryCall(obj is NSCell cellOwner && cellOwner.ControlView != null ? cellOwner.ControlView : obj, "Add", out _, (object)values);
 						continue;
 					}
 					if (tag.EndsWith("Cell", StringComparison.Ordinal) && key == "cell") {

@@ -48,7 +48,17 @@ namespace StandIn
 
 		public static void WindowShown(NSWindow window) => PrintWindow(window, ModalSession.Of(window) != null ? "modal" : "window");
 
-		public static void WindowClosed(NSWindow window) => Print("[closed] \"" + window?.Title + "\" " + window?.GetType().Name);
+		public static void WindowClosed(NSWindow window)
+		{
+			Print("[closed] \"" + window?.Title + "\" " + window?.GetType().Name);
+			// As AppKit: after the last window closed, quit if the application delegate asks for it.
+			var app = NSApplication.SharedApplication;
+			if (NSWindow.OpenWindows.Length == 0 && app.Delegate != null && app.Running)
+				MainLoop.BeginInvoke(() => {
+					if (NSWindow.OpenWindows.Length == 0 && app.Delegate != null && app.Delegate.ApplicationShouldTerminateAfterLastWindowClosed(app))
+						app.Terminate(app);
+				});
+		}
 
 		public static void ModalStarted(NSWindow window) => PrintWindow(window, "modal");
 
@@ -542,8 +552,11 @@ namespace StandIn
 			}
 			var window = focus as NSWindow;
 			object target = window == null ? null : FindNamed(window, name);
-			if (target == null && window != null)
-				target = window.ContentView?.SelfAndDescendants().OfType<NSButton>().FirstOrDefault(b => !b.IsHiddenOrHasHiddenAncestor && string.Equals(b.Title, name, StringComparison.OrdinalIgnoreCase));
+			if (target == null && window != null) {
+				var buttons = window.ContentView?.SelfAndDescendants().OfType<NSButton>().Where(b => !b.IsHiddenOrHasHiddenAncestor).ToList() ?? new List<NSButton>();
+				target = buttons.FirstOrDefault(b => string.Equals(b.Title, name, StringComparison.OrdinalIgnoreCase))
+					?? buttons.FirstOrDefault(b => b.Action != null && (b.Action.Name == name || b.Action.Name == name + ":"));
+			}
 			if (target == null)
 				target = FindMenuItem(window, name);
 			if (target == null) {
@@ -709,7 +722,7 @@ namespace StandIn
 					Print("(no main menu)");
 				else
 					foreach (var item in AllItems(main))
-						Print("  " + item.Title + (item.Action != null ? "  " + item.Action.Name : string.Empty) + (item.Enabled ? string.Empty : " (disabled)"));
+						Print("  " + item.Title + (item.Target is Nib.SegueTrigger ? "  (segue)" : item.Action != null ? "  " + item.Action.Name : string.Empty) + (item.Enabled ? string.Empty : " (disabled)"));
 				return;
 			}
 			var menu = NSApplication.SharedApplication.MainMenu;
