@@ -322,6 +322,18 @@ namespace Client
 		}
 
 		/// <summary>
+		/// Shows a loaded folder's contents: expands its row.
+		/// </summary>
+		public void ExpandPath (string path)
+		{
+			var row = GetRow (path);
+			if (row != -1)
+			{
+				ovFileExplorer.ExpandItem (ovFileExplorer.ItemAtRow (row));
+			}
+		}
+
+		/// <summary>
 		/// Ignores paths that are unchanged or don't exist on disk. Sends KVO notifications for
 		/// "path" so bindings follow the change.
 		/// </summary>
@@ -887,7 +899,8 @@ namespace Client
 
 				var cellView = (NSTableCellView) outlineView.MakeView ("DataCell", this);
 				cellView.TextField.Delegate = new FileExplorerTextFieldDelegate (node);
-				cellView.TextField.Bind ("value", node, "name", new NSDictionary ());
+				// The new name is taken when editing ends (FileExplorerTextFieldDelegate), not at each key.
+				cellView.TextField.StringValue = node.Name;
 				cellView.TextField.Bind ("editable", node, "canRename", new NSDictionary ());
 				cellView.TextField.Bind ("selectable", node, "canRename", new NSDictionary ());
 				cellView.ImageView.Bind ("image", node, "icon", new NSDictionary ());
@@ -976,7 +989,15 @@ namespace Client
 				this.node = node;
 			}
 
-			public override void EditingEnded (NSNotification notification) => this.node.CanRename = false;
+			public override void EditingEnded (NSNotification notification)
+			{
+				if (this.node.CanRename && notification.Object is NSTextField field && field.StringValue != this.node.Name)
+				{
+					this.node.Name = field.StringValue;
+				}
+
+				this.node.CanRename = false;
+			}
 		}
 
 		#endregion

@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace Daldevel.Protocols
 {
-    public class ScpClient : IDaldevelProtocolsRemoteCopyClient
+    public class ScpClient : IDaldevelProtocolsRemoteCopyClient, IDaldevelProtocolsTransferStatus
     {
         public class TransferProgress : ITransferProgress
         {

@@ -8,7 +8,7 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace Daldevel.Protocols
 {
-	public class WebDavClient : IDaldevelProtocolsRemoteCopyClient
+	public class WebDavClient : IDaldevelProtocolsRemoteCopyClient, IDaldevelProtocolsTransferStatus
 	{
 		#region Internal
 

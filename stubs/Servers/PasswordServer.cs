@@ -30,6 +30,8 @@ public sealed class PasswordServer
         DefaultIgnoreCondition = System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull
     };
 
+    private static readonly JsonSerializerOptions StateJson = new() { PropertyNamingPolicy = null };
+
     private readonly PasswordServerData data;
     private readonly RSA rsa = RSA.Create(2048);
     private readonly object gate = new();
@@ -66,7 +68,7 @@ public sealed class PasswordServer
         var api = app.MapGroup("/api").RequireHost("127.0.0.1", "localhost");
         api.MapGet("/server-information", ServerInformation);
         api.MapPost("/login/partial", LoginAsync);
-        api.MapGet("/is-logged", (HttpRequest r) => Results.Json(Active(r) != null));
+        api.MapGet("/is-logged", IsLogged);
         api.MapGet("/logout", Logout);
         api.MapGet("/account", Account);
         api.MapGet("/launcher/{id}", Entry);
@@ -283,6 +285,13 @@ public sealed class PasswordServer
         return Encoding.UTF8.GetString(aes.DecryptCbc(cipher.AsSpan(16), cipher.AsSpan(0, 16), PaddingMode.PKCS7));
     }
 
+    private IResult IsLogged(HttpRequest request)
+    {
+        bool active = Active(request) != null;
+        Log($"is-logged {request.Headers["tokenId"]}: {active}");
+        return Results.Json(active);
+    }
+
     private IResult Logout(HttpRequest request)
     {
         Token? token = Active(request);
@@ -363,7 +372,7 @@ public sealed class PasswordServer
                 SignIns = signIns.ToList(),
                 Codes = codes.ToList(),
                 Logs = logs.Select(l => new { l.LogId, l.EntryId, l.User, l.Opened, l.Closed, l.ActiveSeconds }).ToList()
-            }, Json);
+            }, StateJson);
         }
     }
 

@@ -1,7 +1,8 @@
 // Stand-in servers for the launcher's runs and tests: starts the vendor's web site (https://vendor.example,
-// see VendorSite) behind a local HTTP proxy (see VendorProxy) that terminates TLS for vendor.example with a
-// certificate made at start (see VendorCertificate), and the password server (see PasswordServer) on
-// http://127.0.0.1:<port>, with its users and entries from a JSON file (see PasswordServerData).
+// see VendorSite) and Azure AD's sign-in page (https://login.microsoftonline.com, see AzureADSite) behind a local
+// HTTP proxy (see VendorProxy) that terminates TLS for them with a certificate made at start (see
+// VendorCertificate), and the password server (see PasswordServer) on http://127.0.0.1:<port>, with its users
+// and entries from a JSON file (see PasswordServerData).
 using System.Net;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -71,8 +72,8 @@ public static class Program
         }
 
         var certificate = VendorCertificate.Create(options.CertOut!);
-        var passwordServer = new PasswordServer(PasswordServerData.Load(
-            options.PasswordData ?? Path.Combine(options.DataDirectory, "password-server.json")));
+        var passwordData = PasswordServerData.Load(options.PasswordData ?? Path.Combine(options.DataDirectory, "password-server.json"));
+        var passwordServer = new PasswordServer(passwordData);
 
         var builder = WebApplication.CreateSlimBuilder();
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
@@ -89,8 +90,18 @@ public static class Program
         var app = builder.Build();
         VendorSite.Map(app, options);
         passwordServer.Map(app);
+        AzureADSite.Map(app, passwordData, passwordServer);
 
-        await app.StartAsync();
+        try
+        {
+            await app.StartAsync();
+        }
+        catch (IOException e)
+        {
+            // Most often the fixed --password-port of a first run that is still going.
+            Console.Error.WriteLine(e.Message);
+            return 1;
+        }
 
         var addresses = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses;
         var httpsInner = new Uri(addresses.First(a => a.StartsWith("https:")));

@@ -1,5 +1,5 @@
 // Stand-in for the vendor site's TLS identity: at each start a small certificate authority is made and signs a
-// server certificate for vendor.example. The authority is written as PEM for the run to trust (SSL_CERT_FILE);
+// server certificate for vendor.example (and login.microsoftonline.com, see AzureADSite). The authority is written as PEM for the run to trust (SSL_CERT_FILE);
 // the server certificate is what the proxy's TLS endpoint shows. Nothing is stored but that PEM file.
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -29,6 +29,7 @@ public static class VendorCertificate
         var request = new CertificateRequest($"CN={HostName}", key, HashAlgorithmName.SHA256);
         var san = new SubjectAlternativeNameBuilder();
         san.AddDnsName(HostName);
+        san.AddDnsName(AzureADSite.HostName);
         request.CertificateExtensions.Add(san.Build());
         request.CertificateExtensions.Add(new X509BasicConstraintsExtension(false, false, 0, true));
         request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.DigitalSignature, true));

@@ -1,5 +1,6 @@
 // Stand-in for the network path to the vendor's site: a local HTTP proxy (HTTPS_PROXY for the launcher's run).
-// "CONNECT vendor.example:443" is tunnelled to the inner TLS endpoint that shows the vendor.example certificate;
+// "CONNECT vendor.example:443" (and login.microsoftonline.com:443, see AzureADSite) is tunnelled to the inner TLS
+// endpoint that shows the vendor.example certificate;
 // plain "GET http://vendor.example/..." requests go to the inner HTTP endpoint. Every other host gets 403, so no
 // traffic leaves the machine.
 using System.Net;
@@ -75,9 +76,9 @@ public sealed class VendorProxy
             string method = requestLine[0], target = requestLine[1];
             if (method == "CONNECT")
             {
-                if (!IsVendor(target, 443))
+                if (!IsVendor(target, 443) && !IsHost(target, AzureADSite.HostName, 443))
                 {
-                    await RefuseAsync(client, 403, "Forbidden", $"This test proxy only reaches {VendorCertificate.HostName}:443.");
+                    await RefuseAsync(client, 403, "Forbidden", $"This test proxy only reaches {VendorCertificate.HostName}:443 and {AzureADSite.HostName}:443.");
                     return;
                 }
                 await client.SendAsync(Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection Established\r\n\r\n"));
@@ -101,7 +102,9 @@ public sealed class VendorProxy
         }
     }
 
-    private static bool IsVendor(string authority, int defaultPort)
+    private static bool IsVendor(string authority, int defaultPort) => IsHost(authority, VendorCertificate.HostName, defaultPort);
+
+    private static bool IsHost(string authority, string hostName, int defaultPort)
     {
         string host = authority;
         int port = defaultPort;
@@ -112,7 +115,7 @@ public sealed class VendorProxy
             if (!int.TryParse(authority.AsSpan(colon + 1), out port))
                 return false;
         }
-        return string.Equals(host, VendorCertificate.HostName, StringComparison.OrdinalIgnoreCase) && port == defaultPort;
+        return string.Equals(host, hostName, StringComparison.OrdinalIgnoreCase) && port == defaultPort;
     }
 
     /// <summary>Reads up to the blank line that ends the request head; returns the head (Latin-1) and all bytes read.</summary>

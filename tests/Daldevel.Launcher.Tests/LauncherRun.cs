@@ -60,6 +60,10 @@ namespace Daldevel.Launcher.Tests
             start.Environment["NO_PROXY"] = "127.0.0.1,localhost";
             start.Environment["SSL_CERT_FILE"] = certificate;
             start.Environment["PATH"] = Path.Combine(Root, "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH");
+            if (Home != null)
+            {
+                start.Environment["HOME"] = Home;
+            }
             launcher = new Process { StartInfo = start };
             launcher.OutputDataReceived += (s, e) => Add(e.Data);
             launcher.ErrorDataReceived += (s, e) => Add(e.Data);
@@ -91,6 +95,10 @@ namespace Daldevel.Launcher.Tests
                 Thread.Sleep(100);
             }
             string proxy = File.ReadAllText(ready).Split("proxy=")[1].Trim();
+            if (TrustedCertificate != null)
+            {
+                File.AppendAllText(Path.Combine(run, "vendor-ca.pem"), "\n" + TrustedCertificate + "\n");
+            }
             var launcherRun = new LauncherRun(configDirectory ?? Path.Combine(run, "config"), servers, proxy, Path.Combine(run, "vendor-ca.pem"), reports, args ?? new string[0]);
             launcherRun.PasswordUrl = File.ReadAllText(ready).Split("password=")[1].Split(' ')[0];
             servers.OutputDataReceived += (s, e) => launcherRun.AddServerLine(e.Data);
@@ -110,7 +118,9 @@ namespace Daldevel.Launcher.Tests
             run.WaitFor(l => l.StartsWith("[alert]") && l.Contains("\"Launcher\""));
             run.Send("click Login");
             run.SignIn("alice", "secret");
-            run.WaitFor(l => l.StartsWith("[window]") && l.Contains("MainPageController"));
+            run.WaitForServer(l => l.Contains("signed in alice"));
+            run.WaitFor(l => l.StartsWith("[closed]") && l.Contains("\"Enter Credentials\""));
+            run.WaitForPage("MainPageController");
             return run;
         }
 
@@ -144,7 +154,14 @@ namespace Daldevel.Launcher.Tests
         /// Waits until the key window shows this controller (e.g. a page of the sign-in wizard, which
         /// changes inside the same window): asks the text screen to show the window again until it does.
         /// </summary>
-        public string WaitForPage(string controller, int milliseconds = 30000)
+        public string WaitForPage(string controller, int milliseconds = 30000) =>
+            WaitForShown(l => (l.StartsWith("[modal]") || l.StartsWith("[window]")) && l.Contains(controller), milliseconds);
+
+        /// <summary>
+        /// Waits until the key window, shown again and again, has a line that matches (for a change
+        /// inside a window that the text screen does not print by itself).
+        /// </summary>
+        public string WaitForShown(Func<string, bool> match, int milliseconds = 30000)
         {
             DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
             while (true)
@@ -152,7 +169,7 @@ namespace Daldevel.Launcher.Tests
                 Send("show");
                 try
                 {
-                    return WaitFor(l => (l.StartsWith("[modal]") || l.StartsWith("[window]")) && l.Contains(controller), 500);
+                    return WaitFor(match, 500);
                 }
                 catch (TimeoutException) when (DateTime.UtcNow < end && !launcher.HasExited)
                 {
@@ -204,8 +221,23 @@ namespace Daldevel.Launcher.Tests
             start.Environment["NO_PROXY"] = "127.0.0.1,localhost";
             start.Environment["SSL_CERT_FILE"] = certificate;
             start.Environment["PATH"] = Path.Combine(Root, "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH");
+            if (Home != null)
+            {
+                start.Environment["HOME"] = Home;
+            }
             return start;
         }
+
+        /// <summary>
+        /// HOME of the launchers started while it is set (e.g. a fresh folder for ~/.ssh/known_hosts); null: inherited.
+        /// </summary>
+        public static string Home { get; set; }
+
+        /// <summary>
+        /// A CA certificate (PEM) that the launchers started while it is set trust besides the vendor site's (e.g. the
+        /// authority of a test server's TLS certificate); null: only the vendor site's.
+        /// </summary>
+        public static string TrustedCertificate { get; set; }
 
         /// <summary>
         /// The password server's state (GET /test/state): Tokens [{Token, User, State}], SignIns [{User,

@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text.Json;
 using System.Threading;
 using Daldevel.Launcher.Api;
 using Daldevel.Launcher.Input;
@@ -11,6 +13,139 @@ using Xunit;
 
 namespace Daldevel.Launcher.Tests
 {
+    /// <summary>
+    /// Wayk entries opened from the program's start, over the Wayk Now stand-in (stubs/WaykNow).
+    /// </summary>
+    [Collection("Launcher process")]
+    public class WaykTests
+    {
+        [Theory]
+        [InlineData("Srp", "srp s3cret", null, "auth srp accepted")]
+        [InlineData("Srd", "srd bob s3cret", "bob", "auth srd accepted")]
+        public void OpensWithPasswordAuthentication(string authentication, string sharer, string user, string accepted)
+        {
+            string id = WaykSharers.Add(sharer);
+            string entry = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(entry, authentication, id, user, "s3cret"));
+
+            run.Open(entry);
+
+            WaitForScreen(run, l => l.Contains("session") && l.Contains("pixels 1024x768"));
+            Assert.Equal(new[] { $"connect {id} through wss://den.wayk.net", accepted, "connected 1024x768" }, WaykSharers.Log(id));
+        }
+
+        [Fact]
+        public void PromptForPermissionPassesFriendlyNameAndTextOn()
+        {
+            string id = WaykSharers.Add("pfp accept");
+            string entry = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(entry, "Sspi", id, password: "unused"));
+
+            run.Open(entry);
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("PfpWaykAuthentificationViewController"));
+            run.WaitFor($"txtFriendlyName  text \"{Environment.MachineName}\"");
+            run.Send("set txtFriendlyName \"Alice at the desk\"");
+            run.Send("set txtFriendlyText \"May I look at the printer settings?\"");
+            run.Send("click Submit_Click:");
+
+            WaitForScreen(run, l => l.Contains("session") && l.Contains("pixels 1024x768"));
+            Assert.Contains("prompt \"Alice at the desk\" \"May I look at the printer settings?\" accepted", WaykSharers.Log(id));
+            Assert.Contains("auth pfp accepted", WaykSharers.Log(id));
+        }
+
+        [Fact]
+        public void LicenceAsksNoPasswordAndFallsBackToTheOfferedPrompt()
+        {
+            string id = WaykSharers.Add("pfp accept");
+            string entry = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(entry, "License", id));
+
+            run.Open(entry);
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("PfpWaykAuthentificationViewController"));
+            run.Send("click Submit_Click:");
+
+            WaitForScreen(run, l => l.Contains("session") && l.Contains("pixels 1024x768"));
+            Assert.DoesNotContain("GetCredentialsViewController", run.Output);
+            Assert.Contains($"prompt \"{Environment.MachineName}\" \"\" accepted", WaykSharers.Log(id));
+        }
+
+        [Fact]
+        public void SessionOpensInItsTabShowingTheSharersScreenAndCloses()
+        {
+            string id = WaykSharers.Add("srp s3cret", "size 640x480");
+            string entry = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(entry, "Srp", id, password: "s3cret"));
+
+            run.Open(entry);
+            // The sharer's gradient, decoded into the renderer's buffer: at the centre, blue and green half way.
+            WaitForScreen(run, l => l.Contains("session") && l.Contains("pixels 640x480") && l.Contains("centre ff407f7f"));
+            run.Send("click X");
+
+            WaitForScreen(run, l => l.Contains("imgLauncherLogo") && !l.Contains("hidden"));
+            Assert.Equal("closed", WaykSharers.Log(id)[^1]);
+            // The program reports the closed session to the password server.
+            Assert.True(SpinWait.SpinUntil(() => run.ServerState().GetProperty("Logs").EnumerateArray().Any(log =>
+                log.GetProperty("EntryId").GetString() == entry && log.GetProperty("Closed").ValueKind != JsonValueKind.Null), 10000));
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefusedWithTheConnectionFailedMessage()
+        {
+            string id = WaykSharers.Add("srp s3cret");
+            string entry = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(entry, "Srp", id, password: "guess"));
+
+            run.Open(entry);
+
+            run.WaitFor(l => l.StartsWith("[alert]") && l.Contains("\"Connection failed\""));
+            run.WaitFor($"| Unable to connect to host {id}. Please check the connectivity and settings");
+            Assert.Contains("auth srp refused", WaykSharers.Log(id));
+            run.Send("click OK");
+            run.WaitFor("[alert closed] \"Connection failed\"");
+        }
+
+        [Fact]
+        public void CancelledPromptEndsInTheConnectionFailedMessage()
+        {
+            string id = WaykSharers.Add("pfp accept");
+            string entry = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(entry, "Sspi", id, password: "unused"));
+
+            run.Open(entry);
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("PfpWaykAuthentificationViewController"));
+            run.Send("click Cancel");
+
+            run.WaitFor(l => l.StartsWith("[alert]") && l.Contains("\"Connection failed\""));
+            Assert.Equal(new[] { $"connect {id} through wss://den.wayk.net", "auth cancelled" }, WaykSharers.Log(id));
+        }
+
+        /// <summary>
+        /// Asks the text screen to show the key window again until a line matches.
+        /// </summary>
+        private static string WaitForScreen(LauncherRun run, Func<string, bool> match)
+        {
+            for (int i = 0; ; i++)
+            {
+                Assert.False(run.WaitForExit(0), run.Output);
+                run.Send("show");
+                try
+                {
+                    return run.WaitFor(match, 500);
+                }
+                catch (TimeoutException) when (i < 60)
+                {
+                }
+            }
+        }
+
+        private static string Entry(string entryId, string authentication, string waykId, string user = null, string password = null)
+        {
+            return $"{{ \"ID\": \"{entryId}\", \"SessionType\": \"Wayk\", \"DisplayName\": \"Wayk {authentication}\", \"Hostname\": \"{waykId}\", "
+                + $"\"PreferredAuthType\": \"{authentication}\"" + (user == null ? "" : $", \"Username\": \"{user}\"")
+                + (password == null ? "" : $", \"Password\": \"{password}\"") + " }";
+        }
+    }
+
     /// <summary>
     /// The Wayk session over the Wayk Now stand-in (stubs/WaykNow), run in this process.
     /// </summary>

@@ -69,12 +69,12 @@ namespace Daldevel.Launcher.MacOS
 
         public async System.Threading.Tasks.Task UpdateEntriesAsync()
         {
-            DateTime? fromDate = butFrom.State == AppKit.NSCellStateValue.On ? (DateTime?)dateFrom.DateValue : null;
+            DateTime? fromDate = butFrom.State == AppKit.NSCellStateValue.On ? (DateTime?)((DateTime)dateFrom.DateValue).Date : null;
 
             DateTime? toDate = null;
             if (butTo.State == AppKit.NSCellStateValue.On)
             {
-                var date = (DateTime)dateTo.DateValue;
+                var date = ((DateTime)dateTo.DateValue).Date;
                 date = date.AddDays(1);
                 toDate = (DateTime?)date.AddSeconds(-1);
             }

@@ -25,7 +25,8 @@ namespace Daldevel.Launcher.Managers
 
         public Task SendErrorLogWithAttachementAsync(string message, LauncherEmailAttachment[] attachments)
         {
-            return SendAsync(message, null, attachments);
+            // The diagnostics go along; only the logs are left out of them, as they are attached.
+            return SendAsync(message, LauncherApp.Current.DiagnosticsManager.GetErrorReportContent(string.Empty), attachments);
         }
 
         private async Task SendAsync(string message, string diagnostics, LauncherEmailAttachment[] attachments)

@@ -10,7 +10,7 @@ namespace AppKit
 	{
 		NSView contentView;
 
-		public NSBox()
+		public NSBox() : this(CGRect.Empty)
 		{
 		}
 
@@ -22,8 +22,10 @@ namespace AppKit
 		{
 		}
 
+		/// <summary>A box made in code comes with its (empty) content view, as in AppKit.</summary>
 		public NSBox(CGRect frameRect) : base(frameRect)
 		{
+			ContentView = new NSView(frameRect);
 		}
 
 		public virtual NSView ContentView {

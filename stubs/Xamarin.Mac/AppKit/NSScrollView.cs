@@ -43,6 +43,7 @@ namespace AppKit
 						AddSubview(value);
 					if (value.DocumentView == null && document != null)
 						value.DocumentView = document;
+					Tile();
 				}
 			}
 		}
@@ -86,8 +87,17 @@ namespace AppKit
 		{
 		}
 
+		/// <summary>As AppKit: the clip view fills the scroll view (scroll bars take no room here).</summary>
 		public virtual void Tile()
 		{
+			if (contentView != null && contentView.Frame.Size != Bounds.Size)
+				contentView.Frame = new CGRect(CGPoint.Empty, Bounds.Size);
+		}
+
+		public override void SetFrameSize(CGSize newSize)
+		{
+			base.SetFrameSize(newSize);
+			Tile();
 		}
 	}
 }

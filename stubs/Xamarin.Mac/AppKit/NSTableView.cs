@@ -208,12 +208,18 @@ namespace AppKit
 		}
 
 		/// <summary>The user clicked a row (the text screen's `choose`): it becomes the clicked and selected row, then the action is sent.</summary>
-		internal void UserSelect(int index)
+		internal void UserSelect(int index) => UserSelect(index, 0);
+
+		/// <summary>The user clicked a cell of that row and column.</summary>
+		internal void UserSelect(int index, int column)
 		{
 			if (index < 0 || index >= RowCount)
 				throw new ArgumentOutOfRangeException(nameof(index));
 			ClickedRow = index;
-			ClickedColumn = 0;
+			ClickedColumn = column;
+			// The clicked cell is on screen, so its view exists.
+			if (column >= 0 && column < columns.Count)
+				GetView(column, index, true);
 			if (Delegate == null || Delegate.ShouldSelectRow(this, index))
 				ChangeSelection(new NSIndexSet((nuint)index));
 			SendActivated();

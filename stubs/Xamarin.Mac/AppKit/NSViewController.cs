@@ -83,12 +83,11 @@ namespace AppKit
 			}
 		}
 
-		/// <summary>Loads the view: from the controller's nib (StandIn.Nib, which also fills outlets and sends AwakeFromNib and ViewDidLoad).</summary>
+		/// <summary>Loads the view: from the controller's nib (StandIn.Nib, which also fills outlets and sends AwakeFromNib).</summary>
 		public virtual void LoadView()
 		{
 			if (NibName == null)
 				throw new InvalidOperationException(GetType().Name + " has no nib to load its view from and does not override LoadView");
-			viewDidLoadSent = true;
 			StandIn.Nib.LoadViewForController(this);
 		}
 

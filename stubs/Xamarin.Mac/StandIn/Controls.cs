@@ -20,6 +20,39 @@ namespace StandIn
 			return false;
 		}
 
+		/// <summary>A view that holds a session's picture: public IntPtr Buffer, int Width, Height and Stride.</summary>
+		public static bool IsPicture(object obj)
+		{
+			var type = obj?.GetType();
+			return IsA(obj, "NSView") && type.GetProperty("Buffer")?.PropertyType == typeof(IntPtr)
+				&& type.GetProperty("Width")?.PropertyType == typeof(int) && type.GetProperty("Stride")?.PropertyType == typeof(int);
+		}
+
+		/// <summary>"WxH sum <FNV-1a of the bytes> centre <the 32-bit pixel at the centre, little-endian, in hex>".</summary>
+		static string Picture(object obj)
+		{
+			// Read again when the picture was replaced meanwhile (a resize from the session's thread).
+			int width, height, stride;
+			IntPtr buffer;
+			do {
+				buffer = (IntPtr)Get(obj, "Buffer");
+				width = (int)Get(obj, "Width");
+				height = (int)Get(obj, "Height");
+				stride = (int)Get(obj, "Stride");
+			} while (buffer != (IntPtr)Get(obj, "Buffer"));
+			if (buffer == IntPtr.Zero || width <= 0 || height <= 0)
+				return width + "x" + height;
+			var row = new byte[stride];
+			uint sum = 2166136261;
+			for (int y = 0; y < height; y++) {
+				System.Runtime.InteropServices.Marshal.Copy(buffer + y * stride, row, 0, stride);
+				foreach (var b in row)
+					sum = (sum ^ b) * 16777619;
+			}
+			int centre = System.Runtime.InteropServices.Marshal.ReadInt32(buffer + height / 2 * stride + width / 2 * 4);
+			return width + "x" + height + " sum " + sum.ToString("x8") + " centre " + centre.ToString("x8");
+		}
+
 		static string Pascal(string name) => string.IsNullOrEmpty(name) ? name : char.ToUpperInvariant(name[0]) + name.Substring(1);
 
 		static object Get(object obj, params string[] properties)
@@ -242,9 +275,14 @@ namespace StandIn
 			} else if (IsA(obj, "NSScrollView")) {
 				kind = "scroll";
 				var document = Get(obj, "DocumentView");
-				if (document != null && (IsA(document, "NSTextView") || IsA(document, "NSTableView")))
-					return Describe(document);
+				if (document != null && (IsA(document, "NSTextView") || IsA(document, "NSTableView"))) {
+					(kind, value) = Describe(document);
+					return (kind, value + (Get(obj, "Hidden") is bool scrollHidden && scrollHidden ? " (hidden)" : string.Empty));
+				}
 				value = document?.GetType().Name ?? string.Empty;
+			} else if (IsPicture(obj)) {
+				kind = "pixels";
+				value = Picture(obj);
 			} else if (IsA(obj, "NSView")) {
 				kind = "view";
 				value = obj.GetType().Name;
@@ -275,7 +313,7 @@ namespace StandIn
 			const int max = 12;
 			if (items.Count == 0)
 				return string.Empty;
-			var shown = items.Take(max).Select(i => i.Replace(",", "\\,"));
+			var shown = items.Take(max).Select(i => (i.Length > 200 ? i.Substring(0, 200) + "..." : i).Replace("\r", string.Empty).Replace("\n", "\\n").Replace(",", "\\,"));
 			return "[" + string.Join(", ", shown) + (items.Count > max ? ", ... (" + items.Count + ")" : string.Empty) + "]";
 		}
 
@@ -320,29 +358,8 @@ namespace StandIn
 			var columns = table.TableColumns();
 			for (long row = 0; row < count && row < 500; row++) {
 				var parts = new List<string>();
-				foreach (var column in columns) {
-					string cellText = null;
-					// A column bound to "arrangedObjects.key" of an array controller shows the row's key.
-					var binding = Kvc.BindingOf(column, "value");
-					if (binding != null && Kvc.ValueForKeyPath(binding.Value.model, binding.Value.keyPath) is NSArray values && (long)values.Count > row)
-						cellText = Reflect.Text(values[(nint)row]);
-					if (cellText == null && !(table is AppKit.NSOutlineView) && table.DataSource != null) {
-						try {
-							var v = table.DataSource.GetObjectValue(table, column, (nint)row);
-							if (v != null)
-								cellText = Reflect.Text(v);
-						} catch (Exception) {
-						}
-					}
-					if (cellText == null) {
-						AppKit.NSView view = null;
-						try {
-							view = table.GetView(Array.IndexOf(columns, column), (nint)row, true);
-						} catch (Exception) {
-						}
-						var field = view as AppKit.NSTextField ?? (view as AppKit.NSTableCellView)?.TextField;
-						cellText = field?.StringValue;
-					}
+				for (int column = 0; column < columns.Length; column++) {
+					var cellText = CellText(table, column, row);
 					if (!string.IsNullOrEmpty(cellText))
 						parts.Add(cellText);
 				}
@@ -355,6 +372,35 @@ namespace StandIn
 				result.Add(text ?? string.Empty);
 			}
 			return result;
+		}
+
+		/// <summary>The text of one cell: the bound column's value, else the data source's value, else the cell view's text.</summary>
+		public static string CellText(AppKit.NSTableView table, int columnIndex, long row)
+		{
+			var column = table.TableColumns()[columnIndex];
+			string cellText = null;
+			// A column bound to "arrangedObjects.key" of an array controller shows the row's key.
+			var binding = Kvc.BindingOf(column, "value");
+			if (binding != null && Kvc.ValueForKeyPath(binding.Value.model, binding.Value.keyPath) is NSArray values && (long)values.Count > row)
+				cellText = Reflect.Text(values[(nint)row]);
+			if (cellText == null && !(table is AppKit.NSOutlineView) && table.DataSource != null) {
+				try {
+					var v = table.DataSource.GetObjectValue(table, column, (nint)row);
+					if (v != null)
+						cellText = Reflect.Text(v);
+				} catch (Exception) {
+				}
+			}
+			if (cellText == null) {
+				AppKit.NSView view = null;
+				try {
+					view = table.GetView(columnIndex, (nint)row, true);
+				} catch (Exception) {
+				}
+				var field = view as AppKit.NSTextField ?? (view as AppKit.NSTableCellView)?.TextField;
+				cellText = field?.StringValue;
+			}
+			return cellText;
 		}
 	}
 }

@@ -123,7 +123,7 @@ namespace StandIn
 		}
 
 		/// <summary>For a view controller made with a nib name: loads the nib with the controller as File's Owner, sets its
-		/// View (the `view` outlet, else the first top-level view), then ViewDidLoad.</summary>
+		/// View (the `view` outlet, else the first top-level view). ViewDidLoad follows when LoadView (maybe overridden) returns.</summary>
 		public static void LoadViewForController(NSViewController controller)
 		{
 			var name = controller.NibName;
@@ -134,7 +134,6 @@ namespace StandIn
 				if (view != null)
 					controller.View = view;
 			}
-			controller.ViewDidLoad();
 		}
 
 		/// <summary>For a window controller made with a nib name: loads the nib (owner: the controller's Owner, else the

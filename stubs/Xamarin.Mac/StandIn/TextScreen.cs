@@ -2,6 +2,7 @@
 // (title, class, then one line per named control: outlet name, kind, value) when they are shown or closed, when a modal
 // session starts or an alert or file panel runs; a person's actions come as command lines on standard input:
 //   windows | show [n] | set <name> <text> | type <text> | click <name> | choose <name> <item> | menu <selector> | close | quit
+//   | pasteboard [text]
 // Tests drive the same commands in-process through Execute.
 using System;
 using System.Collections;
@@ -9,6 +10,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using AppKit;
@@ -182,6 +184,13 @@ namespace StandIn
 					named.Add((view.Identifier, view));
 					seen.Add(view);
 				}
+			// A view that holds a session's picture is "session" (then session2, ...).
+			int pictures = 0;
+			foreach (var view in window.ContentView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>())
+				if (!seen.Contains(view) && Controls.IsPicture(view)) {
+					named.Add((++pictures == 1 ? "session" : "session" + pictures, view));
+					seen.Add(view);
+				}
 			return named;
 		}
 
@@ -232,7 +241,33 @@ namespace StandIn
 					return;
 				reader = new Thread(ReadCommands) { IsBackground = true, Name = "Text screen input" };
 			}
+			MainLoop.Idle += ShowTerminals;
 			reader.Start();
+		}
+
+		static readonly ConditionalWeakTable<NSTextView, string[]> terminalLines = new ConditionalWeakTable<NSTextView, string[]>();
+
+		/// <summary>Terminals (text views of the program that take keys themselves) show their changed lines when the main loop
+		/// is idle: `[terminal] "Window" Class` then `  <line number>| text` (trailing blanks cut).</summary>
+		static void ShowTerminals(int depth)
+		{
+			foreach (var window in NSWindow.OpenWindows)
+				foreach (var view in window.ContentView?.SelfAndDescendants().OfType<NSTextView>() ?? Enumerable.Empty<NSTextView>()) {
+					if (view.IsHiddenOrHasHiddenAncestor || view.GetType().Assembly == typeof(NSView).Assembly
+						|| view.GetType().GetMethod("KeyDown", new[] { typeof(NSEvent) })?.DeclaringType?.Assembly == typeof(NSView).Assembly)
+						continue;
+					var lines = view.TextStorage.Value.Split('\n').Select(l => l.TrimEnd()).ToArray();
+					var shown = terminalLines.TryGetValue(view, out var before) ? before : new string[0];
+					terminalLines.AddOrUpdate(view, lines);
+					int first = 0;
+					while (first < lines.Length && first < shown.Length && lines[first] == shown[first])
+						first++;
+					if (first == lines.Length && lines.Length == shown.Length)
+						continue;
+					Print("[terminal] \"" + window.Title + "\" " + view.GetType().Name);
+					for (int i = Math.Max(first, lines.Length - 100); i < lines.Length; i++)
+						Print("  " + (i + 1) + "| " + lines[i]);
+				}
 		}
 
 		static void ReadCommands()
@@ -312,11 +347,12 @@ namespace StandIn
 				case "menu": Menu(rest); break;
 				case "close": Close(); break;
 				case "quit": NSApplication.SharedApplication.Terminate(null); break;
+				case "pasteboard": Pasteboard(rest); break;
 				default:
 					if (int.TryParse(line, out _) && Focus() is NSAlert)
 						Click(line);
 					else
-						Print("? unknown command: " + verb + " (windows, show, set, type, click, choose, menu, close, quit)");
+						Print("? unknown command: " + verb + " (windows, show, set, type, click, choose, menu, close, quit, pasteboard)");
 					break;
 				}
 			} catch (Exception e) {
@@ -516,11 +552,28 @@ namespace StandIn
 				};
 				var responder = window.FirstResponder;
 				var ev = NSEvent.ForKey(chars, chars, code, 0);
-				if (responder != null && responder != window)
+				// The key is pressed, then released.
+				var up = NSEvent.KeyEvent(NSEventType.KeyUp, ev.LocationInWindow, 0, 0, 0, null, chars, chars, false, code);
+				if (responder != null && responder != window) {
 					responder.KeyDown(ev);
-				else
+					responder.KeyUp(up);
+				} else {
 					window.KeyDown(ev);
+					window.KeyUp(up);
+				}
 			}
+		}
+
+		/// <summary>`pasteboard` prints the general pasteboard's text; `pasteboard <text>` puts the text on it.</summary>
+		static void Pasteboard(string rest)
+		{
+			var pasteboard = NSPasteboard.GeneralPasteboard;
+			if (rest.Length > 0) {
+				pasteboard.ClearContents();
+				pasteboard.SetStringForType(Unquote(rest), NSPasteboard.NSPasteboardTypeString);
+			}
+			var text = pasteboard.GetStringForType(NSPasteboard.NSPasteboardTypeString);
+			Print("  pasteboard  " + (text == null ? "(empty)" : "\"" + text.Replace("\\", "\\\\").Replace("\n", "\\n").Replace("\"", "\\\"") + "\""));
 		}
 
 		static void Click(string name)
@@ -706,6 +759,10 @@ namespace StandIn
 			if (Controls.IsA(control, "NSTabView")) {
 				if (!Reflect.TryCall(control, "SelectAt", out _, (nint)index) && Reflect.TryGet(control, "Items", out var tabItems) && tabItems is IList list)
 					Reflect.TryCall(control, "Select", out _, list[index]);
+			} else if (control is NSTableView table) {
+				// Chosen by one column's text: that cell is the one clicked.
+				int column = Enumerable.Range(0, table.TableColumns().Length).FirstOrDefault(c => string.Equals(Controls.CellText(table, c, index), itemText, StringComparison.OrdinalIgnoreCase));
+				table.UserSelect(index, column);
 			} else if (!Reflect.TryCall(control, "UserSelect", out _, index)) {
 				Print("? " + name + " cannot be chosen from");
 				return;
@@ -722,7 +779,7 @@ namespace StandIn
 					Print("(no main menu)");
 				else
 					foreach (var item in AllItems(main))
-						Print("  " + item.Title + (item.Target is Nib.SegueTrigger ? "  (segue)" : item.Action != null ? "  " + item.Action.Name : string.Empty) + (item.Enabled ? string.Empty : " (disabled)"));
+						Print("  " + item.Title + (item.Target is Nib.SegueTrigger ? "  (segue)" : item.Action != null ? "  " + item.Action.Name : string.Empty) + (item.State == NSCellStateValue.On ? " (on)" : string.Empty) + (item.Enabled ? string.Empty : " (disabled)"));
 				return;
 			}
 			var menu = NSApplication.SharedApplication.MainMenu;

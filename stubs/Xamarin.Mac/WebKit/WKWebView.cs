@@ -35,6 +35,7 @@ namespace WebKit
 		WKNavigation loading;
 		string html;
 		HttpClient client;
+		bool disposed;
 
 		public WKWebView(IntPtr handle) : base(handle)
 		{
@@ -107,8 +108,10 @@ namespace WebKit
 		{
 			if (disposing) {
 				StopLoading();
-				client?.Dispose();
-				client = null;
+				lock (credentials) {
+					disposed = true;
+					client?.Dispose();
+				}
 			}
 			base.Dispose(disposing);
 		}
@@ -214,7 +217,7 @@ namespace WebKit
 			var refresh = Regex.Match(text, @"<meta\s+http-equiv\s*=\s*[""']?refresh[""']?\s+content\s*=\s*[""']\s*(\d+)\s*;\s*url\s*=\s*([^""']+)[""']", RegexOptions.IgnoreCase);
 			if (refresh.Success && Uri.TryCreate(url, WebUtility.HtmlDecode(refresh.Groups[2].Value.Trim()), out var next))
 				Task.Delay(TimeSpan.FromSeconds(int.Parse(refresh.Groups[1].Value))).ContinueWith(_ => StandIn.MainLoop.BeginInvoke(() => {
-					if (commit == commits && loading == null && client != null)
+					if (commit == commits && loading == null && !disposed)
 						Start(new NSUrlRequest(new NSUrl(next.AbsoluteUri)), WKNavigationType.Other, -1);
 				}));
 		}
@@ -341,15 +344,19 @@ namespace WebKit
 
 		HttpClient Client {
 			get {
-				if (client == null) {
-					var handler = new HttpClientHandler {
-						AllowAutoRedirect = false,
-						UseCookies = true,
-						ServerCertificateCustomValidationCallback = TrustServer,
-					};
-					client = new HttpClient(handler) { Timeout = TimeSpan.FromSeconds(60) };
+				lock (credentials) {
+					if (disposed)
+						throw new ObjectDisposedException(nameof(WKWebView));
+					if (client == null) {
+						var handler = new HttpClientHandler {
+							AllowAutoRedirect = false,
+							UseCookies = true,
+							ServerCertificateCustomValidationCallback = TrustServer,
+						};
+						client = new HttpClient(handler) { Timeout = TimeSpan.FromSeconds(60) };
+					}
+					return client;
 				}
-				return client;
 			}
 		}
 

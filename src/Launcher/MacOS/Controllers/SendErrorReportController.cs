@@ -15,8 +15,21 @@ namespace Daldevel.Launcher.MacOS.Controllers
             // hidden.
             get { return btnDisclosure.State == NSCellStateValue.Off ? true : false; }
         }
+        SendErrorReportViewModel sendErrorReportViewModel;
+        /// <summary>
+        /// Set after the view is loaded, so the change is announced for the bindings on its keys.
+        /// </summary>
         [Export("SendErrorReportViewModel")]
-        public SendErrorReportViewModel SendErrorReportViewModel { get; set; }
+        public SendErrorReportViewModel SendErrorReportViewModel
+        {
+            get { return sendErrorReportViewModel; }
+            set
+            {
+                WillChangeValue("SendErrorReportViewModel");
+                sendErrorReportViewModel = value;
+                DidChangeValue("SendErrorReportViewModel");
+            }
+        }
         #endregion
 
         #region Constructor

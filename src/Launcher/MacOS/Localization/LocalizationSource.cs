@@ -25,6 +25,23 @@ namespace Daldevel.Launcher.MacOS.Localization
         public static readonly LanguageItem[] Languages = new[]
         {
             new LanguageItem("English", "en"),
+            new LanguageItem(BusinessResources.Language_cs, "cs"),
+            new LanguageItem(BusinessResources.Language_de, "de"),
+            new LanguageItem(BusinessResources.Language_es, "es"),
+            new LanguageItem(BusinessResources.Language_fr, "fr"),
+            new LanguageItem(BusinessResources.Language_he, "he"),
+            new LanguageItem(BusinessResources.Language_hi, "hi"),
+            new LanguageItem(BusinessResources.Language_hu, "hu"),
+            new LanguageItem(BusinessResources.Language_it, "it"),
+            new LanguageItem(BusinessResources.Language_nl, "nl"),
+            new LanguageItem(BusinessResources.Language_pl, "pl"),
+            new LanguageItem(BusinessResources.Language_ru, "ru"),
+            new LanguageItem(BusinessResources.Language_sv, "sv"),
+            new LanguageItem(BusinessResources.Language_tr, "tr"),
+            new LanguageItem(BusinessResources.Language_uk, "uk"),
+            new LanguageItem(BusinessResources.Language_zh, "zh"),
+            new LanguageItem(BusinessResources.Language_zh_CHS, "zh-Hans"),
+            new LanguageItem(BusinessResources.Language_zh_TW, "zh-TW"),
         };
 
         /// <summary>

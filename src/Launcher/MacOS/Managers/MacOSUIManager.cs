@@ -116,19 +116,12 @@ namespace Daldevel.Launcher.MacOS.Managers
             });
         }
 
+        /// <summary>
+        /// An error is shown in the report dialog, so the person can send it.
+        /// </summary>
         public override Task ShowErrorWindowAsync(Exception ex)
         {
-            return LauncherApp.Current.ThreadManager.InvokeOnMainThreadAsync(() =>
-            {
-                var alert = new CustomAlert
-                {
-                    AlertStyle = NSAlertStyle.Critical,
-                    MessageText = UIResources.lblError,
-                    InformativeText = ex?.Message ?? string.Empty
-                };
-
-                alert.RunModal();
-            });
+            return ShowSendErrorReportWindowAsync(ex);
         }
 
         public override Task ShowSendErrorReportWindowAsync(Exception ex)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography.X509Certificates;
 using AppKit;
 using Client;
 using Daldevel.Launcher.Api;
@@ -127,6 +128,7 @@ namespace Daldevel.Launcher.MacOS.Views
             if (!string.IsNullOrEmpty(localPath))
             {
                 localExplorer.SetPath(localPath);
+                localExplorer.ExpandPath(localPath);
             }
 
             localExplorer.CanPasteFromOutside += LocalExplorer_CanPasteFromOutside;
@@ -134,12 +136,21 @@ namespace Daldevel.Launcher.MacOS.Views
 
             trTransfers.OnAbort += TransfersAbort;
 
+            if (client is IDaldevelProtocolsTransferStatus status)
+            {
+                trTransfers.SetViewSettings(status.IsPauseTransferSupported);
+                trTransfers.OnPause += transfer => status.PauseTransfer(transfer.ID);
+                trTransfers.OnResume += transfer => status.UnpauseTransfer(transfer.ID);
+            }
+
             if (client != null)
             {
                 client.Completed += Client_Completed;
                 client.Progress += Client_Progress;
                 client.Log += Client_Log;
                 client.SshServerAuthentication += Client_SshServerAuthentication;
+                client.SslCertificateVerify += Client_SslCertificateVerify;
+                client.FileExist += Client_FileExist;
             }
         }
 
@@ -159,9 +170,13 @@ namespace Daldevel.Launcher.MacOS.Views
 
                         rootNode = new FtpNode(home, home, folderImage, Node_RefreshChildren);
                         tcRemote.InsertObject(rootNode, NSIndexPath.FromIndex(0));
+                        // Opening the home folder lists it (RefreshOnExpand).
+                        ovRemote.ExpandItem(ovRemote.ItemAtRow(0));
                     }
-
-                    List(rootNode);
+                    else
+                    {
+                        List(rootNode);
+                    }
                 });
             }
             else if (state == SessionState.Closed && client != null)
@@ -170,6 +185,8 @@ namespace Daldevel.Launcher.MacOS.Views
                 client.Progress -= Client_Progress;
                 client.Log -= Client_Log;
                 client.SshServerAuthentication -= Client_SshServerAuthentication;
+                client.SslCertificateVerify -= Client_SslCertificateVerify;
+                client.FileExist -= Client_FileExist;
             }
         }
 
@@ -377,7 +394,7 @@ namespace Daldevel.Launcher.MacOS.Views
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
                 txtLogs.Editable = true;
-                txtLogs.TextStorage.Append(new NSAttributedString(message));
+                txtLogs.TextStorage.Append(new NSAttributedString(message.EndsWith("\n") ? message : message + "\n"));
                 txtLogs.Editable = false;
                 txtLogs.ScrollRangeToVisible(new NSRange(0, txtLogs.String.Length));
             });
@@ -404,6 +421,49 @@ namespace Daldevel.Launcher.MacOS.Views
 
                 return modal.RememberServer ? SshServerAuthenticationResponse.SSH_SERVER_AUTHENTICATION_REMEMBER : SshServerAuthenticationResponse.SSH_SERVER_AUTHENTICATION_ONE_TIME;
             });
+        }
+
+        /// <summary>
+        /// Asks the user about a server certificate that is not trusted; the client's thread waits for the answer.
+        /// </summary>
+        private SslCertificateVerifyResponse Client_SslCertificateVerify(object sender, SslCertificateVerifyCode code, X509Certificate certificate)
+        {
+            return LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
+            {
+                var controller = NSStoryboard.FromName("Main", null).InstantiateControllerWithIdentifier("UntrustedCertificateViewController") as ModalWindowController;
+                var modal = controller.ContentViewController as UntrustedCertificateViewController;
+                modal.SetCertificate(certificate);
+
+                NSApplication.SharedApplication.RunModalForWindow(controller.Window);
+                controller.Close();
+
+                if (modal.DialogResult != DialogResult.Yes)
+                {
+                    return SslCertificateVerifyResponse.SSL_CERTIFICATE_ABORT;
+                }
+
+                return modal.AlwaysTrust ? SslCertificateVerifyResponse.SSL_CERTIFICATE_REMEMBER : SslCertificateVerifyResponse.SSL_CERTIFICATE_ONE_TIME;
+            });
+        }
+
+        /// <summary>
+        /// A transfer found its target already there: replace it, skip it or stop the transfer.
+        /// </summary>
+        private FileExistsResponse Client_FileExist(object sender, string fileName)
+        {
+            var titles = new string[] { UIResources.butReplace, UIResources.butStop, UIResources.butSkip };
+            var responses = new DialogResult[] { DialogResult.Yes, DialogResult.Abort, DialogResult.Ignore };
+
+            var result = LauncherApp.Current.UIManager.ShowCustomAlert(UIResources.lblOverwrite, string.Format(UIResources.lblAnItemNamedXAlreadyExistsInThisLocation, Path.GetFileName(fileName)), titles, responses);
+            switch (result)
+            {
+                case DialogResult.Yes:
+                    return FileExistsResponse.FILE_EXISTS_OVERWRITE;
+                case DialogResult.Abort:
+                    return FileExistsResponse.FILE_EXISTS_ABORT;
+                default:
+                    return FileExistsResponse.FILE_EXISTS_SKIP;
+            }
         }
 
         #endregion
@@ -566,7 +626,8 @@ namespace Daldevel.Launcher.MacOS.Views
 
                 var cellView = (NSTableCellView)outlineView.MakeView("DataCell", this);
                 cellView.TextField.Delegate = new RemoteTextFieldDelegate(node);
-                cellView.TextField.Bind("value", node, "name", new NSDictionary());
+                // The new name is taken when editing ends (RemoteTextFieldDelegate), not at each key.
+                cellView.TextField.StringValue = node.Name;
                 cellView.TextField.Bind("editable", node, "canRename", new NSDictionary());
                 cellView.ImageView.Bind("image", node, "icon", new NSDictionary());
 
@@ -602,7 +663,15 @@ namespace Daldevel.Launcher.MacOS.Views
                 this.node = node;
             }
 
-            public override void EditingEnded(NSNotification notification) => node.CanRename = false;
+            public override void EditingEnded(NSNotification notification)
+            {
+                if (node.CanRename && notification.Object is NSTextField field && field.StringValue != node.Name)
+                {
+                    node.Name = field.StringValue;
+                }
+
+                node.CanRename = false;
+            }
         }
     }
 }

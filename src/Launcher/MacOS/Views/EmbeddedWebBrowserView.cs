@@ -26,13 +26,19 @@ namespace Daldevel.Launcher.MacOS.Views
         public event EventHandler HomeButtonClicked;
         public event EventHandler RefreshButtonClicked;
 
+        [Outlet]
         public NSButton btnGoBack { get; set; }
+        [Outlet]
         public NSButton btnGoForward { get; set; }
+        [Outlet]
         public NSButton btnHome { get; set; }
+        [Outlet]
         public NSButton btnRefresh { get; set; }
         public bool CanGoBack => this.webBrowser.CanGoBack;
         public bool CanGoForward => this.webBrowser.CanGoForward;
+        [Outlet]
         public NSSearchField txtSearchBar { get; set; }
+        [Outlet]
         public WKWebView webBrowser { get; set; }
 
         public void BtnGoBackClick (object sender, EventArgs e)

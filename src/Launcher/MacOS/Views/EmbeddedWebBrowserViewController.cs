@@ -185,7 +185,7 @@ namespace Daldevel.Launcher.MacOS.Views
                 && settings.AuthenticationMode == WebBrowserAuthenticationMode.Basic) {
                 try {
                     var uri = new Uri (settings.Url);
-                    this.Url = $"{uri.Scheme}://{settings.Username}:{SecureStringHelper.ToString (settings.Password)}@{uri.Host + uri.LocalPath}";
+                    this.Url = $"{uri.Scheme}://{settings.Username}:{SecureStringHelper.ToString (settings.Password)}@{uri.Authority + uri.LocalPath}";
                 } catch (UriFormatException e) {
                     LauncherApp.Current.LogManager.LogException (e, true);
                 }

@@ -28,6 +28,7 @@ namespace Daldevel.Launcher.Sessions.FreeRdp
         private static readonly NativeFreeRdp.AuthenticateCallback authenticateCallback = OnAuthenticateCallback;
         private static readonly NativeFreeRdp.ClipboardUpdateCallback clipboardUpdateCallback = OnClipboardUpdateCallback;
         private static readonly NativeFreeRdp.DefaultCursorCallback defaultCursorCallback = OnDefaultCursorCallback;
+        private static readonly NativeFreeRdp.DesktopSizeChangedCallback desktopSizeChangedCallback = OnDesktopSizeChangedCallback;
         private static readonly NativeFreeRdp.ErrorCallback errorCallback = OnErrorCallback;
         private static readonly NativeFreeRdp.FreeCursorCallback freeCursorCallback = OnFreeCursorCallback;
         private static readonly NativeFreeRdp.AuthenticateCallback gatewayAuthenticateCallback = OnGatewayAuthenticateCallback;
@@ -98,6 +99,21 @@ namespace Daldevel.Launcher.Sessions.FreeRdp
             }
 
             session.OnCursorChanged?.Invoke(session, defaultCursor);
+        }
+
+        [MonoPInvokeCallback(typeof(NativeFreeRdp.DesktopSizeChangedCallback))]
+        private static IntPtr OnDesktopSizeChangedCallback(IntPtr context, int width, int height)
+        {
+            if (!contexts.TryGetValue(context, out var session))
+            {
+                LogInvalidContext(context);
+                return IntPtr.Zero;
+            }
+
+            // The remote desktop has another size: the renderer gets that size and its new buffer
+            // is where the engine draws from now on.
+            session.Renderer.Resize(width, height);
+            return session.Renderer.Buffer;
         }
 
         [MonoPInvokeCallback(typeof(NativeFreeRdp.ErrorCallback))]
@@ -512,6 +528,7 @@ namespace Daldevel.Launcher.Sessions.FreeRdp
             NativeFreeRdp.SetRedirectHomeDrive(context, Settings.RedirectAllDrives);
 
             NativeFreeRdp.SetOnRegionUpdated(context, regionUpdatedCallback);
+            NativeFreeRdp.SetOnDesktopSizeChanged(context, desktopSizeChangedCallback);
             NativeFreeRdp.SetOnAuthenticate(context, authenticateCallback);
             NativeFreeRdp.SetOnClipboardUpdate(context, clipboardUpdateCallback);
             NativeFreeRdp.SetOnGatewayAuthenticate(context, gatewayAuthenticateCallback);

@@ -112,20 +112,20 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
         }
 
         /// <summary>
-        /// The transfer is looked up on the calling thread, but its properties are only set on the
-        /// main thread. An id not found in the list is dropped.
+        /// The transfer is looked up and its properties are set on the main thread. An id not found
+        /// in the list is dropped.
         /// </summary>
         private void Client_Progress(object sender, IntPtr transferId, ulong progress, ulong size)
         {
-            var transfer = trTransfers.Transfers.FirstOrDefault(t => t.ID == transferId);
-            if (transfer != null)
+            LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
-                LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
+                var transfer = trTransfers.Transfers.FirstOrDefault(t => t.ID == transferId);
+                if (transfer != null)
                 {
                     transfer.Progress = progress;
                     transfer.Size = size;
-                });
-            }
+                }
+            });
         }
 
         private void Client_Completed(object sender, EventArgs e)
@@ -134,6 +134,10 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
             // client returns is handled in a single pass.
             var transfers = client.GetCompletedTransfers();
 
+            // The rows and pendingCommands are the main thread's: a transfer that ends at once is looked up only after
+            // the click that started it has added its row.
+            LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
+            {
             for (int i = 0; i < transfers.Length; i++)
             {
                 var transfer = transfers[i];
@@ -168,6 +172,7 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
                     }
                 }
             }
+            });
         }
 
         /// <summary>

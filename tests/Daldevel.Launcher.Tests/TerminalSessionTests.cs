@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Daldevel.Protocols;
+using Xunit;
+
+namespace Daldevel.Launcher.Tests
+{
+    /// <summary>
+    /// SSH and Telnet entries opened from the program's start (password server, `open <id>`): the terminal runs in a tab
+    /// of the main window, its lines on the text screen ("[terminal]", "  n| text"), keys typed with `type`.
+    /// </summary>
+    [Collection("Launcher process")]
+    public class TerminalSessionTests : IClassFixture<TerminalServersFixture>, IDisposable
+    {
+        private readonly TerminalServers servers;
+        private readonly string home;
+
+        public TerminalSessionTests(TerminalServersFixture fixture)
+        {
+            servers = fixture.Servers;
+            // A fresh home: the library remembers host keys in ~/.ssh/known_hosts.
+            home = Directory.CreateTempSubdirectory("home").FullName;
+            LauncherRun.Home = home;
+        }
+
+        public void Dispose() => LauncherRun.Home = null;
+
+        private static string Json(string text) => System.Text.Json.JsonSerializer.Serialize(text);
+
+        private static string SshEntry(string id, string name, int port, string more) =>
+            "{ \"ID\": \"" + id + "\", \"SessionType\": \"SSH\", \"DisplayName\": \"" + name + "\", \"Hostname\": \"127.0.0.1\", \"Port\": " + port
+            + ", \"Username\": \"" + TerminalServers.User + "\"" + more + " }";
+
+        private static void WaitForPrompt(LauncherRun run) => run.WaitFor(l => Regex.IsMatch(l, @"^  \d+\| " + TerminalServers.User + @"@.*\$$"));
+
+        [Fact]
+        public void SshWithPasswordRunsMacrosAndCommandsInTheTabsSizeAndDisconnects()
+        {
+            string id = Guid.NewGuid().ToString();
+            string byeFile = Path.Combine("/tmp", "launcher-bye-" + id);
+            using LauncherRun run = LauncherRun.StartSignedIn(SshEntry(id, "Shell", servers.SshPort,
+                ", \"Password\": \"" + TerminalServers.Password + "\", \"AfterConnectMacros\": [ \"echo after-$((40+2))\" ], \"AfterConnectMacroEnterAfterCommand\": true"
+                + ", \"BeforeDisconnectMacros\": [ \"echo bye > " + byeFile + "\" ], \"BeforeDisconnectMacroEnterAfterCommand\": true, \"BeforeDisconnectMacroDelay\": 500"));
+
+            run.Open(id);
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("SSH Host Verification"));
+            run.WaitFor(l => l.Contains("lblFingerPrint") && l.Contains("SHA256:"));
+            run.Send("click btnSave");
+
+            run.WaitFor(l => l.EndsWith("| after-42"));
+            WaitForPrompt(run);
+            run.Send("type \"echo typed-$((6*7))\\n\"");
+            run.WaitFor(l => l.EndsWith("| typed-42"));
+
+            // The terminal has the size of its tab, not the 80x24 it starts with.
+            run.Send("type \"stty size\\n\"");
+            var size = Regex.Match(run.WaitFor(l => Regex.IsMatch(l, @"^  \d+\| \d+ \d+$")), @"(\d+) (\d+)$");
+            Assert.True(int.Parse(size.Groups[1].Value) > 24 && int.Parse(size.Groups[2].Value) > 80, size.Value);
+
+            run.Send("click X");
+            run.WaitForServer(l => l.Contains("session closed"), 30000);
+            Assert.Equal("bye\n", File.ReadAllText(byeFile));
+            File.Delete(byeFile);
+            Assert.False(File.Exists(Path.Combine(home, ".ssh", "known_hosts")));
+        }
+
+        [Fact]
+        public void SshWithEncryptedKeyRemembersTheHostKey()
+        {
+            string id = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(SshEntry(id, "Key", servers.SshPort,
+                ", \"PrivateKeyType\": 1, \"PrivateKeyData\": " + Json(servers.EncryptedKey) + ", \"PrivateKeyPassphrase\": \"" + TerminalServers.KeyPassphrase + "\""));
+
+            run.Open(id);
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("SSH Host Verification"));
+            run.Send("click cheRememberServer");
+            run.Send("click btnSave");
+            WaitForPrompt(run);
+            Assert.Contains("[127.0.0.1]:" + servers.SshPort + " ssh-ed25519 ", File.ReadAllText(Path.Combine(home, ".ssh", "known_hosts")));
+            run.Send("click X");
+            run.WaitForServer(l => l.Contains("session closed"), 30000);
+
+            // Known now: the second connection asks nothing.
+            run.Open(id);
+            WaitForPrompt(run);
+            run.Send("type \"whoami\\n\"");
+            run.WaitFor(l => l.EndsWith("| " + TerminalServers.User));
+            Assert.Single(Regex.Matches(run.Output, @"\[modal\] ""SSH Host Verification"""));
+        }
+
+        [Fact]
+        public void SshWithWrongPasswordShowsTheMessageOfItsCompletionCode()
+        {
+            string id = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(SshEntry(id, "Wrong", servers.SshPort, ", \"Password\": \"wrong\""));
+
+            run.Open(id);
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("SSH Host Verification"));
+            run.Send("click btnSave");
+            run.WaitFor(l => l.StartsWith("[alert]"));
+            run.WaitFor("| " + DaldevelProtocolsHelper.CompletionCodeToErrorMessage(CompletionCode.FAIL_PERMISSION_DENIED, "Wrong").Split('\n')[0]);
+        }
+
+        [Fact]
+        public void SshToARefusedPortShowsTheMessageOfItsCompletionCode()
+        {
+            string id = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(SshEntry(id, "Refused", TerminalServers.FreePort(), ", \"Password\": \"x\""));
+
+            run.Open(id);
+            run.WaitFor(l => l.EndsWith("failed: Connection refused"));
+            run.WaitFor(l => l.StartsWith("[alert]"));
+            run.WaitFor("| " + DaldevelProtocolsHelper.CompletionCodeToErrorMessage(CompletionCode.FAIL_CONNECTION_REFUSED, "Refused").Split('\n')[0]);
+            Assert.DoesNotContain("SSH Host Verification", run.Output);
+        }
+
+        [Fact]
+        public void TelnetLogsInAndRunsACommand()
+        {
+            string id = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn("{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": "
+                + servers.TelnetPort + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }");
+
+            run.Open(id);
+            WaitForPrompt(run);
+            run.Send("type \"echo telnet-$((6*7))\\n\"");
+            run.WaitFor(l => l.EndsWith("| telnet-42"));
+        }
+    }
+}
