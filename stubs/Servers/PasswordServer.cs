@@ -1,10 +1,11 @@
-// Stand-in for the password server's web API (the /api routes that Sources/Dps calls), on its own plain-HTTP
+// Stand-in for the password server's web API (the /api routes that Sources/Dps calls), on a plain-HTTP
 // endpoint on 127.0.0.1. Users and entries come from PasswordServerData. An RSA key pair made at start is
 // handed out by server-information; login/partial unwraps the password (RSA PKCS#1 v1.5 for the session key,
 // then AES-CBC with the IV in front), checks it and the second factor, and issues the token (tokenId header)
-// that the other routes require. Codes the server sends (Yubikey, e-mail, SMS, Duo SMS) are printed on its
-// output. /test/state shows the tokens, sign-ins, codes and session logs; POST /test/drop-tokens forgets
-// every token, as a server does when they expire.
+// that the other routes require until sign-out, or until it has not been used for TokenValidTime minutes.
+// Codes the server sends (Yubikey, e-mail, SMS, Duo SMS) are printed on its output, as are sign-ins and the
+// session log. /test/state shows the tokens, sign-ins, codes and session logs; POST /test/drop-tokens drops
+// every active token at once, as if they had expired.
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
@@ -50,7 +51,8 @@ public sealed class PasswordServer
     private sealed class Token
     {
         public required string User;
-        public required string State; // "pending" (second factor asked), "active", "logged out", "dropped"
+        public required string State; // "pending" (second factor asked), "active", "logged out", "dropped", "expired"
+        public DateTime LastUse = DateTime.UtcNow;
     }
 
     private sealed class SessionLog
@@ -405,13 +407,22 @@ public sealed class PasswordServer
 
     private Token? Active(HttpRequest request) => Find(request, "active");
 
+    /// <summary>The request's token (tokenId header) when it is in this state. A token not used for the server's
+    /// TokenValidTime has expired; each use starts that time again.</summary>
     private Token? Find(HttpRequest request, string state)
     {
         if (!Guid.TryParse(request.Headers["tokenId"].ToString(), out var id))
             return null;
         lock (gate)
         {
-            return tokens.TryGetValue(id, out var token) && token.State == state ? token : null;
+            if (!tokens.TryGetValue(id, out var token))
+                return null;
+            if (token.State == "active" && DateTime.UtcNow - token.LastUse > TimeSpan.FromMinutes(data.TokenValidTime))
+                token.State = "expired";
+            if (token.State != state)
+                return null;
+            token.LastUse = DateTime.UtcNow;
+            return token;
         }
     }
 

@@ -120,8 +120,42 @@ namespace Daldevel.Launcher.Tests
             run.SignIn("alice", "secret");
             run.WaitForServer(l => l.Contains("signed in alice"));
             run.WaitFor(l => l.StartsWith("[closed]") && l.Contains("\"Enter Credentials\""));
+            run.WaitForSignedIn();
             run.WaitForPage("MainPageController");
             return run;
+        }
+
+        /// <summary>
+        /// Waits until the launcher has taken the sign-in to this run's password server as its own (it
+        /// saves the server's address and the user in its settings right after).
+        /// </summary>
+        public void WaitForSignedIn(int milliseconds = 30000)
+        {
+            string settings = Path.Combine(ConfigDirectory, "Daldevel", "Launcher", "settings.json");
+            DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (!(File.Exists(settings) && SavedSignIn(settings)))
+            {
+                if (DateTime.UtcNow > end)
+                {
+                    throw new TimeoutException("Not signed in to " + PasswordUrl + ":\n" + Output);
+                }
+                Thread.Sleep(100);
+            }
+        }
+
+        private bool SavedSignIn(string settings)
+        {
+            try
+            {
+                using var json = System.Text.Json.JsonDocument.Parse(File.ReadAllText(settings));
+                return json.RootElement.TryGetProperty("WebSourceUrl", out var url) && url.ValueKind == System.Text.Json.JsonValueKind.String &&
+                       url.GetString() == PasswordUrl && json.RootElement.TryGetProperty("WebSourceTypeName", out var type) &&
+                       type.ValueKind == System.Text.Json.JsonValueKind.String;
+            }
+            catch (Exception e) when (e is IOException || e is System.Text.Json.JsonException)
+            {
+                return false;
+            }
         }
 
         /// <summary>

@@ -6,8 +6,8 @@ using Xunit;
 namespace Daldevel.Launcher.Tests
 {
     /// <summary>
-    /// Opening an entry of the password server from a second start of the program (`open <id>`, a link
-    /// `<scheme>://open/<id>`), while the first runs signed in.
+    /// Opening an entry of the password server from a second start of the program ("open id", a link
+    /// "scheme://open/id"), while the first runs signed in; the session log on the server.
     /// </summary>
     [Collection("Launcher process")]
     public class OpenEntryTests

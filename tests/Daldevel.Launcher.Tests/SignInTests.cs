@@ -221,7 +221,7 @@ namespace Daldevel.Launcher.Tests
             {
                 first.SignIn("alice", "secret");
                 first.WaitForServer(l => l.Contains("signed in alice"));
-                first.WaitFor(l => l.StartsWith("[closed]") && l.Contains("Enter Credentials"));
+                first.WaitForSignedIn();
                 first.Send("quit");
                 Assert.True(first.WaitForExit());
                 config = first.ConfigDirectory;

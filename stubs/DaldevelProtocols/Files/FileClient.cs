@@ -329,13 +329,16 @@ namespace DaldevelProtocols
 			});
 		}
 
+		/// <summary>The running command of a tracker, or of the tracker that a resumed one replaced (the caller may keep that).</summary>
+		Job JobOf(IntPtr transfer) => jobs.TryGetValue(transfer, out var job) ? job : jobs.Values.FirstOrDefault(j => j.Transfer.Tag == transfer);
+
 		public void Abort(IntPtr transfer)
 		{
 			if (transfer == IntPtr.Zero) {
 				foreach (var job in jobs.Values)
 					job.Cancel.Cancel();
-			} else if (jobs.TryGetValue(transfer, out var job))
-				job.Cancel.Cancel();
+			} else
+				JobOf(transfer)?.Cancel.Cancel();
 		}
 
 		public void Release()
@@ -353,7 +356,8 @@ namespace DaldevelProtocols
 
 		public IntPtr Pause(IntPtr transfer, bool pause)
 		{
-			if (!jobs.TryGetValue(transfer, out var job))
+			var job = JobOf(transfer);
+			if (job == null)
 				return IntPtr.Zero;
 			if (pause)
 				job.Running.Reset();
