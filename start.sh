@@ -6,7 +6,7 @@
 # its servers end and it only hands its arguments to the first.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
-dotnet build "$here/Daldevel.Launcher.slnx" -nologo -v q >&2
+dotnet build "$here/Daldevel.Launcher.slnx" -nologo -v q -clp:ErrorsOnly >&2
 run="${LAUNCHER_RUN_DIR:-$(mktemp -d)}"
 mkdir -p "$run/reports"
 rm -f "$run/ready"

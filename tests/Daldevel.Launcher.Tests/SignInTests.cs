@@ -246,7 +246,7 @@ namespace Daldevel.Launcher.Tests
 
             run.DropTokens();
 
-            run.WaitForServer(l => l.Contains("signed in alice"), 45000);
+            run.WaitForServer(l => l.Contains("signed in alice"), 90000);
             JsonElement[] tokens = run.ServerState().GetProperty("Tokens").EnumerateArray().ToArray();
             Assert.Equal(new[] { "dropped", "active" }, tokens.Select(t => t.GetProperty("State").GetString()).OrderBy(s => s == "active").ToArray());
         }

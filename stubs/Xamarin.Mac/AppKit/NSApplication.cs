@@ -52,7 +52,7 @@ namespace AppKit
 		}
 
 		/// <summary>Runs the application on the calling thread: Main.storyboard's Application scene (delegate, main menu),
-		/// WillFinishLaunching, the initial controller's window, DidFinishLaunching, the text screen, then the main loop until
+		/// WillFinishLaunching, a link argument as the get-URL event, the initial controller's window, DidFinishLaunching, the text screen, then the main loop until
 		/// Terminate. The process then exits with code 0, as a terminated macOS application does.</summary>
 		public static void Main(string[] args)
 		{
@@ -63,6 +63,9 @@ namespace AppKit
 				Console.Error.WriteLine("No Application scene in " + System.IO.Path.Combine(Nib.ResourcesFolder, "Main.storyboard"));
 			TextScreen.Start();
 			app.Delegate?.WillFinishLaunching(new NSNotification(WillFinishLaunchingNotification, app, null));
+			// A program started with a link of its URL scheme gets it as a get-URL Apple event, as macOS sends it.
+			if (!app.terminating && args?.Length == 1 && Uri.TryCreate(args[0], UriKind.Absolute, out Uri link) && !link.IsFile)
+				NSAppleEventManager.SharedAppleEventManager.DispatchGetUrl(args[0]);
 			if (!app.terminating) {
 				object initial = null;
 				if (System.IO.File.Exists(System.IO.Path.Combine(Nib.ResourcesFolder, "Main.storyboard")))

@@ -252,7 +252,8 @@ namespace StandIn
 				value = Quote(Get(obj, "Title"));
 			} else if (IsA(obj, "NSToolbarItem")) {
 				kind = "toolbar item";
-				value = Quote(Get(obj, "Label"));
+				var view = Get(obj, "View");
+				value = Quote(Get(obj, "Label")) + (view == null ? string.Empty : " " + Describe(view).value);
 			} else if (IsA(obj, "NSToolbar")) {
 				kind = "toolbar";
 				value = Get(obj, "Visible") is bool visible && !visible ? "(hidden)" : string.Empty;

@@ -117,11 +117,28 @@ namespace Daldevel.Launcher.MacOS.Managers
         }
 
         /// <summary>
-        /// An error is shown in the report dialog, so the person can send it.
+        /// Shows the error's message; its second button opens the report dialog for the exception.
         /// </summary>
-        public override Task ShowErrorWindowAsync(Exception ex)
+        public override async Task ShowErrorWindowAsync(Exception ex)
         {
-            return ShowSendErrorReportWindowAsync(ex);
+            bool report = await LauncherApp.Current.ThreadManager.InvokeOnMainThreadAsync(() =>
+            {
+                var alert = new CustomAlert
+                {
+                    AlertStyle = NSAlertStyle.Critical,
+                    MessageText = UIResources.lblError,
+                    InformativeText = ex?.Message ?? string.Empty
+                };
+                alert.AddButton(UIResources.butOk);
+                alert.AddButton(UIResources.butSendErrorReport);
+
+                return alert.RunModal() == FirstButtonReturn + 1;
+            });
+
+            if (report)
+            {
+                await ShowSendErrorReportWindowAsync(ex);
+            }
         }
 
         public override Task ShowSendErrorReportWindowAsync(Exception ex)
