@@ -82,6 +82,27 @@ namespace Daldevel.Launcher.Tests
         }
 
         [Fact]
+        public void ErrorWindowOpensTheReportDialogForTheException()
+        {
+            using LauncherRun run = StartAtWizard();
+            run.SignIn("alice", "wrong");
+            run.WaitFor("| Invalid user name password");
+
+            run.Send("click \"Send Error Report\"");
+
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("SendErrorReportController"));
+            run.Send("set txtEmail bob@example.com");
+            run.Send("click btnSend");
+
+            string report = null;
+            for (int i = 0; i < 300 && (report = Directory.GetFiles(run.ReportsDirectory, "*.json").SingleOrDefault()) == null; i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Contains("Invalid user name password", JsonDocument.Parse(File.ReadAllText(report)).RootElement.GetProperty("diagnostics").GetString());
+        }
+
+        [Fact]
         public void UnreachableUrlShowsTheErrorAndCancelEndsTheWizard()
         {
             using LauncherRun run = StartAtWizard();
