@@ -264,6 +264,8 @@ namespace Daldevel.Launcher.Tests
             using LauncherRun run = StartAtWizard("\"tokenValidTime\": 1");
             run.SignIn("alice", "secret");
             run.WaitForServer(l => l.Contains("signed in alice"));
+            // The launcher's sign-in ends after the server's (the account is read, the timer started).
+            run.WaitForSignedIn();
 
             run.DropTokens();
 
