@@ -68,7 +68,9 @@ public static class VendorSite
         Directory.CreateDirectory(options.ReportsDirectory);
         int n = Interlocked.Increment(ref reportCount);
         string path = Path.Combine(options.ReportsDirectory, $"report-{DateTime.UtcNow:yyyyMMddTHHmmssfff}-{n}.json");
-        await File.WriteAllBytesAsync(path, body.ToArray());
+        // Written beside it first and renamed, so a reader never finds half a report.
+        await File.WriteAllBytesAsync(path + ".part", body.ToArray());
+        File.Move(path + ".part", path);
         return Results.Text($"stored {Path.GetFileName(path)}\n", "text/plain", Encoding.UTF8);
     }
 }
