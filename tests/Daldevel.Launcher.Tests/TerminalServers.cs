@@ -32,9 +32,7 @@ namespace Daldevel.Launcher.Tests
             Directory = System.IO.Directory.CreateTempSubdirectory("terminal-servers").FullName;
             // sshd reads the authorized keys as the test user.
             File.SetUnixFileMode(Directory, (UnixFileMode)Convert.ToInt32("755", 8));
-            Run("/bin/sh", "-c", "id " + User + " >/dev/null 2>&1 || useradd -m -s /bin/bash " + User);
-            Run("/bin/sh", "-c", "echo '" + User + ":" + Password + "' | chpasswd");
-            System.IO.Directory.CreateDirectory("/run/sshd");
+            _ = MachineReady.Value;
 
             string hostKey = Path.Combine(Directory, "host_ed25519");
             Run("ssh-keygen", "-q", "-t", "ed25519", "-N", "", "-f", hostKey);
@@ -66,6 +64,17 @@ namespace Daldevel.Launcher.Tests
             WaitForPort(SshPort);
             WaitForPort(TelnetPort);
         }
+
+        /// <summary>What the servers need on the machine, made once per test run whichever fixtures start together: the test
+        /// user with its password and a home that belongs to it, and sshd's privilege separation folder.</summary>
+        private static readonly Lazy<bool> MachineReady = new Lazy<bool>(() =>
+        {
+            Run("/bin/sh", "-c", "id " + User + " >/dev/null 2>&1 || useradd -m -s /bin/bash " + User);
+            Run("/bin/sh", "-c", "mkdir -p /home/" + User + " && chown -R " + User + ": /home/" + User);
+            Run("/bin/sh", "-c", "echo '" + User + ":" + Password + "' | chpasswd");
+            System.IO.Directory.CreateDirectory("/run/sshd");
+            return true;
+        });
 
         /// <summary>OpenSSH's client as a SOCKS4/5 proxy (ssh -D) through the test sshd.</summary>
         public IDisposable StartSocksProxy(int port)
