@@ -128,5 +128,56 @@ namespace Daldevel.Launcher.Tests
             run.Send("type \"echo telnet-$((6*7))\\n\"");
             run.WaitFor(l => l.EndsWith("| telnet-42"));
         }
+
+        [Fact]
+        public void SessionTabsSwitchSplitMoveToAWindowAndClose()
+        {
+            string ssh = Guid.NewGuid().ToString(), telnet = Guid.NewGuid().ToString(), web = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn(SshEntry(ssh, "Shell", servers.SshPort, ", \"Password\": \"" + TerminalServers.Password + "\""),
+                "{ \"ID\": \"" + telnet + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": " + servers.TelnetPort
+                + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }",
+                "{ \"ID\": \"" + web + "\", \"SessionType\": \"WebBrowser\", \"DisplayName\": \"Vendor site\", \"Url\": \"https://vendor.example/products.htm\" }");
+            run.Open(ssh);
+            run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("SSH Host Verification"));
+            run.Send("click btnSave");
+            WaitForPrompt(run);
+            run.Open(telnet);
+            WaitForPrompt(run);
+            run.Open(web);
+            run.WaitForShown(l => l.StartsWith("  tab3 ") && l.Contains("\"Vendor site\" (selected)"));
+
+            // A click on the first tab shows the SSH terminal, and the keys go to it (only SSH sets SSH_CONNECTION).
+            run.Send("click tab1");
+            run.WaitFor(l => l.StartsWith("  tab1 ") && l.Contains("\"Shell\" (selected)"));
+            run.Send("type \"echo over-${SSH_CONNECTION:+ssh}\\n\"");
+            run.WaitFor(l => l.EndsWith("| over-ssh"));
+
+            // Telnet dragged to the right of the pane: two panes side by side; a click into the right one gives it the keys.
+            run.Send("drag tab2 right");
+            run.WaitFor(l => l.StartsWith("[tabs]"));
+            run.WaitFor(l => l.StartsWith("  pane2 ") && l.Contains("pane at 513,0 511x768"));
+            run.WaitFor(l => l.StartsWith("  tab3 ") && l.Contains("\"Telnet\" (selected)"));
+            run.Send("click session2");
+            run.Send("type \"echo over-${SSH_CONNECTION:+ssh}telnet\\n\"");
+            run.WaitFor(l => l.EndsWith("| over-telnet"));
+
+            // Out of the window: a window of its own, where the session goes on.
+            run.Send("drag tab3 out");
+            run.WaitFor(l => l.StartsWith("[window]") && l.Contains("DockPageController"));
+            run.Send("show 2");
+            run.WaitFor(l => l.StartsWith("  tab1 ") && l.Contains("\"Telnet\" (selected)"));
+            run.Send("type \"echo docked-$((3+4))\\n\"");
+            run.WaitFor(l => l.EndsWith("| docked-7"));
+
+            // Each tab's close button closes its session; the last one hides the session area.
+            run.Send("close tab1");
+            run.WaitForServer(l => l.Contains("session closed"));
+            run.WaitFor(l => l.StartsWith("[closed]"));
+            run.Send("close tab2");
+            run.WaitForServer(l => l.Contains("session closed"));
+            run.Send("close tab1");
+            run.WaitForServer(l => l.Contains("session closed"));
+            run.WaitForShown(l => l.StartsWith("  imgLauncherLogo") && l.EndsWith("image (set)"));
+        }
     }
 }

@@ -16,6 +16,9 @@ namespace AppKit
 			Source = source;
 		}
 
+		/// <summary>The session a view began last (the text screen's `drag` command takes it).</summary>
+		internal static NSDraggingSession Started;
+
 		internal NSDraggingItem[] Items { get; }
 
 		internal INSDraggingSource Source { get; }

@@ -1,4 +1,4 @@
-// Stand-in for AppKit's NSSplitView: lays its arranged subviews side by side (vertical dividers) or stacked, in equal shares.
+// Stand-in for AppKit's NSSplitView: lays its arranged subviews side by side (vertical dividers) or stacked from the top, in equal shares.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,6 +72,28 @@ namespace AppKit
 		{
 			arranged.Remove(subview);
 			base.WillRemoveSubview(subview);
+			NeedsAdjusting();
+		}
+
+		public override void DidAddSubview(NSView subview)
+		{
+			base.DidAddSubview(subview);
+			NeedsAdjusting();
+		}
+
+		bool adjusting;
+
+		/// <summary>As AppKit's layout pass: the panes are shared out again once the current work is done.</summary>
+		void NeedsAdjusting()
+		{
+			if (adjusting)
+				return;
+			adjusting = true;
+			StandIn.MainLoop.BeginInvoke(() => {
+				adjusting = false;
+				if (Frame.Width > 0 && Frame.Height > 0)
+					AdjustSubviews();
+			});
 		}
 
 		/// <summary>Shares the length between the visible subviews, minus the dividers.</summary>
@@ -84,7 +106,8 @@ namespace AppKit
 			nfloat share = total < 0 ? 0 : total / views.Length;
 			nfloat position = 0;
 			foreach (var view in views) {
-				view.Frame = IsVertical ? new CGRect(position, 0, share, Frame.Height) : new CGRect(0, position, Frame.Width, share);
+				// Stacked panes go from the top down, as in AppKit's flipped split view.
+				view.Frame = IsVertical ? new CGRect(position, 0, share, Frame.Height) : new CGRect(0, Frame.Height - position - share, Frame.Width, share);
 				position += share + DividerThickness;
 			}
 			Delegate?.DidResizeSubviews(new NSNotification(new NSString("NSSplitViewDidResizeSubviewsNotification"), this, null));

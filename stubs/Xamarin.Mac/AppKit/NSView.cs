@@ -240,8 +240,10 @@ namespace AppKit
 				HostWindow.ContentView = null;
 			if (parent != null)
 				ViewDidMoveToSuperview();
-			if (tellWindow && oldWindow != null)
+			if (tellWindow && oldWindow != null) {
+				TakeKeyboard(oldWindow);
 				MovedToWindow(null, oldWindow);
+			}
 		}
 
 		public virtual void ReplaceSubviewWith(NSView oldView, NSView newView)
@@ -299,6 +301,14 @@ namespace AppKit
 		{
 		}
 
+		/// <summary>As AppKit: a view that leaves its window or is hidden while it (or a view inside it) has the keyboard loses it
+		/// to the window.</summary>
+		void TakeKeyboard(NSWindow window)
+		{
+			if (window?.FirstResponder is NSView responder && responder.IsDescendantOf(this))
+				window.MakeFirstResponder(null);
+		}
+
 		/// <summary>Tells this subtree that it is now in <paramref name="window"/> (null: left <paramref name="oldWindow"/>);
 		/// view controllers of the subtree appear or disappear if the window is on screen.</summary>
 		internal void MovedToWindow(NSWindow window, NSWindow oldWindow = null)
@@ -306,8 +316,10 @@ namespace AppKit
 			var views = SelfAndDescendants().ToList();
 			foreach (var v in views)
 				v.ViewWillMoveToWindow(window);
-			if (window != null && window.IsVisible)
-				NSViewController.Appear(views);
+			if (window != null)
+				StandIn.TextScreen.ViewsChanged();
+			if (window != null && window.IsVisible && NSViewController.Appear(views))
+				StandIn.TextScreen.PageShown(window);
 			if (window == null && oldWindow != null && oldWindow.IsVisible)
 				NSViewController.Disappear(views);
 			foreach (var v in views)
@@ -345,7 +357,17 @@ namespace AppKit
 
 		// Appearance and state
 
-		public virtual bool Hidden { get; set; }
+		bool hidden;
+
+		public virtual bool Hidden {
+			get => hidden;
+			set {
+				hidden = value;
+				if (value)
+					TakeKeyboard(Window);
+				StandIn.TextScreen.ViewsChanged();
+			}
+		}
 
 		public virtual bool IsHiddenOrHasHiddenAncestor {
 			get {
@@ -486,6 +508,9 @@ namespace AppKit
 
 		readonly List<string> registeredDragTypes = new List<string>();
 
+		/// <summary>True when the view registered for dragged types (a drop target).</summary>
+		internal bool IsDragDestination => registeredDragTypes.Count > 0;
+
 		public virtual void RegisterForDraggedTypes(string[] newTypes) => registeredDragTypes.AddRange(newTypes.Except(registeredDragTypes));
 
 		public virtual void UnregisterDraggedTypes() => registeredDragTypes.Clear();
@@ -510,9 +535,10 @@ namespace AppKit
 		{
 		}
 
-		/// <summary>Starts a drag session; with no pointer here, it only records what is dragged.</summary>
+		/// <summary>Starts a drag session: it records what is dragged; the text screen's `drag` command then moves the pointer
+		/// over the drop targets (StandIn.TextScreen).</summary>
 		public virtual NSDraggingSession BeginDraggingSession(NSDraggingItem[] items, NSEvent evnt, INSDraggingSource source)
-			=> new NSDraggingSession(items, source);
+			=> NSDraggingSession.Started = new NSDraggingSession(items, source);
 
 		// Caching (nothing is drawn: an empty bitmap of the right size)
 

@@ -161,7 +161,8 @@ namespace AppKit
 
 		// Appearing (called by NSView/NSWindow when views enter or leave a shown window)
 
-		internal static void Appear(IEnumerable<NSView> views, Action between = null)
+		/// <summary>Returns true when a controller appeared.</summary>
+		internal static bool Appear(IEnumerable<NSView> views, Action between = null)
 		{
 			var controllers = views.Select(v => v.ViewController).Where(c => c != null && !c.Appeared).ToList();
 			foreach (var c in controllers) {
@@ -171,6 +172,7 @@ namespace AppKit
 			between?.Invoke();
 			foreach (var c in controllers)
 				c.ViewDidAppear();
+			return controllers.Count > 0;
 		}
 
 		internal static void Disappear(IEnumerable<NSView> views, Action between = null)

@@ -216,6 +216,9 @@ namespace AppKit
 			var current = FirstResponder;
 			if (current == aResponder)
 				return true;
+			// As AppKit: a view that does not take the keyboard is refused.
+			if (aResponder is NSView view && !view.AcceptsFirstResponder())
+				return false;
 			if (current != this && !current.ResignFirstResponder())
 				return false;
 			firstResponder = null;

@@ -28,6 +28,24 @@ namespace StandIn
 				&& type.GetProperty("Width")?.PropertyType == typeof(int) && type.GetProperty("Stride")?.PropertyType == typeof(int);
 		}
 
+		/// <summary>A terminal: a text view of the program that takes keys itself.</summary>
+		public static bool IsTerminal(object obj) => obj is AppKit.NSTextView view && view.GetType().Assembly != typeof(Controls).Assembly
+			&& view.GetType().GetMethod("KeyDown", new[] { typeof(AppKit.NSEvent) })?.DeclaringType?.Assembly != typeof(Controls).Assembly;
+
+		/// <summary>A tab: a view of the program that is a drag source, in a strip (a view that registered for dragged types).</summary>
+		public static bool IsTab(object obj) => obj is AppKit.INSDraggingSource && obj is AppKit.NSView view && view.GetType().Assembly != typeof(Controls).Assembly
+			&& view.Superview != null && view.Superview.IsDragDestination;
+
+		/// <summary>A tab strip: a drop target that holds tabs.</summary>
+		public static bool IsStrip(object obj) => obj is AppKit.NSView view && view.IsDragDestination && view.Subviews.Any(IsTab);
+
+		/// <summary>A list of buttons in a scroll view (a popup list).</summary>
+		public static bool IsList(object obj) => obj is AppKit.NSScrollView scroll && scroll.DocumentView is AppKit.NSView document
+			&& !(document is AppKit.NSTableView) && !(document is AppKit.NSText) && document.Subviews.Length > 0 && document.Subviews.All(v => v is AppKit.NSButton);
+
+		/// <summary>The buttons of a list, top to bottom.</summary>
+		public static IList<AppKit.NSButton> ListButtons(object list) => ((AppKit.NSScrollView)list).DocumentView.Subviews.OfType<AppKit.NSButton>().OrderByDescending(b => b.Frame.Y).ToList();
+
 		/// <summary>"WxH sum <FNV-1a of the bytes> centre <the 32-bit pixel at the centre, little-endian, in hex>".</summary>
 		static string Picture(object obj)
 		{
@@ -50,7 +68,10 @@ namespace StandIn
 					sum = (sum ^ b) * 16777619;
 			}
 			int centre = System.Runtime.InteropServices.Marshal.ReadInt32(buffer + height / 2 * stride + width / 2 * 4);
-			return width + "x" + height + " sum " + sum.ToString("x8") + " centre " + centre.ToString("x8");
+			// A picture shown at another size (zoomed) tells the size it is shown at.
+			var frame = ((AppKit.NSView)obj).Frame;
+			var shown = (int)Math.Round((double)frame.Width) != width || (int)Math.Round((double)frame.Height) != height ? " shown " + (int)Math.Round((double)frame.Width) + "x" + (int)Math.Round((double)frame.Height) : string.Empty;
+			return width + "x" + height + " sum " + sum.ToString("x8") + " centre " + centre.ToString("x8") + shown;
 		}
 
 		static string Pascal(string name) => string.IsNullOrEmpty(name) ? name : char.ToUpperInvariant(name[0]) + name.Substring(1);
@@ -201,7 +222,27 @@ namespace StandIn
 			string kind, value = string.Empty;
 			if (obj == null)
 				return ("none", string.Empty);
-			if (IsA(obj, "NSSecureTextField")) {
+			if (IsStrip(obj)) {
+				// A pane: where its tabs and session are in the window.
+				kind = "pane";
+				var pane = (AppKit.NSView)obj;
+				pane = pane.Superview ?? pane;
+				var f = pane.ConvertRectToView(pane.Bounds, null);
+				value = "at " + (int)f.X + "," + (int)f.Y + " " + (int)f.Width + "x" + (int)f.Height;
+			} else if (IsTab(obj)) {
+				kind = "tab";
+				var title = ((AppKit.NSView)obj).Subviews.OfType<AppKit.NSTextField>().FirstOrDefault();
+				// The selected tab is the one drawn filled.
+				var fill = (Get(obj, "Layer") as CoreAnimation.CAShapeLayer)?.FillColor;
+				value = Quote(title?.StringValue) + (fill != null && fill.Alpha > 0 ? " (selected)" : string.Empty);
+			} else if (IsTerminal(obj)) {
+				// A terminal: its last line that is not blank (the prompt, mostly).
+				kind = "terminal";
+				value = Quote(Reflect.Text(Get(obj, "Value")).Split('\n').Select(l => l.TrimEnd()).LastOrDefault(l => l.Length > 0));
+			} else if (IsList(obj)) {
+				kind = "list";
+				value = List(ListButtons(obj).Select(b => b.Title).ToList());
+			} else if (IsA(obj, "NSSecureTextField")) {
 				kind = "secure";
 				value = new string('*', Reflect.Text(Get(obj, "StringValue")).Length);
 			} else if (IsA(obj, "NSSearchField")) {
@@ -232,11 +273,18 @@ namespace StandIn
 				value = Get(obj, "Image") == null ? "(none)" : "(set)";
 			} else if (IsA(obj, "NSOutlineView") || IsA(obj, "NSTableView")) {
 				kind = IsA(obj, "NSOutlineView") ? "outline" : "table";
-				var rows = Rows(obj);
+				// All rows are counted; when there are more than are printed, the ones around the selected row print.
+				const int shown = 12;
+				long count = ((AppKit.NSTableView)obj).RowCount;
 				var selected = Get(obj, "SelectedRow");
-				if (rows.Count > 12)
-					rows = rows.Take(12).Concat(new[] { "..." }).ToList();
-				value = rows.Count + " rows, selected " + Reflect.Text(selected ?? -1) + (rows.Count > 0 ? " " + List(rows) : string.Empty);
+				long at = selected is nint index ? index : -1;
+				long first = count <= shown ? 0 : Math.Max(0, Math.Min(at - shown / 2, count - shown));
+				var rows = Rows(obj, first, shown);
+				if (first > 0)
+					rows.Insert(0, "...");
+				if (first + shown < count)
+					rows.Add("...");
+				value = count + " rows, selected " + Reflect.Text(selected ?? -1) + (rows.Count > 0 ? " " + List(rows, shown + 2) : string.Empty);
 			} else if (IsA(obj, "NSTabView")) {
 				kind = "tabs";
 				var selected = Get(obj, "Selected");
@@ -294,6 +342,9 @@ namespace StandIn
 				kind = "object";
 				value = obj.GetType().Name;
 			}
+			// A view's own menu: its items, or "(menu)" when its delegate fills it as it opens.
+			if (obj is AppKit.NSView withMenu && withMenu.Menu != null)
+				value += withMenu.Menu.Delegate == null ? " menu " + List(Items(withMenu.Menu)) : " (menu)";
 			if (Get(obj, "Enabled") is bool enabled && !enabled)
 				value += " (disabled)";
 			if (Get(obj, "Hidden") is bool hidden && hidden)
@@ -309,9 +360,8 @@ namespace StandIn
 			return "\"" + text + "\"";
 		}
 
-		static string List(IList<string> items)
+		static string List(IList<string> items, int max = 12)
 		{
-			const int max = 12;
 			if (items.Count == 0)
 				return string.Empty;
 			var shown = items.Take(max).Select(i => (i.Length > 200 ? i.Substring(0, 200) + "..." : i).Replace("\r", string.Empty).Replace("\n", "\\n").Replace(",", "\\,"));
@@ -339,7 +389,7 @@ namespace StandIn
 				if (Get(obj, "Items") is IEnumerable items)
 					foreach (var i in items)
 						if (!(Get(i, "IsSeparatorItem") is bool sep && sep))
-							result.Add(Reflect.Text(Get(i, "Title")));
+							result.Add(Reflect.Text(Get(i, "Title")) + (Get(i, "Enabled") is bool on && !on ? " (disabled)" : string.Empty));
 			} else if (IsA(obj, "NSTabView")) {
 				if (Get(obj, "Items") is IEnumerable items)
 					foreach (var i in items)
@@ -350,14 +400,14 @@ namespace StandIn
 
 		/// <summary>The text of each row of a table or outline view: the data source's values of each column, else the row's
 		/// object (an outline view's item, or the bound content's object).</summary>
-		public static IList<string> Rows(object obj)
+		public static IList<string> Rows(object obj, long first = 0, long max = 500)
 		{
 			var result = new List<string>();
 			if (!(obj is AppKit.NSTableView table))
 				return result;
 			long count = table.RowCount;
 			var columns = table.TableColumns();
-			for (long row = 0; row < count && row < 500; row++) {
+			for (long row = first; row < count && row < first + max; row++) {
 				var parts = new List<string>();
 				for (int column = 0; column < columns.Length; column++) {
 					var cellText = CellText(table, column, row);

@@ -1,8 +1,8 @@
 // Stand-in machinery (not an AppKit type): the text screen. With no pixels, windows show as text on standard output
 // (title, class, then one line per named control: outlet name, kind, value) when they are shown or closed, when a modal
 // session starts or an alert or file panel runs; a person's actions come as command lines on standard input:
-//   windows | show [n] | set <name> <text> | type <text> | click <name> | choose <name> <item> | menu <selector> | close | quit
-//   | pasteboard [text]
+//   windows | show [n] | set <name> <text> | type <text> | click <name> | choose <name> <item> | menu [<view>] <selector or item>
+//   | drag <tab> <where> [pane] | close [tab] | quit | pasteboard [text]
 // Tests drive the same commands in-process through Execute.
 using System;
 using System.Collections;
@@ -14,6 +14,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using AppKit;
+using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
 
@@ -70,9 +71,16 @@ namespace StandIn
 		{
 			if (window == null)
 				return;
+			lock (pages)
+				pages.Remove(window);
+			PrintHead(window, tag);
+			PrintNamed(Named(window));
+		}
+
+		static void PrintHead(NSWindow window, string tag)
+		{
 			var owners = Owners(window).Select(o => o.GetType().Name).Distinct().ToList();
 			Print("[" + tag + "] \"" + window.Title + "\" " + window.GetType().Name + (owners.Count > 0 ? " (" + string.Join(", ", owners) + ")" : string.Empty));
-			PrintNamed(Named(window));
 		}
 
 		static void PrintNamed(IEnumerable<(string name, object obj)> named)
@@ -184,14 +192,87 @@ namespace StandIn
 					named.Add((view.Identifier, view));
 					seen.Add(view);
 				}
-			// A view that holds a session's picture is "session" (then session2, ...).
+			// A view that holds a session's picture, or a terminal, is "session" (then session2, ...).
 			int pictures = 0;
 			foreach (var view in window.ContentView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>())
-				if (!seen.Contains(view) && Controls.IsPicture(view)) {
+				if (!seen.Contains(view) && (Controls.IsPicture(view) || Controls.IsTerminal(view) && !view.IsHiddenOrHasHiddenAncestor)) {
 					named.Add((++pictures == 1 ? "session" : "session" + pictures, view));
 					seen.Add(view);
 				}
+			named.AddRange(Tabs(window));
+			// A list of buttons in a scroll view (a popup list) is "list" (then list2, ...).
+			int lists = 0;
+			foreach (var view in window.ContentView?.SelfAndDescendants() ?? Enumerable.Empty<NSView>())
+				if (!seen.Contains(view) && !view.IsHiddenOrHasHiddenAncestor && Controls.IsList(view))
+					named.Add((++lists == 1 ? "list" : "list" + lists, view));
 			return named;
+		}
+
+		/// <summary>Each tab strip of the window (a drop target holding draggable tabs) is a pane: "pane1", then its tabs
+		/// ("tab1", "tab2"... counted over the window's panes, left to right) and its other button ("sessions", "sessions2"...).</summary>
+		static List<(string name, object obj)> Tabs(NSWindow window)
+		{
+			var named = new List<(string, object)>();
+			int panes = 0, tabs = 0;
+			foreach (var strip in window.ContentView?.SelfAndDescendants().Where(v => !v.IsHiddenOrHasHiddenAncestor && Controls.IsStrip(v)).ToList() ?? new List<NSView>()) {
+				named.Add(("pane" + ++panes, strip));
+				foreach (var tab in strip.Subviews.Where(Controls.IsTab).OrderBy(t => t.Frame.X))
+					named.Add(("tab" + ++tabs, tab));
+				var button = strip.Subviews.OfType<NSButton>().FirstOrDefault(b => !b.Hidden);
+				if (button != null)
+					named.Add((panes == 1 ? "sessions" : "sessions" + panes, button));
+			}
+			return named;
+		}
+
+		/// <summary>After a tab was clicked, dragged or picked: the panes and tabs of each window that has some.</summary>
+		static void PrintTabsLater() => MainLoop.BeginInvoke(() => {
+			foreach (var window in NSWindow.OpenWindows) {
+				var tabs = Tabs(window);
+				if (tabs.Count == 0)
+					continue;
+				PrintHead(window, "tabs");
+				PrintNamed(tabs);
+			}
+		});
+
+		// Views and pages
+
+		static volatile bool viewsChanged;
+		static readonly HashSet<NSWindow> pages = new HashSet<NSWindow>();
+
+		/// <summary>A view entered a window or was hidden: the next idle moment is a display pass (ViewWillDraw).</summary>
+		internal static void ViewsChanged() => viewsChanged = true;
+
+		static void DisplayPass()
+		{
+			if (!viewsChanged)
+				return;
+			viewsChanged = false;
+			foreach (var window in NSWindow.OpenWindows)
+				foreach (var view in window.ContentView?.SelfAndDescendants().ToList() ?? new List<NSView>())
+					if (!view.IsHiddenOrHasHiddenAncestor)
+						try {
+							view.ViewWillDraw();
+						} catch (Exception e) {
+							MainLoop.Report(e);
+						}
+		}
+
+		/// <summary>A view controller's view entered a shown window (another page): the window prints again, like a newly
+		/// shown one, once the work at hand is done.</summary>
+		internal static void PageShown(NSWindow window)
+		{
+			lock (pages)
+				if (!pages.Add(window))
+					return;
+			MainLoop.BeginInvoke(() => {
+				bool pending;
+				lock (pages)
+					pending = pages.Contains(window);
+				if (pending && window.IsVisible)
+					PrintWindow(window, ModalSession.Of(window) != null ? "modal" : "window");
+			});
 		}
 
 		/// <summary>An alert's accessory controls (by identifier, else field1, field2...) and its buttons (1, 2...).</summary>
@@ -242,19 +323,19 @@ namespace StandIn
 				reader = new Thread(ReadCommands) { IsBackground = true, Name = "Text screen input" };
 			}
 			MainLoop.Idle += ShowTerminals;
+			MainLoop.Idle += depth => DisplayPass();
 			reader.Start();
 		}
 
 		static readonly ConditionalWeakTable<NSTextView, string[]> terminalLines = new ConditionalWeakTable<NSTextView, string[]>();
 
 		/// <summary>Terminals (text views of the program that take keys themselves) show their changed lines when the main loop
-		/// is idle: `[terminal] "Window" Class` then `  <line number>| text` (trailing blanks cut).</summary>
+		/// is idle: `[terminal] "Window" Class name` then `  <line number>| text` (trailing blanks cut).</summary>
 		static void ShowTerminals(int depth)
 		{
 			foreach (var window in NSWindow.OpenWindows)
 				foreach (var view in window.ContentView?.SelfAndDescendants().OfType<NSTextView>() ?? Enumerable.Empty<NSTextView>()) {
-					if (view.IsHiddenOrHasHiddenAncestor || view.GetType().Assembly == typeof(NSView).Assembly
-						|| view.GetType().GetMethod("KeyDown", new[] { typeof(NSEvent) })?.DeclaringType?.Assembly == typeof(NSView).Assembly)
+					if (view.IsHiddenOrHasHiddenAncestor || !Controls.IsTerminal(view))
 						continue;
 					var lines = view.TextStorage.Value.Split('\n').Select(l => l.TrimEnd()).ToArray();
 					var shown = terminalLines.TryGetValue(view, out var before) ? before : new string[0];
@@ -264,7 +345,7 @@ namespace StandIn
 						first++;
 					if (first == lines.Length && lines.Length == shown.Length)
 						continue;
-					Print("[terminal] \"" + window.Title + "\" " + view.GetType().Name);
+					Print("[terminal] \"" + window.Title + "\" " + view.GetType().Name + " " + Named(window).FirstOrDefault(n => n.obj == view).name);
 					for (int i = Math.Max(first, lines.Length - 100); i < lines.Length; i++)
 						Print("  " + (i + 1) + "| " + lines[i]);
 				}
@@ -345,14 +426,15 @@ namespace StandIn
 				case "click": Click(Unquote(rest)); break;
 				case "choose": Choose(rest); break;
 				case "menu": Menu(rest); break;
-				case "close": Close(); break;
+				case "drag": Drag(rest); break;
+				case "close": Close(Unquote(rest)); break;
 				case "quit": NSApplication.SharedApplication.Terminate(null); break;
 				case "pasteboard": Pasteboard(rest); break;
 				default:
 					if (int.TryParse(line, out _) && Focus() is NSAlert)
 						Click(line);
 					else
-						Print("? unknown command: " + verb + " (windows, show, set, type, click, choose, menu, close, quit, pasteboard)");
+						Print("? unknown command: " + verb + " (windows, show, set, type, click, choose, menu, drag, close, quit, pasteboard)");
 					break;
 				}
 			} catch (Exception e) {
@@ -429,6 +511,9 @@ namespace StandIn
 					return;
 				}
 				target = open[n - 1];
+				// As a click on it: the window becomes the key window (unless a modal session holds the keyboard).
+				if (ModalSession.Top == null)
+					open[n - 1].MakeKeyWindow();
 			}
 			switch (target) {
 			case NSAlert alert: AlertStarted(alert); break;
@@ -616,7 +701,14 @@ namespace StandIn
 				Print("? nothing to click named " + name + (window == null ? string.Empty : " in \"" + window.Title + "\""));
 				return;
 			}
+			var lists = window == null ? null : Named(window).Where(n => Controls.IsList(n.obj)).Select(n => n.obj).ToList();
 			ClickObject(target, name);
+			if (Controls.IsTab(target))
+				PrintTabsLater();
+			// A list that the click opened shows.
+			if (window != null)
+				foreach (var (listName, list) in Named(window).Where(n => Controls.IsList(n.obj) && !lists.Contains(n.obj)))
+					PrintOne(listName, list);
 		}
 
 		static void ClickObject(object target, string name)
@@ -736,6 +828,8 @@ namespace StandIn
 				items = Controls.Items(control);
 			else if (Controls.IsA(control, "NSTableView"))
 				items = Controls.Rows(control);
+			else if (Controls.IsList(control))
+				items = Controls.ListButtons(control).Select(b => b.Title).ToList();
 			else {
 				Print("? " + name + " (" + control.GetType().Name + ") has nothing to choose");
 				return;
@@ -756,6 +850,11 @@ namespace StandIn
 				Print("? " + name + " has no item " + itemText + (items.Count > 0 ? " (items: " + string.Join(", ", items.Take(20)) + ")" : string.Empty));
 				return;
 			}
+			if (Controls.IsList(control)) {
+				ClickObject(Controls.ListButtons(control)[index], itemText);
+				PrintTabsLater();
+				return;
+			}
 			if (Controls.IsA(control, "NSTabView")) {
 				if (!Reflect.TryCall(control, "SelectAt", out _, (nint)index) && Reflect.TryGet(control, "Items", out var tabItems) && tabItems is IList list)
 					Reflect.TryCall(control, "Select", out _, list[index]);
@@ -772,6 +871,11 @@ namespace StandIn
 
 		static void Menu(string rest)
 		{
+			var (first, pick) = Split(rest.Trim());
+			if (first.Length > 0 && Focus() is NSWindow window && FindNamed(window, first) is NSView owner && owner.Menu != null) {
+				ViewMenu(first, owner.Menu, Unquote(pick));
+				return;
+			}
 			var name = Unquote(rest.Trim());
 			if (name.Length == 0) {
 				var main = NSApplication.SharedApplication.MainMenu;
@@ -793,8 +897,153 @@ namespace StandIn
 				Print("? nobody handles " + selector.Name);
 		}
 
-		static void Close()
+		/// <summary>`menu <view>` opens the view's own menu (its delegate fills it first) and lists it; `menu <view> <item>`
+		/// picks the item.</summary>
+		static void ViewMenu(string name, NSMenu menu, string item)
 		{
+			menu.Open();
+			try {
+				if (item.Length == 0) {
+					PrintOne(name, menu);
+					return;
+				}
+				var found = FindInMenu(menu, item);
+				if (found == null)
+					Print("? " + name + "'s menu has no " + item + " " + Controls.Describe(menu).value);
+				else
+					ClickObject(found, item);
+			} finally {
+				menu.Close();
+			}
+		}
+
+		/// <summary>`drag tabN <where> [paneM]`: presses the tab, moves the pointer in steps to where (left, right, above,
+		/// below or centre of the pane's session, its strip, another tab's place, or out of every window) over the drop
+		/// targets under it (DraggingEntered, DraggingUpdated, DraggingExited), then lets go (DraggingEnded; with no
+		/// source when outside every window).</summary>
+		static void Drag(string rest)
+		{
+			var (name, more) = Split(rest);
+			var (where, paneName) = Split(more);
+			where = where.ToLowerInvariant();
+			var tab = Require(name, out var window) as NSView;
+			if (tab == null || !Controls.IsTab(tab)) {
+				if (tab != null)
+					Print("? " + name + " is not a tab");
+				return;
+			}
+			var named = Named(window);
+			var strip = paneName.Length == 0 ? tab.Superview : named.FirstOrDefault(n => n.name == paneName.Trim() && Controls.IsStrip(n.obj)).obj as NSView;
+			if (strip == null) {
+				Print("? no pane " + paneName);
+				return;
+			}
+			var area = strip.Superview?.AccessibilityFrame ?? strip.AccessibilityFrame;
+			var bar = strip.AccessibilityFrame;
+			nfloat x = area.X, y = area.Y, w = area.Width, h = area.Height - bar.Height;
+			CGPoint end;
+			switch (where) {
+			case "left": end = new CGPoint(x + w / 6, y + h / 2); break;
+			case "right": end = new CGPoint(x + w * 5 / 6, y + h / 2); break;
+			case "above": end = new CGPoint(x + w / 2, y + h * 5 / 6); break;
+			case "below": end = new CGPoint(x + w / 2, y + h / 6); break;
+			case "centre":
+			case "center": end = new CGPoint(x + w / 2, y + h / 2); break;
+			case "strip":
+				var last = strip.Subviews.Where(Controls.IsTab).Select(t => t.AccessibilityFrame.Right).DefaultIfEmpty(bar.X).Max();
+				end = new CGPoint(Math.Min(last + 10, bar.Right - 40), bar.Y + bar.Height / 2);
+				break;
+			case "out": end = new CGPoint(NSWindow.OpenWindows.Max(o => o.Frame.Right) + 200, window.Frame.Y + window.Frame.Height / 2); break;
+			default:
+				if (named.FirstOrDefault(n => string.Equals(n.name, where, StringComparison.OrdinalIgnoreCase) && Controls.IsTab(n.obj)).obj is NSView other) {
+					var f = other.AccessibilityFrame;
+					end = new CGPoint(f.X + f.Width / 2, f.Y + f.Height / 2);
+					break;
+				}
+				Print("? drag " + name + " left, right, above, below, centre or strip [paneN], to another tab (tabN), or out");
+				return;
+			}
+			var frame = tab.AccessibilityFrame;
+			var start = new CGPoint(frame.X + frame.Width / 2, frame.Y + frame.Height / 2);
+			NSEvent Mouse(NSEventType type) => NSEvent.MouseEvent(type, new CGPoint(start.X - window.Frame.X, start.Y - window.Frame.Y), 0, 0, 0, null, 0, 1, 1);
+			NSDraggingSession.Started = null;
+			tab.MouseDown(Mouse(NSEventType.LeftMouseDown));
+			tab.MouseDragged(Mouse(NSEventType.LeftMouseDragged));
+			var session = NSDraggingSession.Started;
+			NSDraggingSession.Started = null;
+			if (session == null) {
+				tab.MouseUp(Mouse(NSEventType.LeftMouseUp));
+				Print("? " + name + " cannot be dragged");
+				return;
+			}
+			NSDraggingInfo Info(NSView target, CGPoint p, bool withSource) => new NSDraggingInfo(withSource ? session.Source as NSObject : null,
+				new CGPoint(p.X - target.Window.Frame.X, p.Y - target.Window.Frame.Y), null, NSDragOperation.Move) { DraggingDestinationWindow = target.Window };
+			NSView over = null, left = null;
+			var operation = NSDragOperation.None;
+			const int steps = 10;
+			for (int i = 1; i <= steps; i++) {
+				var p = new CGPoint(start.X + (end.X - start.X) * i / steps, start.Y + (end.Y - start.Y) * i / steps);
+				var under = WindowAt(p);
+				var target = under?.ContentView == null ? null : DropTarget(under.ContentView, p);
+				if (target != over) {
+					if (over != null) {
+						over.DraggingExited(Info(over, p, true));
+						left = over;
+					}
+					over = target;
+					if (over != null)
+						operation = over.DraggingEntered(Info(over, p, true));
+				}
+				if (over != null)
+					operation = over.DraggingUpdated(Info(over, p, true));
+			}
+			if (over != null && operation != NSDragOperation.None && over.PrepareForDragOperation(Info(over, end, true)) && over.PerformDragOperation(Info(over, end, true)))
+				over.ConcludeDragOperation(Info(over, end, true));
+			var ended = over ?? left;
+			ended?.DraggingEnded(Info(ended, end, over != null));
+			PrintTabsLater();
+		}
+
+		/// <summary>The window under a point of the screen (the key window first).</summary>
+		static NSWindow WindowAt(CGPoint p)
+		{
+			var key = NSWindow.CurrentKeyWindow;
+			if (key != null && key.IsVisible && key.Frame.Contains(p))
+				return key;
+			return NSWindow.OpenWindows.Reverse().FirstOrDefault(o => o.Frame.Contains(p));
+		}
+
+		/// <summary>The drop target under a point of the screen: the topmost visible view there that registered for dragged
+		/// types (views that did not are passed through).</summary>
+		static NSView DropTarget(NSView view, CGPoint p)
+		{
+			if (view.Hidden || !view.AccessibilityFrame.Contains(p))
+				return null;
+			var subviews = view.Subviews;
+			for (int i = subviews.Length - 1; i >= 0; i--) {
+				var target = DropTarget(subviews[i], p);
+				if (target != null)
+					return target;
+			}
+			return view.IsDragDestination ? view : null;
+		}
+
+		static void Close(string name)
+		{
+			if (name.Length > 0) {
+				// A tab closes by its close button, which shows while the pointer is over the tab.
+				if (Require(name, out _) is NSView tab) {
+					var button = Controls.IsTab(tab) ? tab.Subviews.OfType<NSButton>().FirstOrDefault() : null;
+					if (button == null) {
+						Print("? " + name + " is not a tab");
+						return;
+					}
+					tab.MouseEntered(new NSEvent());
+					ClickObject(button, name);
+					tab.MouseExited(new NSEvent());
+				}
+				return;
+			}
 			switch (Focus()) {
 			case NSAlert alert:
 				int cancel = Array.FindIndex(alert.ButtonTitles, t => string.Equals(t, "Cancel", StringComparison.OrdinalIgnoreCase));

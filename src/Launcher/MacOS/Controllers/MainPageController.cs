@@ -251,8 +251,8 @@ namespace Daldevel.Launcher.MacOS.Controllers
                 // straight away.
                 defaultSessionTabs.SelectedSessionView = control;
 
-                //We need BecomeFirstResponder to set first responder to the newly created session
-                control.BecomeFirstResponder();
+                //The window's first responder is the newly created session
+                View.Window?.MakeFirstResponder(control);
 
                 UpdateSessionTabs();
 

@@ -295,7 +295,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
             ((currentSessionTabs.Superview as SessionContainer)!).SessionView = sessionView;
             currentSessionTabs.Superview.SetFrameSize(currentSessionTabs.Superview.Frame.Size);
             currentSessionTabs.UpdateTabsToShow();
-            sessionView.BecomeFirstResponder();
+            sessionView.Window?.MakeFirstResponder(sessionView);
         }
     }
 }

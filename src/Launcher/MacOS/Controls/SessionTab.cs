@@ -96,10 +96,11 @@ namespace Daldevel.Launcher.MacOS.Controls
 
             /// <summary>
             /// Exported so the Reconnect item's "enabled" binding can observe it through key-value
-            /// coding.
+            /// coding; the setter tells the observers.
             /// </summary>
             [Export("reconnectEnabled")]
-            private bool ReconnectEnabled { get; set; }
+            private bool ReconnectEnabled { get => reconnectEnabled; set { WillChangeValue("reconnectEnabled"); reconnectEnabled = value; DidChangeValue("reconnectEnabled"); } }
+            private bool reconnectEnabled;
 
             public SessionNSMenu(Session session, NSView view)
             {
