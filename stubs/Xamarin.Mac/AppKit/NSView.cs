@@ -362,6 +362,8 @@ namespace AppKit
 		public virtual bool Hidden {
 			get => hidden;
 			set {
+				if (hidden == value)
+					return;
 				hidden = value;
 				if (value)
 					TakeKeyboard(Window);

@@ -28,9 +28,11 @@ namespace StandIn
 				&& type.GetProperty("Width")?.PropertyType == typeof(int) && type.GetProperty("Stride")?.PropertyType == typeof(int);
 		}
 
+		/// <summary>A view of the program that takes keys itself (its own KeyDown).</summary>
+		public static bool OwnKeyDown(object obj) => obj.GetType().GetMethod("KeyDown", new[] { typeof(AppKit.NSEvent) })?.DeclaringType?.Assembly != typeof(Controls).Assembly;
+
 		/// <summary>A terminal: a text view of the program that takes keys itself.</summary>
-		public static bool IsTerminal(object obj) => obj is AppKit.NSTextView view && view.GetType().Assembly != typeof(Controls).Assembly
-			&& view.GetType().GetMethod("KeyDown", new[] { typeof(AppKit.NSEvent) })?.DeclaringType?.Assembly != typeof(Controls).Assembly;
+		public static bool IsTerminal(object obj) => obj is AppKit.NSTextView && OwnKeyDown(obj);
 
 		/// <summary>A tab: a view of the program that is a drag source, in a strip (a view that registered for dragged types).</summary>
 		public static bool IsTab(object obj) => obj is AppKit.INSDraggingSource && obj is AppKit.NSView view && view.GetType().Assembly != typeof(Controls).Assembly

@@ -333,7 +333,8 @@ namespace StandIn
 		/// is idle: `[terminal] "Window" Class name` then `  <line number>| text` (trailing blanks cut).</summary>
 		static void ShowTerminals(int depth)
 		{
-			foreach (var window in NSWindow.OpenWindows)
+			foreach (var window in NSWindow.OpenWindows) {
+				List<(string name, object obj)> names = null;
 				foreach (var view in window.ContentView?.SelfAndDescendants().OfType<NSTextView>() ?? Enumerable.Empty<NSTextView>()) {
 					if (view.IsHiddenOrHasHiddenAncestor || !Controls.IsTerminal(view))
 						continue;
@@ -345,10 +346,11 @@ namespace StandIn
 						first++;
 					if (first == lines.Length && lines.Length == shown.Length)
 						continue;
-					Print("[terminal] \"" + window.Title + "\" " + view.GetType().Name + " " + Named(window).FirstOrDefault(n => n.obj == view).name);
+					Print("[terminal] \"" + window.Title + "\" " + view.GetType().Name + " " + (names ??= Named(window)).FirstOrDefault(n => n.obj == view).name);
 					for (int i = Math.Max(first, lines.Length - 100); i < lines.Length; i++)
 						Print("  " + (i + 1) + "| " + lines[i]);
 				}
+			}
 		}
 
 		static void ReadCommands()
@@ -619,8 +621,7 @@ namespace StandIn
 			text = Unescape(text);
 			if (window.FirstResponder == window) {
 				// Nothing has the keyboard: as if the user clicked into the first view that takes keys (a terminal...).
-				var target = window.ContentView?.SelfAndDescendants().FirstOrDefault(v => !v.IsHiddenOrHasHiddenAncestor && v.AcceptsFirstResponder()
-					&& v.GetType().GetMethod("KeyDown", new[] { typeof(NSEvent) })?.DeclaringType?.Assembly != typeof(NSView).Assembly)
+				var target = window.ContentView?.SelfAndDescendants().FirstOrDefault(v => !v.IsHiddenOrHasHiddenAncestor && v.AcceptsFirstResponder() && Controls.OwnKeyDown(v))
 					?? window.ContentView?.SelfAndDescendants().FirstOrDefault(v => !v.IsHiddenOrHasHiddenAncestor && v.AcceptsFirstResponder());
 				if (target != null)
 					window.MakeFirstResponder(target);
@@ -997,8 +998,9 @@ namespace StandIn
 				if (over != null)
 					operation = over.DraggingUpdated(Info(over, p, true));
 			}
-			if (over != null && operation != NSDragOperation.None && over.PrepareForDragOperation(Info(over, end, true)) && over.PerformDragOperation(Info(over, end, true)))
-				over.ConcludeDragOperation(Info(over, end, true));
+			var drop = over == null ? null : Info(over, end, true);
+			if (over != null && operation != NSDragOperation.None && over.PrepareForDragOperation(drop) && over.PerformDragOperation(drop))
+				over.ConcludeDragOperation(drop);
 			var ended = over ?? left;
 			ended?.DraggingEnded(Info(ended, end, over != null));
 			PrintTabsLater();
