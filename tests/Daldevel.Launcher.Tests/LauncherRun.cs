@@ -218,13 +218,20 @@ namespace Daldevel.Launcher.Tests
         public void Open(string entryId) => SecondStart("open", entryId);
 
         /// <summary>
-        /// A second start with these arguments; it hands them to this one and exits (its output is
-        /// added to this run's lines with "[second] " in front).
+        /// A second start with these arguments; it shows each in an "Arg" alert, answered here, hands them
+        /// to this one and exits (its output is added to this run's lines with "[second] " in front).
         /// </summary>
         public void SecondStart(params string[] args)
         {
             using Process second = new Process { StartInfo = LauncherStartInfo(args) };
-            second.OutputDataReceived += (s, e) => Add(e.Data == null ? null : "[second] " + e.Data);
+            second.OutputDataReceived += (s, e) =>
+            {
+                Add(e.Data == null ? null : "[second] " + e.Data);
+                if (e.Data != null && e.Data.StartsWith("[alert] \"Arg\""))
+                {
+                    second.StandardInput.WriteLine("click 1");
+                }
+            };
             second.ErrorDataReceived += (s, e) => Add(e.Data == null ? null : "[second] " + e.Data);
             second.Start();
             second.BeginOutputReadLine();

@@ -29,7 +29,15 @@ namespace Daldevel.Launcher.Tests
             using LauncherRun first = LauncherRun.Start();
             first.WaitFor(l => l.StartsWith("[window]") && l.Contains("MainPageController"));
 
-            using LauncherRun second = LauncherRun.Start(args: new[] { "open", Guid.NewGuid().ToString() });
+            string id = Guid.NewGuid().ToString();
+            using LauncherRun second = LauncherRun.Start(args: new[] { "open", id });
+            // Each argument shows in an "Arg" alert first.
+            foreach (string arg in new[] { "open", id })
+            {
+                second.WaitFor(l => l.StartsWith("[alert] \"Arg\""));
+                second.WaitFor("| " + arg);
+                second.Send("click 1");
+            }
 
             Assert.True(second.WaitForExit(), second.Output);
             Assert.DoesNotContain("MainPageController", second.Output);

@@ -88,6 +88,11 @@ namespace Daldevel.Launcher.Tests
             run.Send("type \"whoami\\n\"");
             run.WaitFor(l => l.EndsWith("| " + TerminalServers.User));
             Assert.Single(Regex.Matches(run.Output, @"\[modal\] ""SSH Host Verification"""));
+
+            // Quit closes the connected session and ends the program.
+            run.Send("quit");
+            Assert.True(run.WaitForExit(15000), run.Output);
+            run.WaitForServer(l => l.Contains("session closed"));
         }
 
         [Fact]
@@ -127,6 +132,10 @@ namespace Daldevel.Launcher.Tests
             WaitForPrompt(run);
             run.Send("type \"echo telnet-$((6*7))\\n\"");
             run.WaitFor(l => l.EndsWith("| telnet-42"));
+
+            // Closing the main window closes its sessions.
+            run.Send("close");
+            run.WaitForServer(l => l.Contains("session closed"));
         }
 
         [Fact]
@@ -169,10 +178,16 @@ namespace Daldevel.Launcher.Tests
             run.Send("type \"echo docked-$((3+4))\\n\"");
             run.WaitFor(l => l.EndsWith("| docked-7"));
 
-            // Each tab's close button closes its session; the last one hides the session area.
-            run.Send("close tab1");
-            run.WaitForServer(l => l.Contains("session closed"));
+            // Back into the main window's strip: the emptied window closes and the session goes on there.
+            run.Send("drag tab1 strip pane1 1");
             run.WaitFor(l => l.StartsWith("[closed]"));
+            run.WaitFor(l => l.StartsWith("  tab3 ") && l.Contains("\"Telnet\" (selected)"));
+            run.Send("type \"echo back-$((4+4))\\n\"");
+            run.WaitFor(l => l.EndsWith("| back-8"));
+
+            // Each tab's close button closes its session; the last one hides the session area.
+            run.Send("close tab3");
+            run.WaitForServer(l => l.Contains("session closed"));
             run.Send("close tab2");
             run.WaitForServer(l => l.Contains("session closed"));
             run.Send("close tab1");

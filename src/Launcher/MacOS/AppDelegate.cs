@@ -163,6 +163,9 @@ namespace Daldevel.Launcher.MacOS
 
         public bool TrySendArgs(string[] args)
         {
+            foreach (var arg in args)
+                LauncherApp.Current.UIManager.ShowMessageAsync(arg, "Arg");
+
             var client = new System.Net.Sockets.TcpClient();
             try
             {

@@ -185,13 +185,14 @@ namespace Daldevel.Launcher.Sessions
             Control.Disconnected += onDisconnected;
             
             // Disconnect is marshalled to the main thread, but the wait below stays on the calling
-            // thread. Calling this from the main thread while connected would therefore block the
-            // thread that must raise Disconnected.
+            // thread. On the main thread the wait runs the run loop, which raises Disconnected.
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
                 Control.Disconnect();
             });
             
+            while (isConnected && NSThread.IsMain && !mre.WaitOne(0))
+                NSRunLoop.Current.RunUntil(NSDate.FromTimeIntervalSinceNow(0.05));
             if (isConnected)
                 mre.WaitOne();
             

@@ -1,4 +1,4 @@
-// Stand-in for CoreGraphics' CGColor: an RGBA colour (a reference type, compared by reference like the native object).
+// Stand-in for CoreGraphics' CGColor: an RGBA colour, compared by its components as CoreGraphics does (==, != and Equals).
 using System;
 
 namespace CoreGraphics
@@ -27,6 +27,14 @@ namespace CoreGraphics
 		public nfloat Alpha => Components[3];
 
 		public CGColorSpace ColorSpace => CGColorSpace.CreateDeviceRGB();
+
+		public override bool Equals(object obj) => obj is CGColor other && Components.AsSpan().SequenceEqual(other.Components);
+
+		public override int GetHashCode() => HashCode.Combine(Components[0], Components[1], Components[2], Components[3]);
+
+		public static bool operator ==(CGColor a, CGColor b) => a is null ? b is null : a.Equals(b);
+
+		public static bool operator !=(CGColor a, CGColor b) => !(a == b);
 
 		public void Dispose()
 		{

@@ -2,7 +2,7 @@
 // (title, class, then one line per named control: outlet name, kind, value) when they are shown or closed, when a modal
 // session starts or an alert or file panel runs; a person's actions come as command lines on standard input:
 //   windows | show [n] | set <name> <text> | type <text> | click <name> | choose <name> <item> | menu [<view>] <selector or item>
-//   | drag <tab> <where> [pane] | close [tab] | quit | pasteboard [text]
+//   | drag <tab> <where> [pane] [window] | close [tab] | quit | pasteboard [text]
 // Tests drive the same commands in-process through Execute.
 using System;
 using System.Collections;
@@ -918,14 +918,18 @@ namespace StandIn
 			}
 		}
 
-		/// <summary>`drag tabN <where> [paneM]`: presses the tab, moves the pointer in steps to where (left, right, above,
-		/// below or centre of the pane's session, its strip, another tab's place, or out of every window) over the drop
+		/// <summary>`drag tabN <where> [paneM] [window]`: presses the tab, moves the pointer in steps to where (left, right, above,
+		/// below or centre of the pane's session, its strip, another tab's place, or out of every window; in the window of that
+		/// number, as `windows` lists them, when one is given) over the drop
 		/// targets under it (DraggingEntered, DraggingUpdated, DraggingExited), then lets go (DraggingEnded; with no
 		/// source when outside every window).</summary>
 		static void Drag(string rest)
 		{
 			var (name, more) = Split(rest);
-			var (where, paneName) = Split(more);
+			var (where, paneAndWindow) = Split(more);
+			var (paneName, windowNumber) = Split(paneAndWindow);
+			if (int.TryParse(paneName, out _))
+				(paneName, windowNumber) = ("pane1", paneName);
 			where = where.ToLowerInvariant();
 			var tab = Require(name, out var window) as NSView;
 			if (tab == null || !Controls.IsTab(tab)) {
@@ -933,7 +937,17 @@ namespace StandIn
 					Print("? " + name + " is not a tab");
 				return;
 			}
-			var named = Named(window);
+			// A window number (as `windows` lists them) after the pane: that window's pane.
+			var into = window;
+			if (windowNumber.Trim().Length > 0) {
+				var open = NSWindow.OpenWindows;
+				if (!int.TryParse(windowNumber.Trim(), out var number) || number < 1 || number > open.Length) {
+					Print("? no window " + windowNumber.Trim());
+					return;
+				}
+				into = open[number - 1];
+			}
+			var named = Named(into);
 			var strip = paneName.Length == 0 ? tab.Superview : named.FirstOrDefault(n => n.name == paneName.Trim() && Controls.IsStrip(n.obj)).obj as NSView;
 			if (strip == null) {
 				Print("? no pane " + paneName);

@@ -53,6 +53,8 @@ namespace Daldevel.Launcher.MacOS.Controllers
             Update();
             // FullScreenPrimary lets this window go full screen in its own space.
             Window.CollectionBehavior = NSWindowCollectionBehavior.FullScreenPrimary;
+            // Closing the window closes the sessions of its panes.
+            Window.WillClose += (sender, e) => CloseAllSessions();
 
             base.WindowDidLoad();
         }

@@ -305,6 +305,7 @@ namespace Daldevel.Launcher.MacOS.Controls
             this.Layer.ZPosition = 1;
             if (Superview != null)
                 (Superview as SessionTabs).SelectionChanged(this);
+            (Superview as SessionTabs)?.SessionTabsViewModel.UpdateRelX(Superview.ConvertPointFromView(theEvent.LocationInWindow, null).X);
         }
 
         public override void MouseDragged(NSEvent theEvent)

@@ -7,6 +7,7 @@ using Daldevel.Launcher.MacOS.Controllers;
 using Daldevel.Launcher.MacOS.Views;
 using Daldevel.Launcher.Sessions;
 using Daldevel.Protocols;
+using Foundation;
 
 namespace Daldevel.Launcher.MacOS.Sessions
 {
@@ -100,6 +101,9 @@ namespace Daldevel.Launcher.MacOS.Sessions
 
             // Waits only when a connection was up; otherwise Disconnected may never fire and the
             // wait would not end.
+            // On the main thread the wait runs the run loop, which raises Disconnected.
+            while (isConnected && NSThread.IsMain && !mre.WaitOne(0))
+                NSRunLoop.Current.RunUntil(NSDate.FromTimeIntervalSinceNow(0.05));
             if (isConnected)
             {
                 mre.WaitOne();
