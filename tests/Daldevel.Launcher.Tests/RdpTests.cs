@@ -126,7 +126,8 @@ namespace Daldevel.Launcher.Tests
                 using LauncherRun run = Open(server, "secret", ", \"EnableTLS\": true");
 
                 Show(run, l => l.Contains("  session ") && l.Contains("pixels 800x600"));
-                Assert.DoesNotContain("[alert]", run.Output.Substring(run.Output.IndexOf("[second]", StringComparison.Ordinal)));
+                // No alert of this instance's (the second start's own "Arg" alerts are "[second] " lines).
+                Assert.DoesNotContain("\n[alert]", run.Output.Substring(run.Output.IndexOf("[second]", StringComparison.Ordinal)));
             }
             finally
             {
