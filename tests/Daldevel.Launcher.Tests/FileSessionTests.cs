@@ -66,7 +66,8 @@ namespace Daldevel.Launcher.Tests
             for (int i = 0; ; i++)
             {
                 run.Send("choose " + control + " " + Json(row));
-                string line = run.WaitFor(l => l.StartsWith("  " + control + "  ") || l.StartsWith("? " + control + " has no item") || l.StartsWith("? no control named " + control));
+                // The reply to choose, not a window's print of the control (which pads the names to one width).
+                string line = run.WaitFor(l => (l.StartsWith("  " + control + "  ") && !l.StartsWith("  " + control + "   ")) || l.StartsWith("? " + control + " has no item") || l.StartsWith("? no control named " + control));
                 if (line.StartsWith("  "))
                 {
                     return;
