@@ -20,8 +20,7 @@ namespace Daldevel.Launcher.CommandLine.Parsing
         }
 
         /// <summary>
-        /// A null long name is possible here; Verb.SetValue lowercases LongName, so such an
-        /// attribute throws there.
+        /// A null long name is possible here; such an option is matched by its short name only.
         /// </summary>
         public ArgumentAttribute(char shortName)
             : this(shortName, null)

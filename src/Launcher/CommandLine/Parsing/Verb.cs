@@ -14,13 +14,13 @@ namespace Daldevel.Launcher.CommandLine.Parsing
         internal void SetValue(string name, string[] value)
         {
             // The first property whose long name matches case-insensitively or whose short name
-            // matches exactly. The attribute is read without a null check, so every public
-            // property of a verb needs ArgumentAttribute.
+            // matches exactly. Properties without ArgumentAttribute are skipped.
             PropertyInfo propertyInfo =
                 GetType().GetProperties().FirstOrDefault(p =>
                     {
                         ArgumentAttribute attribute = p.GetCustomAttribute<ArgumentAttribute>();
-                        return attribute.LongName.ToLower() == name.ToLower() || attribute.ShortName.ToString() == name;
+                        return attribute != null &&
+                            (attribute.LongName?.ToLower() == name.ToLower() || attribute.ShortName.ToString() == name);
                     });
 
             // Unknown names are ignored silently.
