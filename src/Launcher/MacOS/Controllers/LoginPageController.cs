@@ -89,8 +89,8 @@ namespace Daldevel.Launcher.MacOS.Controllers
         }
         /// <summary>
         /// Unlike the other pages this one disables Next and waits on its own completion source,
-        /// which the device-choice view completes; Cancel only completes tcsNext, so this await is
-        /// not ended by Cancel.
+        /// which the device-choice view completes; Cancel ends this await through the cancellation
+        /// token instead of tcsNext.
         /// </summary>
         public async Task<DuoTwoFactorDeviceChoice> ShowGetDuoTwoFactorAuthentification(DuoTwoFactorDevice[] devices)
         {
@@ -100,7 +100,10 @@ namespace Daldevel.Launcher.MacOS.Controllers
                 var controller = new GetDuoTwoFactorAuthentificationController();
                 SetupView(controller.View, UIResources.FrmDuoAuthentication_WizardTitle, false);
                 controller.SetView(devices.ToList(), tcs);
-                return await tcs.Task;                
+                using (CancellationToken.Register(() => tcs.TrySetCanceled()))
+                {
+                    return await tcs.Task;
+                }
             });
         }
         public async Task<string> ShowGetTwoFactorCode(TwoFactorType twoFactorType)
