@@ -341,6 +341,9 @@ namespace Daldevel.Launcher.MacOS.Controllers
 
                 LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
                 {
+                    if (defaultSessionTabs.Superview == null || defaultSessionTabs.SelectedSessionView == null)
+                        return;
+
                     imgLauncherLogo.Hidden = true;
 
                     // The selected session view is resized to the container minus 30 points for
