@@ -33,7 +33,7 @@ namespace Daldevel.Launcher.MacOS.Controllers {
 
         /// <summary>
         /// Settings are loaded before the view appears so bindings see current values, and the
-        /// controller follows server changes for its whole lifetime.
+        /// controller follows server changes while its window is open.
         /// </summary>
         public SettingsController(IntPtr handle) : base(handle) {
             this.SettingsViewModel.Load();
@@ -55,6 +55,8 @@ namespace Daldevel.Launcher.MacOS.Controllers {
             this.cmbLanguage.SelectionChanged += UpdateLanguage;
             this.View.Window.WillClose -= Window_WillClose;
             this.View.Window.WillClose += Window_WillClose;
+            LauncherApp.Current.WebSourceManager.OnWebSourceChanged -= WebSourceManager_OnWebSourceChanged;
+            LauncherApp.Current.WebSourceManager.OnWebSourceChanged += WebSourceManager_OnWebSourceChanged;
             this.UpdateTabShown();
             this.imgBRAROVAN.Image = this.SettingsViewModel.ProfileImage;
             base.ViewWillAppear();
@@ -129,6 +131,7 @@ namespace Daldevel.Launcher.MacOS.Controllers {
         }
 
         void Window_WillClose(object sender, EventArgs e) {
+            LauncherApp.Current.WebSourceManager.OnWebSourceChanged -= WebSourceManager_OnWebSourceChanged;
             if (this.willSave) {
                 this.SettingsViewModel.Save();
             } else {
