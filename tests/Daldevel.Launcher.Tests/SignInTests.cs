@@ -258,6 +258,34 @@ namespace Daldevel.Launcher.Tests
         }
 
         [Fact]
+        public void NextStartWithoutTheStoredPasswordAsksForItAndTheCodeInItsWindow()
+        {
+            int port = FreePort();
+            string config;
+            using (LauncherRun first = StartAtWizard(null, null, "--password-port", port.ToString()))
+            {
+                first.SignIn("gina", "secret");
+                EnterCode(first, Totp("JBSWY3DPEHPK3PXP", DateTimeOffset.UtcNow));
+                first.WaitForSignedIn();
+                first.Send("quit");
+                Assert.True(first.WaitForExit());
+                config = first.ConfigDirectory;
+            }
+
+            // The next start's own sign-in, which runs on the main thread, shows its window for what it cannot answer.
+            File.Delete(Path.Combine(config, "Daldevel", "Launcher", "credentials.json"));
+            string data = LauncherRun.WritePasswordData(Users, null);
+            using LauncherRun next = LauncherRun.Start(config, null, "--password-data", data, "--password-port", port.ToString());
+
+            next.WaitForPage("GetBasicCredentialsController");
+            next.Send("set txtUsername gina");
+            next.Send("set txtPassword secret");
+            next.Send("click butNext");
+            EnterCode(next, Totp("JBSWY3DPEHPK3PXP", DateTimeOffset.UtcNow));
+            next.WaitForServer(l => l.Contains("signed in gina"));
+        }
+
+        [Fact]
         public void KeepAliveSignsInAgainWhenTheServerDroppedTheToken()
         {
             // A token valid for 1 minute: the keep-alive asks is-logged every 30 seconds.

@@ -151,11 +151,13 @@ namespace Daldevel.Launcher.MacOS.Controllers
         #region UI
         /// <summary>
         /// Order matters: the fresh completion source must exist before the page can be clicked,
-        /// and old subviews are cleared so only one page shows at a time.
+        /// and old subviews are cleared so only one page shows at a time. Its continuations run
+        /// after the click that completes it, so a sign-in running on the main thread sets up its
+        /// next page only after Next_Click has disabled Next.
         /// </summary>
         public void SetupView(NSView view, string title, bool nextEnabled = true)
         {
-            tcsNext = new TaskCompletionSource<Result>();
+            tcsNext = new TaskCompletionSource<Result>(TaskCreationOptions.RunContinuationsAsynchronously);
             View.Window.Title = title;
             butNext.Enabled = nextEnabled;
             ClearSubViews();

@@ -45,14 +45,18 @@ namespace Daldevel.Launcher.MacOS.Controllers
 
         /// <summary>
         /// Runs the window modally only if it is not already visible, so repeated prompts do not
-        /// start a second modal loop.
+        /// start a second modal loop. The modal loop is queued, so the caller goes on to put its
+        /// page in the window even on the main thread, where automatic sign-in runs.
         /// </summary>
         public void ShowModalWindow()
         {
-            if (!windowController.Window.IsVisible)
+            windowController.BeginInvokeOnMainThread(() =>
             {
-                NSApplication.SharedApplication.RunModalForWindow(windowController.Window);
-            }
+                if (!windowController.Window.IsVisible)
+                {
+                    NSApplication.SharedApplication.RunModalForWindow(windowController.Window);
+                }
+            });
         }
 
         public async Task BeginAsync(WebSource webSource)
@@ -127,8 +131,13 @@ namespace Daldevel.Launcher.MacOS.Controllers
                 return Task.FromResult(new BasicCredentials(LauncherApp.Current.Settings.WebSourceUsername, password));
             }
 
-            // Unlike the two-factor prompts, this does not call ShowModalWindow, so in automatic
-            // mode the window may not be visible yet.
+            // Like the two-factor prompts, this shows the window first, so in automatic mode the
+            // user can answer the dialog.
+            LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
+            {
+                ShowModalWindow();
+            });
+
             return LauncherApp.Current.ThreadManager.InvokeOnMainThread(async () =>
             {
                 var credentials = await loginPageController.ShowGetBasicCredentialsController();
@@ -211,6 +220,11 @@ namespace Daldevel.Launcher.MacOS.Controllers
                 return Task.FromResult(LauncherApp.Current.Settings.WebSourceLoginMethod);
             }
 
+            LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
+            {
+                ShowModalWindow();
+            });
+
             return LauncherApp.Current.ThreadManager.InvokeOnMainThread(async () =>
             {
                 var result = await loginPageController.ShowGetLoginMethodController(availableLoginMethods);
@@ -242,6 +256,11 @@ namespace Daldevel.Launcher.MacOS.Controllers
             {
                 return Task.FromResult(LauncherApp.Current.Settings.WebSourceUrl);
             }
+
+            LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
+            {
+                ShowModalWindow();
+            });
 
             return LauncherApp.Current.ThreadManager.InvokeOnMainThread(async () =>
             {
