@@ -10,6 +10,7 @@ namespace Daldevel.Launcher.MacOS.Controls
     {
         public CustomAlert()
         {
+            Window.SetAppearance(GetCurrentAppearance());
         }
 
         private string currentThemeName
