@@ -76,8 +76,11 @@ namespace Daldevel.Launcher.MacOS.Controls
                 }
 
                 sessionContainerViewModel.SessionView = value;
-                // A null value is stored but still passed to AddSubview.
-                AddSubview(value, NSWindowOrderingMode.Below, null);
+                // A null value is stored but not passed to AddSubview.
+                if (value != null)
+                {
+                    AddSubview(value, NSWindowOrderingMode.Below, null);
+                }
             }
         }
 
