@@ -68,6 +68,7 @@ namespace Daldevel.Launcher.MacOS.Sessions.DaldevelProtocols
 
             client.Disconnected += (sender, e) =>
             {
+                isConnected = false;
                 mre.Set();
             };
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
