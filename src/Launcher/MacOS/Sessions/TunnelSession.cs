@@ -64,6 +64,7 @@ namespace Daldevel.Launcher.MacOS.Sessions
 
             Terminal.Disconnected += (sender, e) =>
             {
+                isConnected = false;
                 mre.Set();
             };
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
