@@ -132,7 +132,7 @@ namespace Daldevel.Launcher.MacOS.ViewModels
         {
             var i = 0;
             var done = false;
-            nfloat CumulativeWidth = 0;
+            nfloat CumulativeWidth = btnSessionList.Frame.Width;
 
             while (!done && i < TabsCount)
             {
@@ -422,7 +422,7 @@ namespace Daldevel.Launcher.MacOS.ViewModels
         /// </summary>
         private int NumberTabShown()
         {
-            nfloat CumulativeWidth = 0;
+            nfloat CumulativeWidth = btnSessionList.Frame.Width;
             var i = 0;
             var done = false;
 
