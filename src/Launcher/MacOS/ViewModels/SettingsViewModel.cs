@@ -79,7 +79,7 @@ namespace Daldevel.Launcher.MacOS.ViewModels
                 return new DelegateCommand(_ =>
                 {
                     // Fire-and-forget: the command returns before logout completes, and State is
-                    // set afterwards off the calling thread.
+                    // set afterwards on the main thread.
                     Task.Run(async () => await Logout());
                 });
             }
@@ -179,11 +179,12 @@ namespace Daldevel.Launcher.MacOS.ViewModels
         private async Task Logout()
         {
             await LauncherApp.Current.WebSourceManager.LogoutAsync();
-            State = false;
+            LauncherApp.Current.ThreadManager.InvokeOnMainThread(() => State = false);
         }
 
         private void Source_OnStateChanged(WebSource source, bool isLoggedIn)
         {
+            State = isLoggedIn;
             Update();
         }
 
