@@ -132,9 +132,8 @@ namespace Daldevel.Launcher.MacOS.ViewModels
                 WillChangeValue("Username");
                 WillChangeValue("Server");
 
-                // LoginInfo is dereferenced without a null check here, unlike in Server and
-                // Username.
-                this.ImagePath = LauncherApp.Current.WebSourceManager.CurrentWebSource != null && LauncherApp.Current.WebSourceManager.CurrentWebSource.LoginInfo.ProfileImageUrl != null ? new NSUrl(LauncherApp.Current.WebSourceManager.CurrentWebSource.LoginInfo.ProfileImageUrl) : null;
+                // LoginInfo is null-checked here, as in Server and Username.
+                this.ImagePath = LauncherApp.Current.WebSourceManager.CurrentWebSource != null && LauncherApp.Current.WebSourceManager.CurrentWebSource.LoginInfo?.ProfileImageUrl != null ? new NSUrl(LauncherApp.Current.WebSourceManager.CurrentWebSource.LoginInfo.ProfileImageUrl) : null;
 
                 DidChangeValue("Username");
                 DidChangeValue("Server");
