@@ -33,14 +33,17 @@ namespace Daldevel.Launcher.MacOS.Views
 				var pageController = Window.ContentViewController as MainPageController;
 				if (pageController != null && pageController.OriginIsHidden)
 				{
-					pageController.DragWhenEmpty((sender.DraggingSource as SessionTab).Superview as SessionTabs);
+					if (sender.DraggingSource is SessionTab originTab)
+					{
+						pageController.DragWhenEmpty(originTab.Superview as SessionTabs);
+					}
 				}
 				else if (sender.DraggingSource != null)
 				{
 					(sender.DraggingSource as SessionTab).Hidden = false;
 					OnDragEnded?.Invoke((sender.DraggingSource as SessionTab).Superview as SessionTabs, receivingSessionTabs, position);
 				}
-				else
+				else if (currentSessionTab != null)
 				{
 					// Centres the new window on the drop point: the view's screen origin plus the
 					// drag location, minus half its size.
@@ -71,7 +74,8 @@ namespace Daldevel.Launcher.MacOS.Views
 			// Reset each update; it stays Other unless a pane is found under the pointer.
 			position = DragPosition.Other;
 			CGPoint mousePos = new CGPoint(sender.DraggingLocation.X + AccessibilityFrame.X,sender.DraggingLocation.Y + AccessibilityFrame.Y);
-			CGRect receivingSessionTabsAccessibilityFrame = ((sender.DraggingSource as SessionTab).Superview as SessionTabs).AccessibilityFrame;
+			var sourceSessionTabs = (sender.DraggingSource as SessionTab)?.Superview as SessionTabs;
+			CGRect receivingSessionTabsAccessibilityFrame = sourceSessionTabs != null ? sourceSessionTabs.AccessibilityFrame : CGRect.Empty;
 			bool done = false;
 			foreach (var subview in Window.ContentView.Subviews)
 			{
@@ -114,7 +118,7 @@ namespace Daldevel.Launcher.MacOS.Views
 			// update to it.
 			if (mousePos.X > receivingSessionTabsAccessibilityFrame.X && mousePos.X < receivingSessionTabsAccessibilityFrame.Right && mousePos.Y > receivingSessionTabsAccessibilityFrame.Y && mousePos.Y < receivingSessionTabsAccessibilityFrame.Bottom)
 			{
-				((sender.DraggingSource as SessionTab).Superview as SessionTabs).DraggingUpdated(sender);
+				sourceSessionTabs.DraggingUpdated(sender);
 			}
 			
 			return base.DraggingUpdated(sender);
