@@ -226,8 +226,9 @@ namespace Daldevel.Launcher.Sessions.FreeArd
                 // context.
                 NativeFreeVnc.RequestFrameBufferUpdate(context, false);
 
-                // If the update thread was never started, this wait does not return.
-                updateThreadFinishedEvent.WaitOne();
+                // The wait is skipped if the update thread was never started.
+                if (updateThread != null)
+                    updateThreadFinishedEvent.WaitOne();
 
                 NativeFreeVnc.SetOnDisplayInfo(context, null);
                 NativeFreeVnc.SetOnServerClipboard(context, null);
