@@ -135,6 +135,26 @@ namespace Daldevel.Launcher.Tests
             }
         }
 
+        [Fact]
+        public void CertificateFromATrustedAuthorityForAnotherHostIsRejected()
+        {
+            using var authority = new RdpAuthority("rdp.other.example");
+            using var server = new RdpServer("#000000", authority);
+            LauncherRun.TrustedCertificate = authority.CaPem;
+            try
+            {
+                using LauncherRun run = Open(server, "secret", ", \"EnableTLS\": true");
+
+                run.WaitFor(l => l.StartsWith("[alert] \"Connection failed\""));
+                run.WaitFor("| Desk: The connection was cancelled.");
+                Assert.Equal(0, server.Clients());
+            }
+            finally
+            {
+                LauncherRun.TrustedCertificate = null;
+            }
+        }
+
         /// <summary>
         /// Signs in with an entry for this server and opens it from a second start.
         /// </summary>
@@ -433,7 +453,8 @@ namespace Daldevel.Launcher.Tests
 
         public string KeyPem { get; }
 
-        public RdpAuthority()
+        /// <param name="host">The host name the server's certificate is issued for; 127.0.0.1 when null.</param>
+        public RdpAuthority(string host = null)
         {
             string crlUrl = "http://127.0.0.1:" + RdpServer.FreePort() + "/";
             DateTimeOffset now = DateTimeOffset.UtcNow;
@@ -444,9 +465,12 @@ namespace Daldevel.Launcher.Tests
             using X509Certificate2 ca = caRequest.CreateSelfSigned(now.AddDays(-1), now.AddDays(1));
 
             using RSA key = RSA.Create(2048);
-            var request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            var request = new CertificateRequest("CN=" + (host ?? "127.0.0.1"), key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             var names = new SubjectAlternativeNameBuilder();
-            names.AddIpAddress(IPAddress.Loopback);
+            if (host == null)
+                names.AddIpAddress(IPAddress.Loopback);
+            else
+                names.AddDnsName(host);
             request.CertificateExtensions.Add(names.Build());
             request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
             request.CertificateExtensions.Add(CertificateRevocationListBuilder.BuildCrlDistributionPointExtension(new[] { crlUrl + "ca.crl" }));

@@ -237,12 +237,12 @@ namespace Daldevel.Launcher.Sessions.FreeRdp
             Marshal.Copy(buffer, bytes, 0, length);
 
             // The certificate is accepted only when a chain to a trusted root can be built
-            // locally. Returning 1 accepts and 0 rejects; the hostname, port and flags are used
-            // only in the log message.
+            // locally and the certificate names the requested hostname. Returning 1 accepts and
+            // 0 rejects; the port and flags are used only in the log message.
             var certificate = new X509Certificate2(bytes);
 
             var chain = new X509Chain();
-            if (!chain.Build(certificate))
+            if (!chain.Build(certificate) || !certificate.MatchesHostname(hostname))
             {
                 LauncherApp.Current.LogManager.LogWarning($"Certificate for {hostname}:{port} could not be verified ({certificate.Subject})");
                 return 0;
