@@ -90,8 +90,8 @@ namespace Daldevel.Launcher.Sessions
         protected abstract Result CloseCore();
 
         /// <summary>
-        /// As with Close, State becomes Opened regardless of the result, overwriting any *Failed
-        /// state set during OpenCore.
+        /// State becomes Opened only when OpenCore succeeds; on failure any *Failed state set
+        /// during OpenCore is kept.
         /// </summary>
         public virtual Result Open()
         {
@@ -99,7 +99,8 @@ namespace Daldevel.Launcher.Sessions
 
             Result result = OpenCore();
 
-            State = SessionState.Opened;
+            if (result.Succeeded)
+                State = SessionState.Opened;
 
             return result;
         }
