@@ -136,6 +136,7 @@ namespace Daldevel.Launcher.Sources.Dps
                 }
                 catch (Exception)
                 {
+                    parameters.Password = null;
                     return null;
                 }
             }
