@@ -115,7 +115,10 @@ namespace Daldevel.Launcher.Utilities
                 return null;
             }
 
-            return EncryptionUtils.GetEncryptorTransformTripleDES(key).TransformFinalBlock(bytes, 0, bytes.Length);
+            lock (encryptorTransforms)
+            {
+                return EncryptionUtils.GetEncryptorTransformTripleDES(key).TransformFinalBlock(bytes, 0, bytes.Length);
+            }
         }
 
         public static ICryptoTransform GetDecryptorTransformTripleDES(string key)
