@@ -190,6 +190,7 @@ namespace Daldevel.Protocols
                 case CompletionCode.FAIL_OVERFLOW:
                 case CompletionCode.FAIL_PATH_DOES_NOT_EXIST:
                 case CompletionCode.FAIL_BAD_USERNAME:
+                case CompletionCode.FAIL_CONNECTION_REFUSED:
                 case CompletionCode.FAIL_REACHED_LIMIT:
                 case CompletionCode.FAIL_READ_ONLY:
                 case CompletionCode.FAIL_TEMPORARY:
@@ -198,7 +199,6 @@ namespace Daldevel.Protocols
                 case CompletionCode.FAIL:
                 case CompletionCode.FAIL_NEED_PASSWORD:
                     return string.Format("{0} {1}\n{2}: {3}", MsgResources.ErrorConnectingToHost, sessionName, UIResources.lblErrorCode, completionCode);
-                case CompletionCode.FAIL_CONNECTION_REFUSED:
                 case CompletionCode.FAIL_PERMISSION_DENIED:
                     return MsgResources.InvalidUserNameOrPasswordPleaseVerifyYourCredentials;
                 default:

@@ -119,6 +119,8 @@ namespace Daldevel.Launcher.Tests
             run.WaitFor(l => l.StartsWith("[alert]"));
             run.WaitFor("| " + DaldevelProtocolsHelper.CompletionCodeToErrorMessage(CompletionCode.FAIL_CONNECTION_REFUSED, "Refused").Split('\n')[0]);
             Assert.DoesNotContain("SSH Host Verification", run.Output);
+            // A refused connection is no credentials error.
+            Assert.DoesNotContain(MsgResources.InvalidUserNameOrPasswordPleaseVerifyYourCredentials, run.Output);
         }
 
         [Fact]
