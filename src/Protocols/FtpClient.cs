@@ -252,18 +252,20 @@ namespace Daldevel.Protocols {
 		/// </summary>
 		public static FtpClient InstanceFromContext(IntPtr context) {
 
+			object[] snapshot;
 			lock (instances) {
-				for (int i = 0, c = instances.Count; i < c; i++) {
-					FtpClient instance = (FtpClient) instances[i];
-					if (instance == null) {
-						continue;
-					}
-					// Takes the instance lock while instances is already held, so the context read
-					// is consistent with Connect and OnDisconnected.
-					lock (instance) {
-						if (instance.context == context) {
-							return instance;
-						}
+				snapshot = instances.ToArray();
+			}
+			for (int i = 0, c = snapshot.Length; i < c; i++) {
+				FtpClient instance = (FtpClient) snapshot[i];
+				if (instance == null) {
+					continue;
+				}
+				// Takes the instance lock after instances is released, so the context read
+				// is consistent with Connect and OnDisconnected.
+				lock (instance) {
+					if (instance.context == context) {
+						return instance;
 					}
 				}
 			}
@@ -1218,7 +1220,7 @@ namespace Daldevel.Protocols {
 		}
 
 		/// <summary>
-		/// The first fingerprint shown to the handler is remembered whatever the handler answers.
+		/// The first fingerprint shown to the handler is remembered when the handler accepts it.
 		/// After that, only an identical fingerprint is accepted, without asking again. With no
 		/// handler and nothing remembered, the key is denied.
 		/// </summary>
@@ -1234,7 +1236,9 @@ namespace Daldevel.Protocols {
 					}
 				} else if (this.SshServerAuthentication != null) {
 					SshServerAuthenticationResponse response = this.SshServerAuthentication(this, (SshServerAuthenticationCode) code, fingerPrint);
-					this.sshFingerPrint = fingerPrint;
+					if (response != SshServerAuthenticationResponse.SSH_SERVER_AUTHENTICATION_ONE_TIME_DENIED) {
+						this.sshFingerPrint = fingerPrint;
+					}
 					return (short) response;
 				}
 			}
