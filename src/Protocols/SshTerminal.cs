@@ -232,6 +232,8 @@ namespace Daldevel.Protocols
                     return false;
                 }
 
+                sshFingerPrint = null;
+
                 // A non-zero sshContext marks a session as active, so Connect returns false while
                 // one exists.
                 sshContext = native.CreateContext(terminal.terminalContext, (byte) (LogToTerminal ? 1 : 0));
