@@ -14,11 +14,12 @@ namespace Daldevel.Protocols
 	public class TelnetTerminal : NSScrollView, IDaldevelTerminal, ITerminalView
 	{
 		private static int freeHandle = 0;
-		private static List<TelnetTerminal> activeTerminals;
+		private static List<WeakReference<TelnetTerminal>> activeTerminals;
+		private int slotHandle;
 		
 		static TelnetTerminal()
 		{
-			activeTerminals = new List<TelnetTerminal>();
+			activeTerminals = new List<WeakReference<TelnetTerminal>>();
 			freeHandle = 0;
 			// Slot 0 starts empty so the first terminal gets handle 0. A terminal's index in this
 			// list is the handle the native side passes back to OnCallbackFromNative.
@@ -35,7 +36,8 @@ namespace Daldevel.Protocols
 				// freeHandle moves to the next empty slot. If there is none, the list grows, so
 				// freeHandle always names a null slot.
 				terminal = new VT100Terminal(terminalFrame, freeHandle, OnCallbackFromNative);
-				activeTerminals[freeHandle] = this;
+				slotHandle = freeHandle;
+				activeTerminals[freeHandle] = new WeakReference<TelnetTerminal>(this);
 				freeHandle = activeTerminals.IndexOf(null);
 				
 				if (freeHandle < 0)
@@ -214,7 +216,7 @@ namespace Daldevel.Protocols
 			// empty slot.
 			lock (activeTerminals)
 			{
-				var index = activeTerminals.IndexOf(this);
+				var index = this.slotHandle;
 				
 				if (index >= 0)
 				{
@@ -235,11 +237,15 @@ namespace Daldevel.Protocols
 		/// </summary>
 		private static long OnCallbackFromNative(ushort handle, ushort method, long p)
 		{
-			TelnetTerminal telnet;
+			TelnetTerminal telnet = null;
 			
 			lock (activeTerminals)
 			{
-				telnet = activeTerminals[handle];
+				var slot = activeTerminals[handle];
+				if (slot != null)
+				{
+					slot.TryGetTarget(out telnet);
+				}
 			}
 
 			if (telnet == null)
