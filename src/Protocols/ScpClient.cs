@@ -1081,7 +1081,7 @@ namespace Daldevel.Protocols
         }
 
         /// <summary>
-        /// The first fingerprint is cached once the handler has answered, whatever the answer was.
+        /// The first fingerprint is cached once the handler has accepted it.
         /// Later checks on the same connection accept a matching fingerprint one time and close on
         /// a different one, without asking again. With no handler, the connection is closed.
         /// </summary>
@@ -1103,7 +1103,8 @@ namespace Daldevel.Protocols
                     SshServerAuthenticationResponse response = SshServerAuthentication(this,
                         (SshServerAuthenticationCode)code, fingerPrint);
 
-                    sshFingerPrint = fingerPrint;
+                    if (response != SshServerAuthenticationResponse.SSH_SERVER_AUTHENTICATION_ABORT)
+                        sshFingerPrint = fingerPrint;
                     return (short)response;
                 }
             }

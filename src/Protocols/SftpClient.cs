@@ -1450,9 +1450,10 @@ namespace Daldevel.Protocols
 				if (SshServerAuthentication != null)
 				{
 					SshServerAuthenticationResponse response = SshServerAuthentication(this, (SshServerAuthenticationCode)code, fingerPrint);
-					// The fingerprint is stored whatever the handler answered, so later checks in
-					// this instance compare against it.
-					sshFingerPrint = fingerPrint;
+					// An accepted fingerprint is stored, so later checks in this instance compare
+					// against it.
+					if (response != SshServerAuthenticationResponse.SSH_SERVER_AUTHENTICATION_ABORT)
+						sshFingerPrint = fingerPrint;
 					return (short)response;
 				}
 			}

@@ -1257,8 +1257,7 @@ namespace Daldevel.Protocols
 		/// <summary>
 		/// Once a fingerprint has been accepted for this client, later checks compare against it
 		/// with no prompt, and a different fingerprint is rejected. The fingerprint is remembered
-		/// after the handler is asked, whatever it answered. With no handler set, the server is
-		/// rejected.
+		/// when the handler accepts it. With no handler set, the server is rejected.
 		/// </summary>
 		private short OnSshServerAuthentication(UInt16 code, IntPtr utf8FingerPrint)
 		{
@@ -1276,7 +1275,8 @@ namespace Daldevel.Protocols
 				if (SshServerAuthentication != null)
 				{
 					SshServerAuthenticationResponse response = this.SshServerAuthentication(this, (SshServerAuthenticationCode)code, fingerPrint);
-					this.sshFingerPrint = fingerPrint;
+					if (response != SshServerAuthenticationResponse.SSH_SERVER_AUTHENTICATION_ABORT)
+						this.sshFingerPrint = fingerPrint;
 					return (short)response;
 				}
 			}
