@@ -32,7 +32,8 @@ namespace Daldevel.Protocols
                 // The handle passed to native code is the index this terminal takes in
                 // activeTerminals, so the slot must be filled under the same lock.
                 terminal = new VT100Terminal(bounds, freeHandle, OnCallbackFromNative);
-                activeTerminals[freeHandle] = this;
+                slotHandle = freeHandle;
+                activeTerminals[freeHandle] = new WeakReference<SshTerminal>(this);
 
                 // For a server making many connections, it is important to us to reuse freed array
                 // elements from activeTerminals instead of increasing the list size indefinitely.
@@ -344,7 +345,7 @@ namespace Daldevel.Protocols
             // lets the next terminal reuse the index.
             lock (activeTerminals)
             {
-                int index = activeTerminals.IndexOf(this);
+                int index = slotHandle;
                 if (index >= 0)
                 {
                     activeTerminals[index] = null;
@@ -365,7 +366,7 @@ namespace Daldevel.Protocols
         /// </summary>
         static SshTerminal()
         {
-            activeTerminals = new List<SshTerminal>();
+            activeTerminals = new List<WeakReference<SshTerminal>>();
 
             freeHandle = 0;
             activeTerminals.Add(null);
@@ -377,12 +378,12 @@ namespace Daldevel.Protocols
         /// </summary>
         private static long OnCallbackFromNative(ushort handle, ushort method, long p)
         {
-            SshTerminal ssh;
+            SshTerminal ssh = null;
             // The handle is a 16-bit value from native code, so the list must stay within ushort
             // range; a handle past the list end throws here, outside the try block.
             lock (activeTerminals)
             {
-                ssh = activeTerminals[(int)handle];
+                activeTerminals[(int)handle]?.TryGetTarget(out ssh);
             }
 
             // A null slot means the terminal was disposed or never registered; callbacks for it
@@ -834,7 +835,7 @@ namespace Daldevel.Protocols
         // used by the callback function...
 
         private static int freeHandle;
-        private static List<SshTerminal> activeTerminals; // used in the native code callback
+        private static List<WeakReference<SshTerminal>> activeTerminals; // used in the native code callback
 
         // instance data
 
@@ -843,6 +844,7 @@ namespace Daldevel.Protocols
         private SecretString cachedPassword = null;
         private SecretString cachedSshKeyPassword = null;
         private bool disposed = false;
+        private int slotHandle;
 
         protected IntPtr sshContext = IntPtr.Zero;
 
