@@ -141,6 +141,23 @@ namespace Daldevel.Launcher.Tests
         }
 
         [Fact]
+        public void TelnetSessionTheServerEndedClosesWithItsTab()
+        {
+            string id = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn("{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": "
+                + servers.TelnetPort + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }");
+
+            run.Open(id);
+            WaitForPrompt(run);
+            // The server ends the connection; the tab stays until its close button closes the session.
+            run.Send("type \"exit\\n\"");
+            run.WaitFor(l => l.EndsWith("| logout"));
+            System.Threading.Thread.Sleep(1000);
+            run.Send("click X");
+            run.WaitForServer(l => l.Contains("session closed"));
+        }
+
+        [Fact]
         public void SessionTabsSwitchSplitMoveToAWindowAndClose()
         {
             string ssh = Guid.NewGuid().ToString(), telnet = Guid.NewGuid().ToString(), web = Guid.NewGuid().ToString();

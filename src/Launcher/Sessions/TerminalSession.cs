@@ -107,6 +107,8 @@ namespace Daldevel.Launcher.Sessions
             Control.Connected += onConnected;
             Control.Disconnected += onDisconnected;
             Control.Log += Control_Log;
+            // Stays attached, so a connection that the server ended is not waited for on disconnect.
+            Control.Disconnected += (sender, e) => isConnected = false;
 
             Control.Connect();
             mre.WaitOne();
