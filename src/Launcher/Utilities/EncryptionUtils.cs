@@ -11,16 +11,16 @@ namespace Daldevel.Launcher.Utilities
         private static readonly Dictionary<string, ICryptoTransform> decryptorTransforms = new Dictionary<string, ICryptoTransform>();
         private static readonly Dictionary<string, ICryptoTransform> encryptorTransforms = new Dictionary<string, ICryptoTransform>();
 
-        private static MD5CryptoServiceProvider mdfiveCryptoServiceProvider;
+        private static MD5CryptoServiceProvider md5CryptoServiceProvider;
         private static MD5CryptoServiceProvider MD5CryptoServiceProvider
         {
             get
             {
-                if (mdfiveCryptoServiceProvider == null)
+                if (md5CryptoServiceProvider == null)
                 {
-                    mdfiveCryptoServiceProvider = new MD5CryptoServiceProvider();
+                    md5CryptoServiceProvider = new MD5CryptoServiceProvider();
                 }
-                return mdfiveCryptoServiceProvider;
+                return md5CryptoServiceProvider;
             }
         }
 
