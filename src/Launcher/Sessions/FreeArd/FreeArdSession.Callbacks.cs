@@ -23,7 +23,7 @@ namespace Daldevel.Launcher.Sessions.FreeArd
         {
             // Callbacks can arrive for a handle that was never registered or was already removed;
             // such calls are logged and ignored.
-            if (!contexts.TryGetValue(context, out var arden))
+            if (!contexts.TryGetValue(context, out var session))
             {
                 LogInvalidContext(context);
                 return 0;
@@ -35,25 +35,25 @@ namespace Daldevel.Launcher.Sessions.FreeArd
 
             // Setting Displays also raises OnDisplaysChanged and flags a renderer resize for the
             // update thread.
-            arden.Displays = displayInfo2.displays.SubArray(0, count).Select(d => new SessionDisplay(d.DisplayID, d.DisplayLeft, d.DisplayTop, d.Width, d.Height, (float)d.DisplayScaleFactor, d.IsPrimary)).ToArray();
+            session.Displays = displayInfo2.displays.SubArray(0, count).Select(d => new SessionDisplay(d.DisplayID, d.DisplayLeft, d.DisplayTop, d.Width, d.Height, (float)d.DisplayScaleFactor, d.IsPrimary)).ToArray();
             
-            if (arden.Displays.Length == 0)
+            if (session.Displays.Length == 0)
                 return 0;
 
             // Keeps the selection within the new list; with 3 displays, an index of 7 becomes 2
             // and -1 becomes 0.
-            var index = Math.Min(Math.Max(0, arden.SelectedDisplayIndex), arden.Displays.Length - 1);
+            var index = Math.Min(Math.Max(0, session.SelectedDisplayIndex), session.Displays.Length - 1);
 
             // The returned id tells native code which display to show; 0 is returned when no
             // display is known.
-            return arden.Displays[index].DisplayId;
+            return session.Displays[index].DisplayId;
         }
 
 
         [MonoPInvokeCallback(typeof(NativeFreeVnc.ServerClipboardCallback))]
         static void OnServerClipboardCallback(IntPtr context, IntPtr ptr, int length)
         {
-            if (!contexts.TryGetValue(context, out var arden))
+            if (!contexts.TryGetValue(context, out var session))
             {
                 LogInvalidContext(context);
                 return;
@@ -62,20 +62,20 @@ namespace Daldevel.Launcher.Sessions.FreeArd
             // Reads exactly length bytes as ANSI text, so non-ANSI characters are not preserved.
             var str = Marshal.PtrToStringAnsi(ptr, length);
 
-            arden.OnClipboardTextUpdate?.Invoke(arden, str);
+            session.OnClipboardTextUpdate?.Invoke(session, str);
         }
         
         [MonoPInvokeCallback(typeof(NativeFreeVnc.RegionUpdatedCallback))]
         static void OnRegionUpdatedCallback(IntPtr context, Int32 x, Int32 y, Int32 width, Int32 height)
         {
-            if (!contexts.TryGetValue(context, out var arden))
+            if (!contexts.TryGetValue(context, out var session))
             {
                 LogInvalidContext(context);
                 return;
             }
 
             // Runs on the native thread; the renderer only gets the dirty rectangle here.
-            arden.Renderer.Invalidate(x, y, width, height);
+            session.Renderer.Invalidate(x, y, width, height);
         }
         
         static void LogInvalidContext(IntPtr context, [CallerMemberName] string memberName = "", [CallerFilePath] string sourceFilePath = "", [CallerLineNumber] int sourceLineNumber = 0)
