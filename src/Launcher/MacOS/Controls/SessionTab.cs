@@ -54,14 +54,14 @@ namespace Daldevel.Launcher.MacOS.Controls
             // Outline: straight top edge inset 10 points from each side, with curves down to
             // bottom corners raised 2 points.
             tabPath.MoveToPoint(this.Bounds.GetMaxX() - 10, this.Bounds.GetMaxY());
-            var pp1 = new CGPoint(this.Bounds.GetMinX() + 5, this.Bounds.GetMaxY());
-            var p1 = new CGPoint(this.Bounds.GetMinX() + 5, this.Bounds.GetMinY() + 2);
+            var topControlPoint = new CGPoint(this.Bounds.GetMinX() + 5, this.Bounds.GetMaxY());
+            var bottomControlPoint = new CGPoint(this.Bounds.GetMinX() + 5, this.Bounds.GetMinY() + 2);
             tabPath.AddLineToPoint(this.Bounds.GetMinX() + 10, this.Bounds.GetMaxY());
-            tabPath.AddCurveToPoint(pp1, p1, new CGPoint(this.Bounds.GetMinX(), this.Bounds.GetMinY() + 2));
-            pp1 = new CGPoint(this.Bounds.GetMaxX() - 5, this.Bounds.GetMaxY());
-            p1 = new CGPoint(this.Bounds.GetMaxX() - 5, this.Bounds.GetMinY() + 2);
+            tabPath.AddCurveToPoint(topControlPoint, bottomControlPoint, new CGPoint(this.Bounds.GetMinX(), this.Bounds.GetMinY() + 2));
+            topControlPoint = new CGPoint(this.Bounds.GetMaxX() - 5, this.Bounds.GetMaxY());
+            bottomControlPoint = new CGPoint(this.Bounds.GetMaxX() - 5, this.Bounds.GetMinY() + 2);
             tabPath.AddLineToPoint(this.Bounds.GetMaxX(), this.Bounds.GetMinY() + 2);
-            tabPath.AddCurveToPoint(p1, pp1, new CGPoint(this.Bounds.GetMaxX() - 10, Bounds.GetMaxY()));
+            tabPath.AddCurveToPoint(bottomControlPoint, topControlPoint, new CGPoint(this.Bounds.GetMaxX() - 10, Bounds.GetMaxY()));
       
             CAShapeLayer myLayer = new CAShapeLayer();
             myLayer.Path = tabPath;
