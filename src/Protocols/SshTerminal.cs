@@ -623,14 +623,14 @@ namespace Daldevel.Protocols
                 // An explicit property wins over the cached value; the host app is asked only when
                 // both are null, and its answer is cached until disconnect.
                 case StringId.ID_STRING_JUMP_PASSWORD:
-                    SecretString s = JumpPassword ?? cachedJumpPassword;
-                    if (s == null && NeedJumpPassword != null)
+                    SecretString jumpPassword = JumpPassword ?? cachedJumpPassword;
+                    if (jumpPassword == null && NeedJumpPassword != null)
                     {
-                        s = NeedJumpPassword(this);
-                        cachedJumpPassword = s;
+                        jumpPassword = NeedJumpPassword(this);
+                        cachedJumpPassword = jumpPassword;
                     }
-                    // s stays null when no handler is attached or the handler returns null.
-                    return s.GetUtf8();
+                    // jumpPassword stays null when no handler is attached or the handler returns null.
+                    return jumpPassword.GetUtf8();
 
                 case StringId.ID_STRING_JUMP_SSH_KEY_TEXT:                    
                     return DaldevelProtocolsHelper.NativeUtf8FromString(JumpKeyData);
@@ -639,25 +639,25 @@ namespace Daldevel.Protocols
                      return DaldevelProtocolsHelper.NativeUtf8FromString(JumpKeyFilePath);
 
                 case StringId.ID_STRING_JUMP_SSH_KEY_PASSWORD:
-                    SecretString s5 = JumpKeyFilePassword ?? cachedJumpKeyFilePassword;
-                    if (s5 == null && NeedJumpKeyPassword != null)
+                    SecretString jumpKeyFilePassword = JumpKeyFilePassword ?? cachedJumpKeyFilePassword;
+                    if (jumpKeyFilePassword == null && NeedJumpKeyPassword != null)
                     {
-                        s5 = NeedJumpKeyPassword(this);
-                        cachedJumpKeyFilePassword = s5;
+                        jumpKeyFilePassword = NeedJumpKeyPassword(this);
+                        cachedJumpKeyFilePassword = jumpKeyFilePassword;
                     }
-                    return s5.GetUtf8();
+                    return jumpKeyFilePassword.GetUtf8();
 
                 case StringId.ID_STRING_JUMP_USER:
                     return DaldevelProtocolsHelper.NativeUtf8FromString(JumpUser);
 
                 case StringId.ID_STRING_PASSWORD:
-                    SecretString s2 = Password ?? cachedPassword;
-                    if (s2 == null && NeedPassword != null)
+                    SecretString password = Password ?? cachedPassword;
+                    if (password == null && NeedPassword != null)
                     {
-                        s2 = NeedPassword(this);
-                        cachedPassword = s2;
+                        password = NeedPassword(this);
+                        cachedPassword = password;
                     }                    
-                    return s2.GetUtf8();
+                    return password.GetUtf8();
 
                 case StringId.ID_STRING_SSH_KEY_TEXT:
                         return DaldevelProtocolsHelper.NativeUtf8FromString(KeyData);
@@ -666,13 +666,13 @@ namespace Daldevel.Protocols
                         return DaldevelProtocolsHelper.NativeUtf8FromString(KeyFilePath);
 
                 case StringId.ID_STRING_SSH_KEY_PASSWORD:
-                        SecretString s3 = KeyFilePassword ?? cachedSshKeyPassword;
-                        if (s3 == null && NeedKeyPassword != null)
+                        SecretString keyFilePassword = KeyFilePassword ?? cachedSshKeyPassword;
+                        if (keyFilePassword == null && NeedKeyPassword != null)
                         {
-                            s3 = NeedKeyPassword(this);
-                            cachedSshKeyPassword = s3;
+                            keyFilePassword = NeedKeyPassword(this);
+                            cachedSshKeyPassword = keyFilePassword;
                         }
-                        return s3.GetUtf8();
+                        return keyFilePassword.GetUtf8();
 
                 case StringId.ID_STRING_SSH_KNOWNHOSTS_PATH:
                     return DaldevelProtocolsHelper.NativeUtf8FromString(DaldevelProtocols.SshKnownHostsPath);
