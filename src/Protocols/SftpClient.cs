@@ -452,16 +452,16 @@ namespace Daldevel.Protocols
 				for (int i = 0; i < count; i++)
 				{
 					// Free slots hold null and are skipped.
-					SftpClient tmp = (SftpClient)instances[i];
-					if (tmp == null)
+					SftpClient client = (SftpClient)instances[i];
+					if (client == null)
 					{
 						continue;
 					}
-					lock (tmp)
+					lock (client)
 					{
-						if (tmp.context == context)
+						if (client.context == context)
 						{
-							return tmp;
+							return client;
 						}
 					}
 				}
@@ -698,13 +698,13 @@ namespace Daldevel.Protocols
 					IntPtr path = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
 					// The array is pinned for the whole transfer; the handle is freed only in
 					// OnTransferCompleted when the result's Buffer equals this address.
-					GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
+					GCHandle bufferHandle = GCHandle.Alloc(data, GCHandleType.Pinned);
 					// UnsafeAddrOfPinnedArrayElement throws on an empty array, so data must hold
 					// at least one byte.
 					IntPtr explicitNativeBuffer = Marshal.UnsafeAddrOfPinnedArrayElement(data, 0);
 					// Passing the same array to two transfers that are both running gives the same
 					// address, and Dictionary.Add then throws ArgumentException.
-					bufferHandles.Add(explicitNativeBuffer, handle);
+					bufferHandles.Add(explicitNativeBuffer, bufferHandle);
 					// The length is cast to uint; the native side may write into this buffer up to
 					// data.Length bytes.
 					IntPtr transfer = native.GetToMem(context, explicitNativeBuffer, (uint)data.Length, path);
@@ -1069,9 +1069,9 @@ namespace Daldevel.Protocols
 				{
 					// Pass the memory buffer and length explicitly to the native SDK.
 					IntPtr path = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
-					GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
+					GCHandle bufferHandle = GCHandle.Alloc(data, GCHandleType.Pinned);
 					IntPtr explicitNativeBuffer = Marshal.UnsafeAddrOfPinnedArrayElement(data, 0);
-					bufferHandles.Add(explicitNativeBuffer, handle);
+					bufferHandles.Add(explicitNativeBuffer, bufferHandle);
 					IntPtr transfer = native.PutFromMem(context, path, explicitNativeBuffer, (uint)data.Length);
 					IntPtr transferId = AddProgressTransfer(transfer);
 					DaldevelProtocolsHelper.FreeNativeUtf8(path);
@@ -1406,12 +1406,12 @@ namespace Daldevel.Protocols
 			lock (this)
 			{
 				// if transfer internally resuming transfer, will not be in the dictionary as the new transfer is hidden from the API
-				if (inProgressTransfers.TryGetValue(transfer, out TransferProgress handle))
+				if (inProgressTransfers.TryGetValue(transfer, out TransferProgress transferProgress))
 				{
 					// The unsigned values are cast to long; values above long.MaxValue wrap to
 					// negative.
-					handle.Progress = (long)progress;
-					handle.Size = (long)size;
+					transferProgress.Progress = (long)progress;
+					transferProgress.Size = (long)size;
 				}
 			}
 			if (Progress != null)
@@ -1467,9 +1467,9 @@ namespace Daldevel.Protocols
 			{
 				// A size of zero gives an empty array, and the X509Certificate constructor throws,
 				// which ends up in RecordCallbackException.
-				byte[] arrbytCert = new byte[certificateSize];
-				Marshal.Copy(certificateDer, arrbytCert, 0, certificateSize);
-				X509Certificate certificate = new X509Certificate(arrbytCert);
+				byte[] certificateData = new byte[certificateSize];
+				Marshal.Copy(certificateDer, certificateData, 0, certificateSize);
+				X509Certificate certificate = new X509Certificate(certificateData);
 
 				// Only a certificate the handler accepted with SSL_CERTIFICATE_ONE_TIME is
 				// remembered; later calls accept just that hash and fail any other.
@@ -1503,24 +1503,24 @@ namespace Daldevel.Protocols
 			lock (this)
 			{
 				// add result to transfers list who can be get later
-				var transference = new SftpResult(transfer, native);
-				completedTransfers.Add(transference);
+				var result = new SftpResult(transfer, native);
+				completedTransfers.Add(result);
 
 				// finish transfer in progress list with sync value
-				if (inProgressTransfers.TryGetValue(transfer, out TransferProgress handle))
+				if (inProgressTransfers.TryGetValue(transfer, out TransferProgress progress))
 				{
-					handle.Completed = true;
+					progress.Completed = true;
 					// Final sizes are read from the native transfer, so a completed entry shows
 					// the last values even if the last progress callback was missed.
-					handle.Size = TransferNativeAPI.GetTransferSize(transfer);
-					handle.Progress = TransferNativeAPI.GetTransferProgress(transfer);
+					progress.Size = TransferNativeAPI.GetTransferSize(transfer);
+					progress.Progress = TransferNativeAPI.GetTransferProgress(transfer);
 				}
 
 				// free mem transfert blocked by the .Net API
-				IntPtr buffer = transference.Buffer;
-				if (buffer != IntPtr.Zero && bufferHandles.TryGetValue(buffer, out GCHandle handle2))
+				IntPtr buffer = result.Buffer;
+				if (buffer != IntPtr.Zero && bufferHandles.TryGetValue(buffer, out GCHandle bufferHandle))
 				{
-					handle2.Free();
+					bufferHandle.Free();
 					bufferHandles.Remove(buffer);
 				}
 			}
