@@ -52,22 +52,22 @@ namespace Daldevel.Protocols
                     {
                         // Each list item is marshalled by value from native memory into SftpItem,
                         // so the copy stays valid after the transfer is released below.
-                        SftpItem tmp = (SftpItem)Marshal.PtrToStructure(native.GetListItem(this.transfer, i), typeof(SftpItem));
-                        listItems[i] = new ListItem(tmp);
+                        SftpItem item = (SftpItem)Marshal.PtrToStructure(native.GetListItem(this.transfer, i), typeof(SftpItem));
+                        listItems[i] = new ListItem(item);
                     }
                 } break;
 
                 case ResultType.NewDir:
                 {
                     transferItems = new TransferItem[1];
-                    TransferItem tmp = new TransferItem();
+                    TransferItem item = new TransferItem();
                     IntPtr path = TransferNativeAPI.GetTransferItemPath(this.transfer);
-                    tmp.Name = DaldevelProtocolsHelper.StringFromNativeUtf8(path);
-                    tmp.Result = (CompletionCode)TransferNativeAPI.GetTransferResult(this.transfer);
+                    item.Name = DaldevelProtocolsHelper.StringFromNativeUtf8(path);
+                    item.Result = (CompletionCode)TransferNativeAPI.GetTransferResult(this.transfer);
                     // Inside this case commandType is always NewDir, so IsDirectory is always
                     // true.
-                    tmp.IsDirectory = commandType != ResultType.Rename;
-                    transferItems[0] = tmp;
+                    item.IsDirectory = commandType != ResultType.Rename;
+                    transferItems[0] = item;
                 }  break;
 
                 case ResultType.Rename:
@@ -89,12 +89,12 @@ namespace Daldevel.Protocols
                     
                     for (uint i = 0; i < count; i++)
                     {
-                        TransferItem tmp = new TransferItem();
+                        TransferItem item = new TransferItem();
                         IntPtr path = TransferNativeAPI.GetTransferItemPath(this.transfer);
-                        tmp.Name = DaldevelProtocolsHelper.StringFromNativeUtf8(path);
-                        tmp.Result = (CompletionCode)TransferNativeAPI.GetTransferItemResult(this.transfer);
-                        tmp.IsDirectory = TransferNativeAPI.GetTransferItemType(this.transfer) != 0;
-                        transferItems[i] = tmp;
+                        item.Name = DaldevelProtocolsHelper.StringFromNativeUtf8(path);
+                        item.Result = (CompletionCode)TransferNativeAPI.GetTransferItemResult(this.transfer);
+                        item.IsDirectory = TransferNativeAPI.GetTransferItemType(this.transfer) != 0;
+                        transferItems[i] = item;
                         TransferNativeAPI.SeekNextTransferItem(this.transfer);
                     }
                 }  break;
@@ -174,8 +174,8 @@ namespace Daldevel.Protocols
         // Description on this class is available in IDaldevelProtocolsResult interface.
         public IDaldevelProtocolsResultListItem[] GetList()
         {
-            ListItem[] tmp = List;
-            return tmp?.OfType<IDaldevelProtocolsResultListItem>().ToArray() ?? new IDaldevelProtocolsResultListItem[] { };
+            ListItem[] list = List;
+            return list?.OfType<IDaldevelProtocolsResultListItem>().ToArray() ?? new IDaldevelProtocolsResultListItem[] { };
         }
 
         public struct ListItem : IDaldevelProtocolsResultListItem
