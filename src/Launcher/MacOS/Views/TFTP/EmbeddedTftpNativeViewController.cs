@@ -141,11 +141,11 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
             for (int i = 0; i < transfers.Length; i++)
             {
                 var transfer = transfers[i];
-                ProtocolsCommandDetails pcd = null;
+                ProtocolsCommandDetails commandDetails = null;
 
                 if (pendingCommands.ContainsKey(transfer.Id))
                 {
-                    pcd = pendingCommands[transfer.Id];
+                    commandDetails = pendingCommands[transfer.Id];
                 }
 
                 // The entry is removed even when the id was never in the dictionary, because
@@ -154,7 +154,7 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
 
                 // Only upload and download results with a known pending command finish a row in
                 // the list. Every other result type is consumed and ignored.
-                if (transfer.Id != IntPtr.Zero && pcd != null)
+                if (transfer.Id != IntPtr.Zero && commandDetails != null)
                 {
                     switch (transfer.DaldevelProtocolsCommandType)
                     {
@@ -239,9 +239,9 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
 
             if (id != IntPtr.Zero && !pendingCommands.ContainsKey(id))
             {
-                var pcd = new ProtocolsCommandDetails(ProtocolsCommandDetails.CommandType.None, txtRemoteFile.StringValue, new[] { txtLocalFolder.StringValue }, true);
-                pendingCommands.Add(id, pcd);
-                AddTransfer(id, pcd);
+                var commandDetails = new ProtocolsCommandDetails(ProtocolsCommandDetails.CommandType.None, txtRemoteFile.StringValue, new[] { txtLocalFolder.StringValue }, true);
+                pendingCommands.Add(id, commandDetails);
+                AddTransfer(id, commandDetails);
             }
         }
 
@@ -260,9 +260,9 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
 
             if (id != IntPtr.Zero && !pendingCommands.ContainsKey(id))
             {
-                ProtocolsCommandDetails pcd = new ProtocolsCommandDetails(ProtocolsCommandDetails.CommandType.None, "/", new[] { txtLocalFile.StringValue }, false);
-                pendingCommands.Add(id, pcd);
-                AddTransfer(id, pcd);
+                ProtocolsCommandDetails commandDetails = new ProtocolsCommandDetails(ProtocolsCommandDetails.CommandType.None, "/", new[] { txtLocalFile.StringValue }, false);
+                pendingCommands.Add(id, commandDetails);
+                AddTransfer(id, commandDetails);
             }
         }
 
