@@ -244,10 +244,10 @@ namespace Daldevel.Launcher.MacOS.Controllers
         {
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
-                var dbg = new NSAttributedString($"proxyTunnel_Completed: {code}\n", logsTextAttributes);
+                var logLine = new NSAttributedString($"proxyTunnel_Completed: {code}\n", logsTextAttributes);
                 // The log view is read-only. It is made editable only while text is appended.
                 txtLogs.Editable = true;
-                txtLogs.TextStorage.Append(dbg);
+                txtLogs.TextStorage.Append(logLine);
                 txtLogs.Editable = false;
 
                 // The tunnel can assign the local port, so the port it reports replaces the
@@ -272,14 +272,14 @@ namespace Daldevel.Launcher.MacOS.Controllers
         {
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
-                var dbg = new NSAttributedString($"proxyTunnel_Disconnected: {proxyTunnel.TerminationCode}\n", logsTextAttributes);
+                var logLine = new NSAttributedString($"proxyTunnel_Disconnected: {proxyTunnel.TerminationCode}\n", logsTextAttributes);
                 
                 // Exceptions are swallowed here, so a disconnect that arrives while the view is
                 // being torn down does not crash the app.
                 try
                 {
                     txtLogs.Editable = true;
-                    txtLogs.TextStorage.Append(dbg);
+                    txtLogs.TextStorage.Append(logLine);
                     txtLogs.Editable = false;
 
                     ConnectionStatus = UIResources.lblConnectionStatusNotConnected;
@@ -296,9 +296,9 @@ namespace Daldevel.Launcher.MacOS.Controllers
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
                 // The message is appended as it is, without adding a newline.
-                var dbg = new NSAttributedString(message, logsTextAttributes);
+                var logLine = new NSAttributedString(message, logsTextAttributes);
                 txtLogs.Editable = true;
-                txtLogs.TextStorage.Append(dbg);
+                txtLogs.TextStorage.Append(logLine);
                 txtLogs.Editable = false;
             });
         }
@@ -321,9 +321,9 @@ namespace Daldevel.Launcher.MacOS.Controllers
 
                 if (password?.Length > 0)
                 {
-                    var dbg = new NSAttributedString($"proxyTunnel_NeedProxyPassword: sending ******\n", logsTextAttributes);
+                    var logLine = new NSAttributedString($"proxyTunnel_NeedProxyPassword: sending ******\n", logsTextAttributes);
                     txtLogs.Editable = true;
-                    txtLogs.TextStorage.Append(dbg);
+                    txtLogs.TextStorage.Append(logLine);
                     txtLogs.Editable = false;
                 }
             }).Wait();
