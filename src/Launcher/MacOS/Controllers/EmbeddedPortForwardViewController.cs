@@ -185,29 +185,29 @@ namespace Daldevel.Launcher.MacOS.Controllers
         {
             // The cast has no type check, so settings that are not BaseSshSettings throw at the
             // foreach loop.
-            var s = settings as BaseSshSettings;
+            var sshSettings = settings as BaseSshSettings;
             base.Setup(settings);
             
-            List<PortForwardModel> pm = new List<PortForwardModel>();
+            List<PortForwardModel> portForwardModels = new List<PortForwardModel>();
 
-            foreach (var pf in s.PortForwards)
+            foreach (var portForward in sshSettings.PortForwards)
             {
                 // A forward with an empty source is shown and kept as localhost. This changes the
                 // settings object itself.
-                if (String.IsNullOrEmpty(pf.Source))
+                if (String.IsNullOrEmpty(portForward.Source))
                 {
-                    pf.Source = "localhost";
+                    portForward.Source = "localhost";
                 }
 
-                pm.Add(new PortForwardModel(pf));
+                portForwardModels.Add(new PortForwardModel(portForward));
             }
             
-            PortForwards = pm.ToArray();
+            PortForwards = portForwardModels.ToArray();
 
             // Without verbose mode the terminal box is collapsed to zero height and the ports list
             // is stretched to fill its place. For example, a box at y=0 and a list at y=200 with
             // height 150 gives a list from y=0 with height 350.
-            if (!s.Verbose)
+            if (!sshSettings.Verbose)
             {
                 gbTerminal.Hidden = true;
                 gbTerminal.SetFrameSize(new CGSize(gbTerminal.Frame.Width, 0));
