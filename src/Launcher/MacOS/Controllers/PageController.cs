@@ -159,14 +159,14 @@ namespace Daldevel.Launcher.MacOS.Controllers
         /// </summary>
         private void NewSessionTabs_OnDragEnded(SessionTabs originSessionTabs, SessionTabs? receivingSessionTabs, DragPosition position)
         {
-            PageController pController;
+            PageController originPageController;
             if (originSessionTabs.Window != null)
             {
-                pController = (originSessionTabs.Window.ContentViewController as PageController)!;
+                originPageController = (originSessionTabs.Window.ContentViewController as PageController)!;
             }
             else
             {
-                pController = (View.Window.ContentViewController as PageController)!;
+                originPageController = (View.Window.ContentViewController as PageController)!;
             }
             // Dropping the only tab of a group back onto itself is a no-op; any other drop moves
             // the tab.
@@ -256,27 +256,27 @@ namespace Daldevel.Launcher.MacOS.Controllers
             // default is chosen if it was the default.
             if (originSessionTabs.TabCount == 0)
             {
-                if (originSessionTabs == pController.defaultSessionTabs)
+                if (originSessionTabs == originPageController.defaultSessionTabs)
                 {
-                    pController.sessionTabsList.Remove(originSessionTabs);
+                    originPageController.sessionTabsList.Remove(originSessionTabs);
                     originSessionTabs.Superview!.RemoveFromSuperview();
-                    if (pController.sessionTabsList.Count > 0)
+                    if (originPageController.sessionTabsList.Count > 0)
                     {
-                        pController.defaultSessionTabs = pController.sessionTabsList[0];
+                        originPageController.defaultSessionTabs = originPageController.sessionTabsList[0];
                     }
                 }
                 else
                 {
-                    pController.sessionTabsList.Remove(originSessionTabs);
+                    originPageController.sessionTabsList.Remove(originSessionTabs);
                     originSessionTabs.Superview!.RemoveFromSuperview();
                 }
             }
             // The split tree is always rebuilt so empty splits left by the move are pruned.
-            pController.origin.RemoveFromSuperview();
-            pController.origin.RemoveEmptySubview();
-            var or = pController.origin.ReturnNewOrigin();
-            pController.origin = or;
-            pController.View.AddSubview(or);
+            originPageController.origin.RemoveFromSuperview();
+            originPageController.origin.RemoveEmptySubview();
+            var or = originPageController.origin.ReturnNewOrigin();
+            originPageController.origin = or;
+            originPageController.View.AddSubview(or);
 
             originSessionTabs.UpdateTabsToShow();
             // Assumes receivingSessionTabs is non-null whenever a drag ends here.
