@@ -44,12 +44,12 @@ namespace Daldevel.Launcher.MacOS.Controllers
         public override void ViewWillAppear() {
             // Window events are hooked only on the first appearance so handlers are not added
             // twice.
-            if (OnLoad) {
+            if (isFirstAppearance) {
                 View.Window.TitleVisibility = NSWindowTitleVisibility.Hidden;
                 View.Window.DidResize += Window_DidResize;
                 View.Window.WillClose += Window_WillClose;
 
-                OnLoad = false;
+                isFirstAppearance = false;
             }
 
             Window_DidResize(new Object(), new EventArgs());

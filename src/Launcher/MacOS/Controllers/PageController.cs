@@ -17,7 +17,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
         /// Guards the one-time window setup in ViewDidAppear, which can run many times; without it
         /// DidResize would be subscribed again on each appearance.
         /// </summary>
-        protected bool OnLoad = true;
+        protected bool isFirstAppearance = true;
 
         //must be the first split view
         protected CustomSplitView origin = new CustomSplitView();
@@ -49,11 +49,11 @@ namespace Daldevel.Launcher.MacOS.Controllers
 
         public override void ViewDidAppear()
         {
-            if (OnLoad)
+            if (isFirstAppearance)
             {
                 View.Window.TitleVisibility = NSWindowTitleVisibility.Hidden;
                 View.Window.DidResize += Window_DidResize;
-                OnLoad = false;
+                isFirstAppearance = false;
             }
             base.ViewDidAppear();
         }
