@@ -179,18 +179,18 @@ namespace Daldevel.Launcher.MacOS.Controllers {
 
         [Action("OnBrowseButtonClick:")]
         void OnBrowseButtonClick(NSObject sender) {
-            var dlg = NSSavePanel.SavePanel;
-            dlg.CanCreateDirectories = true;
-            dlg.NameFieldStringValue = "Log";
-            dlg.AllowedFileTypes = new string[] { "db" };
+            var savePanel = NSSavePanel.SavePanel;
+            savePanel.CanCreateDirectories = true;
+            savePanel.NameFieldStringValue = "Log";
+            savePanel.AllowedFileTypes = new string[] { "db" };
 
-            dlg.ExtensionHidden = false;
-            dlg.Title = uiResourcesHelper.ValueForKey(new NSString("lblSave")).ToString();
+            savePanel.ExtensionHidden = false;
+            savePanel.Title = uiResourcesHelper.ValueForKey(new NSString("lblSave")).ToString();
 
 
             // A RunModal result of 1 means the user confirmed the panel.
-            if (dlg.RunModal() == 1) {
-                var url = dlg.Url;
+            if (savePanel.RunModal() == 1) {
+                var url = savePanel.Url;
 
                 if (url != null) {
                     this.SettingsViewModel.LogFilePath = url.Path;
@@ -224,8 +224,8 @@ namespace Daldevel.Launcher.MacOS.Controllers {
                 var storyboard = NSStoryboard.FromName("Main", null);
                 var controller = storyboard.InstantiateControllerWithIdentifier("ShowLogs") as ModalWindowController;
 
-                var test = controller.Window.ContentViewController as ShowLogsViewController;
-                test.UpdateEntries();
+                var showLogsViewController = controller.Window.ContentViewController as ShowLogsViewController;
+                showLogsViewController.UpdateEntries();
 
                 controller.Window.Title = UIResources.lblShowLogs;
                 // Blocks until the log window stops the modal session; the controller is closed
