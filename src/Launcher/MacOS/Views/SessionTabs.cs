@@ -135,9 +135,9 @@ namespace Daldevel.Launcher.MacOS.Views
 
         public SessionTab SessionManager_OnSessionOpened(Session session, NSView view)
         {
-            foreach (var test in SessionTabsViewModel.Line.Subviews)
+            foreach (var subview in SessionTabsViewModel.Line.Subviews)
             {
-                test.TranslatesAutoresizingMaskIntoConstraints = false;
+                subview.TranslatesAutoresizingMaskIntoConstraints = false;
             }
 
             (SessionTabsViewModel.Line.ContentView as NSView).TranslatesAutoresizingMaskIntoConstraints = false;
