@@ -121,7 +121,7 @@ namespace Daldevel.Launcher.Sessions
 
             string errorMessage = string.Empty;
 
-            if (Control is SshTerminal controlssh)
+            if (Control is SshTerminal sshTerminal)
             {
                 if (isConnected)
                 {
@@ -137,10 +137,10 @@ namespace Daldevel.Launcher.Sessions
                         {
                             if (!worker.CancellationPending)
                             {
-                                controlssh.Send(macro);
+                                sshTerminal.Send(macro);
                                 if ((Settings as SshSettings).AfterConnectMacroEnterAfterCommand)
                                 {
-                                    controlssh.Send(IntPtr.Zero, 0, 0, 0, 3);
+                                    sshTerminal.Send(IntPtr.Zero, 0, 0, 0, 3);
                                 }
 
                                 // Sleeps the worker thread rather than awaiting, since DoWork is
@@ -155,7 +155,7 @@ namespace Daldevel.Launcher.Sessions
 
                 // For SSH the message is computed even when the connect succeeds, but it is
                 // returned only on failure.
-                errorMessage = DaldevelProtocolsHelper.CompletionCodeToErrorMessage(controlssh.DisconnectionReason, this.DisplayName);
+                errorMessage = DaldevelProtocolsHelper.CompletionCodeToErrorMessage(sshTerminal.DisconnectionReason, this.DisplayName);
             
             }
 
@@ -224,43 +224,43 @@ namespace Daldevel.Launcher.Sessions
 
             if (Control is SshTerminal ssh)
             {
-                if (Settings is SshSettings ssht)
+                if (Settings is SshSettings sshSettings)
                 {
-                    ssh.AgentForwarding = ssht.AllowAgentForwarding;
-                    ssh.UseAgent = ssht.UseAgent;
+                    ssh.AgentForwarding = sshSettings.AllowAgentForwarding;
+                    ssh.UseAgent = sshSettings.UseAgent;
 
-                    ssh.PingInterval = ssht.TCPKeepaliveInterval;
+                    ssh.PingInterval = sshSettings.TCPKeepaliveInterval;
 
                     // Key data and passphrase are set only when a key type is configured.
                     // Otherwise the control's previous values are left unchanged.
-                    if (ssht.PrivateKeyType != PrivateKeyType.None)
+                    if (sshSettings.PrivateKeyType != PrivateKeyType.None)
                     {
-                        ssh.KeyData = SecureStringHelper.ToString(ssht.PrivateKeyData);
-                        ssh.KeyFilePassword = SecretStringUtils.FromSecureString(ssht.PrivateKeyPassphrase);
+                        ssh.KeyData = SecureStringHelper.ToString(sshSettings.PrivateKeyData);
+                        ssh.KeyFilePassword = SecretStringUtils.FromSecureString(sshSettings.PrivateKeyPassphrase);
                     }
 
-                    if (ssht.UseOverSsh)
+                    if (sshSettings.UseOverSsh)
                     {
-                        ssh.JumpHost = ssht.HostOverSsh;
-                        ssh.JumpPort = ssht.PortOverSsh;
-                        ssh.JumpUser = ssht.UsernameOverSsh;
-                        ssh.JumpPassword = SecretStringUtils.FromSecureString(ssht.PasswordOverSsh);
+                        ssh.JumpHost = sshSettings.HostOverSsh;
+                        ssh.JumpPort = sshSettings.PortOverSsh;
+                        ssh.JumpUser = sshSettings.UsernameOverSsh;
+                        ssh.JumpPassword = SecretStringUtils.FromSecureString(sshSettings.PasswordOverSsh);
 
-                        if (ssht.PrivateKeyTypeOverSsh != PrivateKeyType.None)
+                        if (sshSettings.PrivateKeyTypeOverSsh != PrivateKeyType.None)
                         {
-                            ssh.JumpKeyData = SecureStringHelper.ToString(ssht.PrivateKeyDataOverSsh);
-                            ssh.JumpKeyFilePassword = SecretStringUtils.FromSecureString(ssht.PrivateKeyPassphraseOverSsh);
+                            ssh.JumpKeyData = SecureStringHelper.ToString(sshSettings.PrivateKeyDataOverSsh);
+                            ssh.JumpKeyFilePassword = SecretStringUtils.FromSecureString(sshSettings.PrivateKeyPassphraseOverSsh);
                         }
                     }
 
                     // The X11 properties are assigned only when forwarding is on. Turning it off
                     // leaves them untouched rather than reset.
-                    if (ssht.X11Forwarding)
+                    if (sshSettings.X11Forwarding)
                     {
-                        ssh.X11Forwarding = ssht.X11Forwarding;
-                        ssh.X11Display = ssht.X11Display;
-                        ssh.X11Authentication = ssht.X11Protocol.ToString();
-                        ssh.X11AuthorityFile = ssht.X11AuthorityFile;
+                        ssh.X11Forwarding = sshSettings.X11Forwarding;
+                        ssh.X11Display = sshSettings.X11Display;
+                        ssh.X11Authentication = sshSettings.X11Protocol.ToString();
+                        ssh.X11AuthorityFile = sshSettings.X11AuthorityFile;
                     }
 
                     ssh.TerminalControl.InitializeVT100TerminalLauncher();
