@@ -95,11 +95,11 @@ namespace Daldevel.Launcher.MacOS.ViewModels
                 }
 
                 session.OnStateChanged += Session_OnStateChanged;
-                var tmptab = new SessionTab(width, session, view);
+                var newTab = new SessionTab(width, session, view);
 
-                tabs.Add(tmptab);
+                tabs.Add(newTab);
 
-                return tmptab;
+                return newTab;
             }
 
             return null;
@@ -197,19 +197,19 @@ namespace Daldevel.Launcher.MacOS.ViewModels
 
         public List<SessionTab> TabsToShow()
         {
-            var temp = new List<SessionTab>();
+            var tabsToShow = new List<SessionTab>();
             var i = 0;
             var done = false;
             // The running width starts at the list button's width, reserving its space, while tab
             // X positions are reported relative to that start.
-            nfloat Widthprevioustab = btnSessionList.Frame.Width;
+            nfloat usedWidth = btnSessionList.Frame.Width;
             while (i < TabsCount && !done)
             {
-                if (Widthprevioustab + tabs[i].TabWidth <= sessionsTabsMaxSize)
+                if (usedWidth + tabs[i].TabWidth <= sessionsTabsMaxSize)
                 {
-                    tabs[i].ModifyXPosition(Widthprevioustab - btnSessionList.Frame.Width);
-                    temp.Add(tabs[i]);
-                    Widthprevioustab += tabs[i].TabWidth;
+                    tabs[i].ModifyXPosition(usedWidth - btnSessionList.Frame.Width);
+                    tabsToShow.Add(tabs[i]);
+                    usedWidth += tabs[i].TabWidth;
                     ++i;
                 }
                 else
@@ -217,7 +217,7 @@ namespace Daldevel.Launcher.MacOS.ViewModels
                     done = true;
                 }
             }
-            return temp;
+            return tabsToShow;
         }
 
         public bool TimeToResize(nfloat parentwidth)
@@ -239,32 +239,32 @@ namespace Daldevel.Launcher.MacOS.ViewModels
             }
 
             // Current tab cursor position
-            nfloat cursorIndex = 0;
-            cursorIndex = session.Frame.X + RelX;
+            nfloat cursorX = 0;
+            cursorX = session.Frame.X + RelX;
 
             nfloat nextCursor = session.TabWidth;
 
             var changed = false;
             var j = 0;
-            // Only the first k tabs fit in the bar; hidden tabs are never swap targets.
-            var k = NumberTabShown();
+            // Only the first shownTabCount tabs fit in the bar; hidden tabs are never swap targets.
+            var shownTabCount = NumberTabShown();
 
-            // j < k because they can be tabs not
-            // displayed in the top bar.  (only k are shown)
-            while (j < k && !changed)
+            // j < shownTabCount because they can be tabs not
+            // displayed in the top bar.  (only shownTabCount are shown)
+            while (j < shownTabCount && !changed)
             {
                 if (tabs[j] != session && !tabs[j].AnimationOnGoing)
                 {
                     nfloat Tabwidth = tabs[j].TabWidth;
-                    // cursorIndex >= previoustab
+                    // cursorX >= previoustab
                     if (!changed)
                     {
                         // Cursor in the left half of tab j: the dragged tab takes index j unless
                         // it is already just before j.
-                        if (cursorIndex >= tabs[j].Frame.X)
+                        if (cursorX >= tabs[j].Frame.X)
                         {
-                            // cursorIndex < previoustab + previoustabwidth/2 - Need to be move to the previous tab
-                            if (cursorIndex < tabs[j].Frame.X + Tabwidth / 2 && IndexOf(session) != IndexOf(tabs[j]) - 1)
+                            // cursorX < previoustab + previoustabwidth/2 - Need to be move to the previous tab
+                            if (cursorX < tabs[j].Frame.X + Tabwidth / 2 && IndexOf(session) != IndexOf(tabs[j]) - 1)
                             {
                                 tabs.Remove(session);
                                 if (j != TabsCount)
@@ -282,11 +282,11 @@ namespace Daldevel.Launcher.MacOS.ViewModels
 
                     if (!changed)
                     {
-                        // cursorIndex >= previoustab + previoustabwidth/2
-                        if (cursorIndex >= tabs[j].Frame.X + tabs[j].TabWidth / 2)
+                        // cursorX >= previoustab + previoustabwidth/2
+                        if (cursorX >= tabs[j].Frame.X + tabs[j].TabWidth / 2)
                         {
-                            // cursorIndex < previoustab + previoustabwidth - Need to be move to the next tab
-                            if (cursorIndex < tabs[j].Frame.X + tabs[j].TabWidth && IndexOf(session) != IndexOf(tabs[j]) + 1)
+                            // cursorX < previoustab + previoustabwidth - Need to be move to the next tab
+                            if (cursorX < tabs[j].Frame.X + tabs[j].TabWidth && IndexOf(session) != IndexOf(tabs[j]) + 1)
                             {
                                 tabs.Remove(session);
                                 if (j != 0)
