@@ -71,54 +71,54 @@ namespace Daldevel.Protocols
 
             using (var publicKeyFileStream = new StreamReader(path))
             {
-                var strPublicKeyFile = publicKeyFileStream.ReadToEnd();
+                var fileText = publicKeyFileStream.ReadToEnd();
 
                 // Blank lines are dropped, so an empty file leaves no element at index 0 and
                 // throws.
-                var arrData = strPublicKeyFile.Split(new[] {'\r', '\n'}, StringSplitOptions.RemoveEmptyEntries);
+                var lines = fileText.Split(new[] {'\r', '\n'}, StringSplitOptions.RemoveEmptyEntries);
                     
-                if (arrData[0].Equals("---- BEGIN SSH2 PUBLIC KEY ----"))
+                if (lines[0].Equals("---- BEGIN SSH2 PUBLIC KEY ----"))
                 {
                     var inContinuationLine = false;
                     var i = 1;
                     var commentLineIndex = -1;
-                    for (; i < arrData.Length; i++)
+                    for (; i < lines.Length; i++)
                     {
                         // A header is any line with a colon; the first line without one, outside a
                         // continuation, starts the key data.
-                        if (!arrData[i].Contains(":") && !inContinuationLine)
+                        if (!lines[i].Contains(":") && !inContinuationLine)
                             break;
-                        if (arrData[i].StartsWith("Comment:", true, CultureInfo.InvariantCulture) && !inContinuationLine)
+                        if (lines[i].StartsWith("Comment:", true, CultureInfo.InvariantCulture) && !inContinuationLine)
                             commentLineIndex = i;
 
                         // A trailing backslash carries the header onto the next line, so that line
                         // is not tested as a header or as data.
-                        inContinuationLine = arrData[i].EndsWith(@"\");   
+                        inContinuationLine = lines[i].EndsWith(@"\");   
                     }
 
                     if (commentLineIndex >= 0)
                     {
                         // Eight characters is the length of "Comment:".
-                        comment = arrData[commentLineIndex].Substring(8);
+                        comment = lines[commentLineIndex].Substring(8);
                         // Joins continuation lines, dropping each trailing backslash before
                         // appending the next line.
                         while(comment.EndsWith(@"\"))
                         {
                             comment = comment.Substring(0, comment.Length -1);
                             commentLineIndex++;
-                            comment += arrData[commentLineIndex];
+                            comment += lines[commentLineIndex];
                         }
                         comment = comment.Trim();
                     }
 
                     // The blob is the data lines concatenated without separators, up to the end
                     // marker or end of file.
-                    while (i < arrData.Length)
+                    while (i < lines.Length)
                     {
-                        if (arrData[i].Equals("---- END SSH2 PUBLIC KEY ----"))
+                        if (lines[i].Equals("---- END SSH2 PUBLIC KEY ----"))
                             break;
 
-                        keyBlob += arrData[i];
+                        keyBlob += lines[i];
                         i++;
                     }
                 }
@@ -126,11 +126,11 @@ namespace Daldevel.Protocols
                 {
                     // Field 0 is the key type and is not returned; only the first word of the
                     // comment is kept.
-                    var spacesplitKeyFile = strPublicKeyFile.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-                    if (spacesplitKeyFile.Length > 2)
-                        comment = spacesplitKeyFile[2];
-                    if (spacesplitKeyFile.Length > 1)
-                        keyBlob = spacesplitKeyFile[1];    
+                    var fields = fileText.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (fields.Length > 2)
+                        comment = fields[2];
+                    if (fields.Length > 1)
+                        keyBlob = fields[1];    
                 }
             }
         }
