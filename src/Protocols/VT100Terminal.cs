@@ -656,7 +656,7 @@ namespace Daldevel.Protocols
 		/// ExecuteHandler. If the engine asks for a full redraw, OnNewData runs back on the main
 		/// thread.
 		/// </summary>
-		private void AdjusTerminalSize()
+		private void AdjustTerminalSize()
 		{
 			CalculateTerminalSize();
 
@@ -680,14 +680,14 @@ namespace Daldevel.Protocols
 			set
 			{
 				base.Frame = value;
-				AdjusTerminalSize();
+				AdjustTerminalSize();
 			}
 		}
 
 		public override void SetFrameSize(CGSize newSize)
 		{
 			base.SetFrameSize(newSize);
-			AdjusTerminalSize();
+			AdjustTerminalSize();
 		}
 
 		/// <summary>
