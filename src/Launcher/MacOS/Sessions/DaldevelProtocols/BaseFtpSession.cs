@@ -42,7 +42,7 @@ namespace Daldevel.Launcher.MacOS.Sessions.DaldevelProtocols
             controller = new EmbeddedFtpNativeViewController(SessionSettings, client,
                 Settings.LocalPath,
                 Settings.Name,
-                NSImage.ImageNamed(GetProcotolImage(SessionSettings.SessionType)),
+                NSImage.ImageNamed(GetProtocolImage(SessionSettings.SessionType)),
                 isCommandReplyLogEnabled: Settings.CommandReplyLogEnabled,
                 logToFile: Settings.LogToFile,
                 logFilePath:  Settings.LogPath
@@ -115,7 +115,7 @@ namespace Daldevel.Launcher.MacOS.Sessions.DaldevelProtocols
         /// <summary>
         /// Unknown types fall back to the FTP icon.
         /// </summary>
-        private static string GetProcotolImage(SessionType type)
+        private static string GetProtocolImage(SessionType type)
         {
             switch (type)
             {
