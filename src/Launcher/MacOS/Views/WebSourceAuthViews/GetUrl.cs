@@ -147,7 +147,7 @@ namespace Daldevel.Launcher.MacOS.Views.WebSourceAuthViews
     [Register("GetLoginMethodController")]
     public class GetLoginMethodController : Controllers.BaseViewController
     {
-        private readonly Dictionary<string, LoginMethod> loginMethodDictionnary = new Dictionary<string, LoginMethod>();
+        private readonly Dictionary<string, LoginMethod> loginMethodDictionary = new Dictionary<string, LoginMethod>();
 
         public GetLoginMethodController(IntPtr handle) : base(handle)
         {
@@ -172,7 +172,7 @@ namespace Daldevel.Launcher.MacOS.Views.WebSourceAuthViews
                 // Dictionary.Add throws on a duplicate key, so calling SetView twice, or passing
                 // two methods with the same text, throws. Both keys and combo items come from the
                 // dictionary's Keys, so the two stay consistent.
-                loginMethodDictionnary.Add(loginMethod.GetEnumText<LoginMethod>(), loginMethod);
+                loginMethodDictionary.Add(loginMethod.GetEnumText<LoginMethod>(), loginMethod);
             }
 
             cmbLoginMethod.Add(LoginMethods);
@@ -189,7 +189,7 @@ namespace Daldevel.Launcher.MacOS.Views.WebSourceAuthViews
             }
         }
 
-        public NSString[] LoginMethods => loginMethodDictionnary.Keys.Select(str => new NSString(str)).ToArray();
+        public NSString[] LoginMethods => loginMethodDictionary.Keys.Select(str => new NSString(str)).ToArray();
 
         /// <summary>
         /// Reading this property locks the combo box and saves the choice, but only when the
@@ -200,7 +200,7 @@ namespace Daldevel.Launcher.MacOS.Views.WebSourceAuthViews
         {
             get
             {
-                if (loginMethodDictionnary.TryGetValue(cmbLoginMethod.SelectedValue?.ToString() ?? string.Empty, out var result))
+                if (loginMethodDictionary.TryGetValue(cmbLoginMethod.SelectedValue?.ToString() ?? string.Empty, out var result))
                 {
                     cmbLoginMethod.Enabled = false;
                     LauncherApp.Current.Settings.LastWebSourceLoginMethod = result;
