@@ -87,13 +87,13 @@ namespace Daldevel.Launcher.MacOS.Sessions
         {
             var mre = new ManualResetEvent(false);
 
-            EventHandler h = (sender, e) => 
+            EventHandler onDisconnected = (sender, e) => 
             {
                 isConnected = false;
                 mre.Set();
             };
 
-            Terminal.Disconnected += h;
+            Terminal.Disconnected += onDisconnected;
 
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
@@ -110,7 +110,7 @@ namespace Daldevel.Launcher.MacOS.Sessions
                 mre.WaitOne();
             }
 
-            Terminal.Disconnected -= h;
+            Terminal.Disconnected -= onDisconnected;
 
             return Result.Success;
         }

@@ -89,13 +89,13 @@ namespace Daldevel.Launcher.MacOS.Sessions.DaldevelProtocols
         {
             var mre = new ManualResetEvent(false);
 
-            EventHandler h = (sender, e) =>
+            EventHandler onDisconnected = (sender, e) =>
             {
                 isConnected = false;
                 mre.Set();
             };
 
-            client.Disconnected += h;
+            client.Disconnected += onDisconnected;
 
             LauncherApp.Current.ThreadManager.InvokeOnMainThread(() =>
             {
@@ -108,7 +108,7 @@ namespace Daldevel.Launcher.MacOS.Sessions.DaldevelProtocols
                 mre.WaitOne();
             }
 
-            client.Disconnected -= h;
+            client.Disconnected -= onDisconnected;
             return Result.Success;
         }
 
