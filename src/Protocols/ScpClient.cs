@@ -71,19 +71,19 @@ namespace Daldevel.Protocols
                 lock (this)
                 {
                     int n = completedTransfers.Count;
-                    ScpResult[] tmp = new ScpResult[n];
+                    ScpResult[] results = new ScpResult[n];
                     for (int i = 0; i < n; i++)
                     {
-                        ScpResult r = (ScpResult)completedTransfers[i];
-                        tmp[i] = r;
-                        IntPtr t;
-                        if (idTransferMap.TryGetValue(r.Id, out t))
-                            inProgressTransfers.Remove(t);
-                        if (!r.IsResumable)
-                            idTransferMap.Remove(r.Id);
+                        ScpResult result = (ScpResult)completedTransfers[i];
+                        results[i] = result;
+                        IntPtr transfer;
+                        if (idTransferMap.TryGetValue(result.Id, out transfer))
+                            inProgressTransfers.Remove(transfer);
+                        if (!result.IsResumable)
+                            idTransferMap.Remove(result.Id);
                     }
                     completedTransfers.RemoveRange(0, n);
-                    return tmp;
+                    return results;
                 }
             }
         }
@@ -201,13 +201,13 @@ namespace Daldevel.Protocols
             {
                 for (int n = instances.Count, i = 0; i < n; i++)
                 {
-                    ScpClient r = (ScpClient)instances[i];
-                    if (r == null)
+                    ScpClient client = (ScpClient)instances[i];
+                    if (client == null)
                         continue;
-                    lock (r)
+                    lock (client)
                     {
-                        if (r.context == context)
-                            return r;
+                        if (client.context == context)
+                            return client;
                     }
                 }
             }
@@ -222,11 +222,11 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                IntPtr t;
-                if (idTransferMap.TryGetValue(transferId, out t)
+                IntPtr transfer;
+                if (idTransferMap.TryGetValue(transferId, out transfer)
                     && context != IntPtr.Zero)
                 {
-                    native.Abort(context, t);
+                    native.Abort(context, transfer);
                 }
             }
         }
@@ -266,15 +266,15 @@ namespace Daldevel.Protocols
                     // Connect has no effect on the open context.
                     native.SetTransferBufferSize(context, TransferBufferSize);
 
-                    short r = native.Connect(context);
+                    short result = native.Connect(context);
                     // Negative native codes are cast straight to CompletionCode. The context is
                     // released, so a failed connect leaves the client disconnected and does not
                     // use up the slot.
-                    if (r < 0)
+                    if (result < 0)
                     {
                         native.Release(context);
                         context = IntPtr.Zero;
-                        return (CompletionCode)r;
+                        return (CompletionCode)result;
                     }
                     state = ConnectionState.Connecting;
 
@@ -307,14 +307,14 @@ namespace Daldevel.Protocols
                     // Each source path is added to the context's pending item list and its UTF-8
                     // copy is freed right away. The destination string is freed only after the
                     // native call that uses it returns.
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
-                    native.AddItem(context, u, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
-                    IntPtr c = native.Copy(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(c);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
+                    native.AddItem(context, nativePath, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
+                    IntPtr transfer = native.Copy(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -333,15 +333,15 @@ namespace Daldevel.Protocols
                 {
                     foreach (string path in remotePaths)
                     {
-                        IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(path);
-                        native.AddItem(context, u, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                        DaldevelProtocolsHelper.FreeNativeUtf8(u);
+                        IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(path);
+                        native.AddItem(context, nativePath, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
+                        DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     }
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
-                    IntPtr c = native.Copy(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(c);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
+                    IntPtr transfer = native.Copy(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -353,12 +353,12 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
-                    native.AddItem(context, u, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
+                    native.AddItem(context, nativePath, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     // The delete applies to the items that were just queued on the context.
-                    IntPtr r = native.Delete(context);
-                    return AddProgressTransfer(r);
+                    IntPtr transfer = native.Delete(context);
+                    return AddProgressTransfer(transfer);
                 }
             }
             return IntPtr.Zero;
@@ -370,15 +370,15 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    foreach (string rp in remotePaths)
+                    foreach (string remotePath in remotePaths)
                     {
-                        IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(rp);
-                        native.AddItem(context, u,
+                        IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
+                        native.AddItem(context, nativePath,
                             (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                        DaldevelProtocolsHelper.FreeNativeUtf8(u);
+                        DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     }
-                    IntPtr r = native.Delete(context);
-                    return AddProgressTransfer(r);
+                    IntPtr transfer = native.Delete(context);
+                    return AddProgressTransfer(transfer);
                 }
             }
             return IntPtr.Zero;
@@ -405,14 +405,14 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
-                    native.AddItem(context, u, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(destinationDirectoryPath);
-                    IntPtr r = native.Get(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
+                    native.AddItem(context, nativePath, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(destinationDirectoryPath);
+                    IntPtr transfer = native.Get(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -425,18 +425,18 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    foreach (string rp in remotePaths)
+                    foreach (string remotePath in remotePaths)
                     {
-                        IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(rp);
-                        native.AddItem(context, u,
+                        IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
+                        native.AddItem(context, nativePath,
                             (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                        DaldevelProtocolsHelper.FreeNativeUtf8(u);
+                        DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     }
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(destinationDirectoryPath);
-                    IntPtr r = native.Get(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(destinationDirectoryPath);
+                    IntPtr transfer = native.Get(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -448,11 +448,11 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(command);
-                    IntPtr r = native.Execute(context, u);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    return t;
+                    IntPtr nativeCommand = DaldevelProtocolsHelper.NativeUtf8FromString(command);
+                    IntPtr transfer = native.Execute(context, nativeCommand);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeCommand);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -469,18 +469,18 @@ namespace Daldevel.Protocols
             {
                 for (int n = completedTransfers.Count, i = 0; i < n; i++)
                 {
-                    ScpResult r = (ScpResult)completedTransfers[i];
-                    if (r.Id == transferId)
+                    ScpResult result = (ScpResult)completedTransfers[i];
+                    if (result.Id == transferId)
                     {
                         completedTransfers.RemoveAt(i);
-                        IntPtr t;
-                        if (idTransferMap.TryGetValue(transferId, out t))
+                        IntPtr transfer;
+                        if (idTransferMap.TryGetValue(transferId, out transfer))
                         {
-                            inProgressTransfers.Remove(t);
-                            if (!r.IsResumable)
+                            inProgressTransfers.Remove(transfer);
+                            if (!result.IsResumable)
                                 idTransferMap.Remove(transferId);
                         }
-                        return r;
+                        return result;
                     }
                 }
             }
@@ -492,9 +492,9 @@ namespace Daldevel.Protocols
         /// </summary>
         public IDaldevelProtocolsResult[] GetCompletedTransfers()
         {
-            ScpResult[] r = CompletedTransfers;
-            if (r != null)
-                return r.OfType<IDaldevelProtocolsResult>().ToArray();
+            ScpResult[] results = CompletedTransfers;
+            if (results != null)
+                return results.OfType<IDaldevelProtocolsResult>().ToArray();
 
             return new IDaldevelProtocolsResult[0];
         }
@@ -505,11 +505,11 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(path);
-                    IntPtr r = native.QueryList(context, u);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    return t;
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(path);
+                    IntPtr transfer = native.QueryList(context, nativePath);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -522,14 +522,14 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
-                    native.AddItem(context, u, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
-                    IntPtr r = native.Move(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
+                    native.AddItem(context, nativePath, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
+                    IntPtr transfer = native.Move(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -544,16 +544,16 @@ namespace Daldevel.Protocols
                 {
                     foreach (string remotePath in remotePaths)
                     {
-                        IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
-                        native.AddItem(context, u,
+                        IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(remotePath);
+                        native.AddItem(context, nativePath,
                             (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
-                        DaldevelProtocolsHelper.FreeNativeUtf8(u);
+                        DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     }
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
-                    IntPtr r = native.Move(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
+                    IntPtr transfer = native.Move(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -565,11 +565,11 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(path);
-                    IntPtr r = native.NewDir(context, u);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    return t;
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(path);
+                    IntPtr transfer = native.NewDir(context, nativePath);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -583,11 +583,11 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                IntPtr t;
+                IntPtr transfer;
                 if (context != IntPtr.Zero
-                    && idTransferMap.TryGetValue(transferId, out t))
+                    && idTransferMap.TryGetValue(transferId, out transfer))
                 {
-                    native.PauseTransfer(context, t);
+                    native.PauseTransfer(context, transfer);
                 }
             }
         }
@@ -600,12 +600,12 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                IntPtr t;
-                TransferProgress r;
-                if (idTransferMap.TryGetValue(transferId, out t)
-                    && inProgressTransfers.TryGetValue(t, out r))
+                IntPtr transfer;
+                TransferProgress progress;
+                if (idTransferMap.TryGetValue(transferId, out transfer)
+                    && inProgressTransfers.TryGetValue(transfer, out progress))
                 {
-                    return r;
+                    return progress;
                 }
             }
             return null;
@@ -618,13 +618,13 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(path);
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(newName);
-                    IntPtr r = native.Rename(context, u, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(path);
+                    IntPtr nativeNewName = DaldevelProtocolsHelper.NativeUtf8FromString(newName);
+                    IntPtr transfer = native.Rename(context, nativePath, nativeNewName, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeNewName);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -639,23 +639,23 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                IntPtr t;
+                IntPtr transfer;
                 if (context != IntPtr.Zero
-                    && idTransferMap.TryGetValue(transferId, out t))
+                    && idTransferMap.TryGetValue(transferId, out transfer))
                 {
                     // When the native item type is 6, the overwrite paths are queued as local
                     // files; otherwise they are queued as remote files.
-                    byte type = (byte)(TransferNativeAPI.GetTransferItemType(t) == 6
+                    byte type = (byte)(TransferNativeAPI.GetTransferItemType(transfer) == 6
                         ? ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_LOCAL_FILE
                         : ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_FILE);
                     foreach (string path in overwritePaths)
                     {
-                        IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(path);
-                        native.AddItem(context, u, type);
-                        DaldevelProtocolsHelper.FreeNativeUtf8(u);
+                        IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(path);
+                        native.AddItem(context, nativePath, type);
+                        DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     }
-                    t = native.Resume(context, t, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_SKIP);
-                    transferId = AddProgressTransfer(t);
+                    transfer = native.Resume(context, transfer, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_SKIP);
+                    transferId = AddProgressTransfer(transfer);
                     return transferId;
                 }
             }
@@ -666,13 +666,13 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                IntPtr t;
+                IntPtr transfer;
                 if (context != IntPtr.Zero
-                    && idTransferMap.TryGetValue(transferId, out t))
+                    && idTransferMap.TryGetValue(transferId, out transfer))
                 {
-                    t = native.Resume(context,
-                        t, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_OVERWRITE);
-                    transferId = AddProgressTransfer(t);
+                    transfer = native.Resume(context,
+                        transfer, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_OVERWRITE);
+                    transferId = AddProgressTransfer(transfer);
                     return transferId;
                 }
             }
@@ -683,13 +683,13 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                IntPtr t;
+                IntPtr transfer;
                 if (context != IntPtr.Zero
-                    && idTransferMap.TryGetValue(transferId, out t))
+                    && idTransferMap.TryGetValue(transferId, out transfer))
                 {
-                    t = native.Resume(context,
-                        t, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_SKIP);
-                    transferId = AddProgressTransfer(t);
+                    transfer = native.Resume(context,
+                        transfer, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_SKIP);
+                    transferId = AddProgressTransfer(transfer);
                     return transferId;
                 }
             }
@@ -700,11 +700,11 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                IntPtr t;
+                IntPtr transfer;
                 if (context != IntPtr.Zero
-                    && idTransferMap.TryGetValue(transferId, out t))
+                    && idTransferMap.TryGetValue(transferId, out transfer))
                 {
-                    native.UnpauseTransfer(context, t);
+                    native.UnpauseTransfer(context, transfer);
                 }
             }
         }
@@ -716,14 +716,14 @@ namespace Daldevel.Protocols
             {
                 if (context != IntPtr.Zero)
                 {
-                    IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(path);
-                    native.AddItem(context, u, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_LOCAL_FILE);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u);
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
-                    IntPtr r = native.Put(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(path);
+                    native.AddItem(context, nativePath, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_LOCAL_FILE);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
+                    IntPtr transfer = native.Put(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -738,15 +738,15 @@ namespace Daldevel.Protocols
                 {
                     foreach (string path in paths)
                     {
-                        IntPtr u = DaldevelProtocolsHelper.NativeUtf8FromString(path);
-                        native.AddItem(context, u, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_LOCAL_FILE);
-                        DaldevelProtocolsHelper.FreeNativeUtf8(u);
+                        IntPtr nativePath = DaldevelProtocolsHelper.NativeUtf8FromString(path);
+                        native.AddItem(context, nativePath, (byte)ScpTransferItemType.SCP_TRANSFER_ITEM_TYPE_LOCAL_FILE);
+                        DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     }
-                    IntPtr u2 = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
-                    IntPtr r = native.Put(context, u2, (byte)transferMode);
-                    IntPtr t = AddProgressTransfer(r);
-                    DaldevelProtocolsHelper.FreeNativeUtf8(u2);
-                    return t;
+                    IntPtr nativeDestinationPath = DaldevelProtocolsHelper.NativeUtf8FromString(remoteDestinationDirectoryPath);
+                    IntPtr transfer = native.Put(context, nativeDestinationPath, (byte)transferMode);
+                    IntPtr transferId = AddProgressTransfer(transfer);
+                    DaldevelProtocolsHelper.FreeNativeUtf8(nativeDestinationPath);
+                    return transferId;
                 }
             }
             return IntPtr.Zero;
@@ -1061,11 +1061,11 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                TransferProgress r;
-                if (inProgressTransfers.TryGetValue(transfer, out r))
+                TransferProgress transferProgress;
+                if (inProgressTransfers.TryGetValue(transfer, out transferProgress))
                 {
-                    r.Progress = (long)progress;
-                    r.Size = (long)size;
+                    transferProgress.Progress = (long)progress;
+                    transferProgress.Size = (long)size;
                 }
             }
 
@@ -1158,14 +1158,14 @@ namespace Daldevel.Protocols
         {
             lock (this)
             {
-                ScpResult r = new ScpResult(transfer, native);
-                completedTransfers.Add(r);
-                TransferProgress p;
-                if (inProgressTransfers.TryGetValue(transfer, out p))
+                ScpResult result = new ScpResult(transfer, native);
+                completedTransfers.Add(result);
+                TransferProgress progress;
+                if (inProgressTransfers.TryGetValue(transfer, out progress))
                 {
-                    p.Completed = true;
-                    p.Size = TransferNativeAPI.GetTransferSize(transfer);
-                    p.Progress = TransferNativeAPI.GetTransferProgress(transfer);
+                    progress.Completed = true;
+                    progress.Size = TransferNativeAPI.GetTransferSize(transfer);
+                    progress.Progress = TransferNativeAPI.GetTransferProgress(transfer);
                 }
             }
 
