@@ -81,7 +81,7 @@ namespace Daldevel.Launcher.MacOS.ViewModels
 
         public NSView SessionView { get; set; }
 
-        public nfloat TabWidth => (nfloat) tabwidth;
+        public nfloat TabWidth => tabwidth;
 
         public async Task CloseSession()
         {

@@ -91,7 +91,7 @@ namespace Daldevel.Launcher.MacOS.ViewModels
                 // starts at the end of the visible row.
                 foreach (var t in TabsToShow())
                 {
-                    width += (float)t.TabWidth;
+                    width += t.TabWidth;
                 }
 
                 session.OnStateChanged += Session_OnStateChanged;
