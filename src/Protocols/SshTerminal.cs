@@ -248,7 +248,7 @@ namespace Daldevel.Protocols
                 // session starts with the current layout.
                 terminal.SyntaxColoring.ApplyChanges();
 
-                TerminalNativeAPI.SetSize(terminal.terminalContext, (int)terminal.columnCount, (int)terminal.rowCount);
+                TerminalNativeAPI.SetSize(terminal.terminalContext, terminal.columnCount, terminal.rowCount);
 
                 var error = native.Connect(sshContext);
 

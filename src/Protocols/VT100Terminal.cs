@@ -884,11 +884,11 @@ namespace Daldevel.Protocols
 				if (backscrollToRemove > 0) {
 					// Old scrollback is removed before the replace, because datastartOffset counts
 					// from the already trimmed storage.
-					textStorage.DeleteRange(MakeRange(0, (int)backscrollToRemove, (int)textStorage.Length));
+					textStorage.DeleteRange(MakeRange(0, backscrollToRemove, (int)textStorage.Length));
 				}
 
 				// Replace visible & cursor lines with new data
-				textStorage.Replace(MakeRange((int)datastartOffset, (int)textStorage.Length, (int)textStorage.Length), mutable);
+				textStorage.Replace(MakeRange(datastartOffset, (int)textStorage.Length, (int)textStorage.Length), mutable);
 
 				// Update cursor
 				if (cursorVisible) {

@@ -53,7 +53,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
         public void DragWhenEmpty(Views.SessionTabs originSessionTabs)
         {
             //Remove all subviews
-            for (int i = (int)origin.Subviews.Length - 1; i >= 0; i--)
+            for (int i = origin.Subviews.Length - 1; i >= 0; i--)
             {
                 // Subviews are removed from the end so removal does not shift the indexes still to
                 // be visited.

@@ -148,9 +148,9 @@ namespace Daldevel.Launcher.MacOS.Sessions
                             // Ports of zero become 3390 locally and 3389 at the destination, and
                             // an empty source binds to localhost.
                             Terminal.AddForwardTunnel(
-                                (int)(entry.SourcePort == 0 ? 3390 : entry.SourcePort),
+                                (entry.SourcePort == 0 ? 3390 : entry.SourcePort),
                                 (string.IsNullOrEmpty(entry.Source) ? "localhost" : entry.Source),
-                                (int)(entry.DestinationPort == 0 ? 3389 : entry.DestinationPort),
+                                (entry.DestinationPort == 0 ? 3389 : entry.DestinationPort),
                                 entry.Destination
                             );
 
@@ -158,9 +158,9 @@ namespace Daldevel.Launcher.MacOS.Sessions
                         case PortForwardMode.REMOTE:
 
                             Terminal.AddReverseTunnel(
-                                (int)(entry.SourcePort == 0 ? 3390 : entry.SourcePort),
+                                (entry.SourcePort == 0 ? 3390 : entry.SourcePort),
                                 (string.IsNullOrEmpty(entry.Source) ? "localhost" : entry.Source),
-                                (int)(entry.DestinationPort == 0 ? 3389 : entry.DestinationPort),
+                                (entry.DestinationPort == 0 ? 3389 : entry.DestinationPort),
                                 (entry.Destination ?? string.Empty)
                             );
 
@@ -169,7 +169,7 @@ namespace Daldevel.Launcher.MacOS.Sessions
                             // Dynamic tunnels get no defaults, so a zero port or null source goes
                             // through unchanged.
                             Terminal.AddDynamicTunnel(
-                                (int)entry.SourcePort,
+                                entry.SourcePort,
                                 entry.Source
                             );
                             break;

@@ -461,7 +461,7 @@ namespace Daldevel.Launcher.Sessions.FreeRdp
 
             NativeFreeRdp.SetConnectionInfo(context, Settings.Hostname ?? string.Empty, Settings.Username ?? string.Empty,
                 SecureStringHelper.ToString(Settings.Password) ?? string.Empty, Settings.Domain ?? string.Empty, (uint)Settings.Width, (uint)Settings.Height,
-                (uint)Settings.ColorDepth, (uint)Settings.Port, (int)(Settings.CodecLevel));
+                (uint)Settings.ColorDepth, (uint)Settings.Port, Settings.CodecLevel);
 
             // If no gateway port has been specified, used HTTPS
             if (!string.IsNullOrEmpty(Settings.GatewayHostname))
@@ -587,7 +587,7 @@ namespace Daldevel.Launcher.Sessions.FreeRdp
 
             if (button.HasFlag(MouseButtons.Middle))
             {
-                res |= (int)(int)NativeMouseFlags.MiddleButton;
+                res |= (int)NativeMouseFlags.MiddleButton;
             }
 
             return res;
