@@ -655,8 +655,7 @@ namespace Daldevel.Protocols
                         DaldevelProtocolsHelper.FreeNativeUtf8(nativePath);
                     }
                     transfer = native.Resume(context, transfer, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_SKIP);
-                    transferId = AddProgressTransfer(transfer);
-                    return transferId;
+                    return AddProgressTransfer(transfer);
                 }
             }
             return IntPtr.Zero;
@@ -672,8 +671,7 @@ namespace Daldevel.Protocols
                 {
                     transfer = native.Resume(context,
                         transfer, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_OVERWRITE);
-                    transferId = AddProgressTransfer(transfer);
-                    return transferId;
+                    return AddProgressTransfer(transfer);
                 }
             }
             return IntPtr.Zero;
@@ -689,8 +687,7 @@ namespace Daldevel.Protocols
                 {
                     transfer = native.Resume(context,
                         transfer, (byte)ScpTransferConflictAction.SCP_TRANSFER_CONFLICT_ACTION_SKIP);
-                    transferId = AddProgressTransfer(transfer);
-                    return transferId;
+                    return AddProgressTransfer(transfer);
                 }
             }
             return IntPtr.Zero;

@@ -133,8 +133,7 @@ namespace Daldevel.Protocols
         {
             get
             {
-                BaseTransferItem[] tmp = transferItems;
-                return tmp;
+                return transferItems;
             }
         }
 

@@ -395,9 +395,7 @@ namespace Daldevel.Protocols
 
 					IntPtr transfer = WebDavNativeAPI.Delete(context);
 
-					IntPtr tranferId = AddProgressTransfer(transfer);
-
-					return tranferId;
+					return AddProgressTransfer(transfer);
 				}
 			}
 			return IntPtr.Zero;
@@ -420,9 +418,7 @@ namespace Daldevel.Protocols
 
 					IntPtr transfer = WebDavNativeAPI.Delete(context);
 
-					IntPtr tranferId = AddProgressTransfer(transfer);
-
-					return tranferId;
+					return AddProgressTransfer(transfer);
 				}
 			}
 			return IntPtr.Zero;
