@@ -144,8 +144,7 @@ namespace Daldevel.Protocols
 
 				case ResultType.Command:
 					{
-						IntPtr tmp_reply = native.GetReply(this.transfer);
-						this.reply = DaldevelProtocolsHelper.StringFromNativeUtf8(tmp_reply);
+						this.reply = DaldevelProtocolsHelper.StringFromNativeUtf8(native.GetReply(this.transfer));
 						break;
 					}
 
