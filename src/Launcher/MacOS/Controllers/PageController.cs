@@ -113,9 +113,8 @@ namespace Daldevel.Launcher.MacOS.Controllers
                     }
                     origin.RemoveFromSuperview();
                     origin.RemoveEmptySubview();
-                    var or = origin.ReturnNewOrigin();
-                    origin = or;
-                    View.AddSubview(or);
+                    origin = origin.ReturnNewOrigin();
+                    View.AddSubview(origin);
                     defaultSessionTabs = sessionTabsList[0];
                 }
                 else
@@ -274,9 +273,8 @@ namespace Daldevel.Launcher.MacOS.Controllers
             // The split tree is always rebuilt so empty splits left by the move are pruned.
             originPageController.origin.RemoveFromSuperview();
             originPageController.origin.RemoveEmptySubview();
-            var or = originPageController.origin.ReturnNewOrigin();
-            originPageController.origin = or;
-            originPageController.View.AddSubview(or);
+            originPageController.origin = originPageController.origin.ReturnNewOrigin();
+            originPageController.View.AddSubview(originPageController.origin);
 
             originSessionTabs.UpdateTabsToShow();
             // Assumes receivingSessionTabs is non-null whenever a drag ends here.
