@@ -38,7 +38,7 @@ namespace Client
 
         public NSImage Image {
             get { 
-                return internalController.Image is null ? null : internalController.Image;
+                return internalController.Image;
             }
             set { 
                 internalController.Image = value;
@@ -50,7 +50,7 @@ namespace Client
         /// </summary>
         public NSImage NSImage {
             get { 
-                return internalController.Image is null ? null : internalController.Image;
+                return internalController.Image;
             }
             set { 
                 internalController.Image = value;
