@@ -41,7 +41,7 @@ namespace Daldevel.Protocols
 			commandType = (ResultType)GoogleDriveNativeAPI.GetTransferType(transfer);
 			// Read first because it decides whether the tracker is released at the end of the
 			// constructor.
-			isResumable = GoogleDriveNativeAPI.IsTransferResumable(transfer) != 0x0 ? true : false;
+			isResumable = GoogleDriveNativeAPI.IsTransferResumable(transfer) != 0x0;
 			transferId = GoogleDriveNativeAPI.GetTransferTag(transfer);
 
 			switch (commandType)
@@ -96,7 +96,7 @@ namespace Daldevel.Protocols
 							var path = GoogleDriveNativeAPI.GetTransferItemPath(this.transfer);
 							item.Name = DaldevelProtocolsHelper.StringFromNativeUtf8(path);
 							item.Result = (CompletionCode)GoogleDriveNativeAPI.GetTransferItemResult(this.transfer);
-							item.IsDirectory = GoogleDriveNativeAPI.GetTransferItemType(this.transfer) != 0x0 ? true : false;
+							item.IsDirectory = GoogleDriveNativeAPI.GetTransferItemType(this.transfer) != 0x0;
 							transferItems[i] = item;
 							GoogleDriveNativeAPI.SeekNextTransferItem(this.transfer);
 						}
