@@ -189,7 +189,7 @@ namespace Daldevel.Launcher.MacOS.Controllers {
 
 
             // A RunModal result of 1 means the user confirmed the panel.
-            if (savePanel.RunModal() == 1) {
+            if (savePanel.RunModal() == (long)NSModalResponse.OK) {
                 var url = savePanel.Url;
 
                 if (url != null) {

@@ -278,7 +278,7 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
 
             // A return value of 1 means the user confirmed the panel. Cancelling leaves the text
             // field unchanged.
-            if (dlg.RunModal() == 1)
+            if (dlg.RunModal() == (long)NSModalResponse.OK)
             {
                 var urls = dlg.Url;
                 if (urls != null)
@@ -298,7 +298,7 @@ namespace Daldevel.Launcher.MacOS.Views.TFTP
             dlg.CanChooseFiles = true;
             dlg.CanChooseDirectories = false;
 
-            if (dlg.RunModal() == 1)
+            if (dlg.RunModal() == (long)NSModalResponse.OK)
             {
                 var urls = dlg.Url;
                 if (urls != null)
