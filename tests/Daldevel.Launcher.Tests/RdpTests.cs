@@ -210,9 +210,10 @@ namespace Daldevel.Launcher.Tests
             // What started is ended again when the server does not come up.
             try
             {
-                // Xvfb takes a free display number and writes it to file descriptor 3.
+                // Xvfb takes a free display number and writes it to file descriptor 3; like the VNC tests' Xvfb it does not
+                // reset when its last client (xsetroot) leaves, so the RDP server finds the display as it was painted.
                 string displayFile = Path.Combine(folder, "display");
-                Start("sh", null, "-c", "exec Xvfb -displayfd 3 -screen 0 800x600x24 -nolisten tcp 3>" + displayFile);
+                Start("sh", null, "-c", "exec Xvfb -displayfd 3 -screen 0 800x600x24 -nolisten tcp -noreset 3>" + displayFile);
                 Wait(() => File.Exists(displayFile) && File.ReadAllText(displayFile).EndsWith("\n"), "Xvfb");
                 Display = ":" + File.ReadAllText(displayFile).Trim();
                 Wait(() => Paint(colour) == 0, "Xvfb " + Display);
