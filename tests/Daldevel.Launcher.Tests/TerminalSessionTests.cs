@@ -33,6 +33,10 @@ namespace Daldevel.Launcher.Tests
             "{ \"ID\": \"" + id + "\", \"SessionType\": \"SSH\", \"DisplayName\": \"" + name + "\", \"Hostname\": \"127.0.0.1\", \"Port\": " + port
             + ", \"Username\": \"" + TerminalServers.User + "\"" + more + " }";
 
+        private string TelnetEntry(string id) =>
+            "{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": " + servers.TelnetPort
+            + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }";
+
         private static void WaitForPrompt(LauncherRun run) => run.WaitFor(l => Regex.IsMatch(l, @"^  \d+\| " + TerminalServers.User + @"@.*\$$"));
 
         [Fact]
@@ -127,8 +131,7 @@ namespace Daldevel.Launcher.Tests
         public void TelnetLogsInAndRunsACommand()
         {
             string id = Guid.NewGuid().ToString();
-            using LauncherRun run = LauncherRun.StartSignedIn("{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": "
-                + servers.TelnetPort + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }");
+            using LauncherRun run = LauncherRun.StartSignedIn(TelnetEntry(id));
 
             run.Open(id);
             WaitForPrompt(run);
@@ -144,8 +147,7 @@ namespace Daldevel.Launcher.Tests
         public void TelnetSessionTheServerEndedClosesWithItsTab()
         {
             string id = Guid.NewGuid().ToString();
-            using LauncherRun run = LauncherRun.StartSignedIn("{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": "
-                + servers.TelnetPort + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }");
+            using LauncherRun run = LauncherRun.StartSignedIn(TelnetEntry(id));
 
             run.Open(id);
             WaitForPrompt(run);
@@ -162,8 +164,7 @@ namespace Daldevel.Launcher.Tests
         {
             string ssh = Guid.NewGuid().ToString(), telnet = Guid.NewGuid().ToString(), web = Guid.NewGuid().ToString();
             using LauncherRun run = LauncherRun.StartSignedIn(SshEntry(ssh, "Shell", servers.SshPort, ", \"Password\": \"" + TerminalServers.Password + "\""),
-                "{ \"ID\": \"" + telnet + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": " + servers.TelnetPort
-                + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }",
+                TelnetEntry(telnet),
                 "{ \"ID\": \"" + web + "\", \"SessionType\": \"WebBrowser\", \"DisplayName\": \"Vendor site\", \"Url\": \"https://vendor.example/products.htm\" }");
             run.Open(ssh);
             run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("SSH Host Verification"));
