@@ -199,6 +199,25 @@ namespace Daldevel.Launcher.Tests
         }
 
         [Fact]
+        public void ClosingTheWindowAtTheDuoPageEndsTheSignIn()
+        {
+            using LauncherRun run = StartAtWizard();
+
+            run.SignIn("dora", "secret");
+            run.WaitForPage("GetDuoTwoFactorAuthentificationController");
+            run.Send("close");
+
+            run.WaitFor(l => l.StartsWith("[closed]") && l.Contains("Duo Authentication"));
+            string log = Path.Combine(run.ConfigDirectory, "Daldevel", "Launcher", "logs.db");
+            for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains("TaskCanceledException")); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Contains("TaskCanceledException", File.ReadAllText(log));
+            Assert.Empty(SignIns(run));
+        }
+
+        [Fact]
         public void DuoSmsCodeSignsIn()
         {
             using LauncherRun run = StartAtWizard();

@@ -72,6 +72,9 @@ namespace AppKit
 
 		public virtual NSWindowDelegate Delegate { get; set; }
 
+		/// <summary>Asked before a close from the title bar (PerformClose); false keeps the window open.</summary>
+		public NSObjectPredicate WindowShouldClose { get; set; }
+
 		public virtual NSWindowController WindowController { get; set; }
 
 		public override NSResponder NextResponder {
@@ -308,7 +311,7 @@ namespace AppKit
 
 		public virtual void PerformClose(NSObject sender)
 		{
-			if (Delegate != null && !Delegate.WindowShouldClose(this))
+			if (Delegate != null && !Delegate.WindowShouldClose(this) || WindowShouldClose != null && !WindowShouldClose(this))
 				return;
 			Close();
 		}

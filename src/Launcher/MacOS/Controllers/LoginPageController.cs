@@ -153,12 +153,14 @@ namespace Daldevel.Launcher.MacOS.Controllers
         /// Order matters: the fresh completion source must exist before the page can be clicked,
         /// and old subviews are cleared so only one page shows at a time. Its continuations run
         /// after the click that completes it, so a sign-in running on the main thread sets up its
-        /// next page only after Next_Click has disabled Next.
+        /// next page only after Next_Click has disabled Next. Closing the window by its title bar
+        /// cancels as Cancel_Click does, so no page is left waiting.
         /// </summary>
         public void SetupView(NSView view, string title, bool nextEnabled = true)
         {
             tcsNext = new TaskCompletionSource<Result>(TaskCreationOptions.RunContinuationsAsynchronously);
             View.Window.Title = title;
+            View.Window.WindowShouldClose = sender => { Cancel_Click(sender); return false; };
             butNext.Enabled = nextEnabled;
             ClearSubViews();
             nSView.AddSubview(view);
