@@ -121,13 +121,16 @@ namespace Daldevel.Launcher.Tests
             run.WaitFor(l => l.StartsWith("[modal]") && l.Contains("ShowLogsViewController"));
             ShowUntil(run, l => l.Contains("tbLogs") && new[] { "late yesterday", "early today", "late today", "early tomorrow" }.All(l.Contains));
 
-            // The pickers start on today: From and To together keep the whole day and only it.
+            // The pickers start on today: From and To together keep the whole day and only it. Each change
+            // queries anew, so the next one waits for the table of the last.
             run.Send("click butFrom");
+            ShowUntil(run, l => l.Contains("tbLogs") && l.Contains("early tomorrow") && !l.Contains("late yesterday"));
             run.Send("click butTo");
             ShowUntil(run, l => l.Contains("tbLogs") && l.Contains("early today") && l.Contains("late today")
                 && !l.Contains("late yesterday") && !l.Contains("early tomorrow"));
 
             run.Send("set dateFrom " + today.AddDays(1).ToString("yyyy-MM-dd"));
+            ShowUntil(run, l => l.Contains("tbLogs") && l.Contains("0 rows"));
             run.Send("set dateTo " + today.AddDays(1).ToString("yyyy-MM-dd"));
             ShowUntil(run, l => l.Contains("tbLogs") && l.Contains("early tomorrow") && !l.Contains("today"));
         }
