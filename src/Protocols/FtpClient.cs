@@ -213,6 +213,8 @@ namespace Daldevel.Protocols {
 		/// </summary>
 		private Exception callbackException;
 		private IntPtr context;
+		// The instances slot that the current context was created with; ReleaseContext empties it.
+		private int slot;
 		private CompletionCode disconnectionReason;
 		private string sshFingerPrint;
 		private string sslCertificateHash;
@@ -334,6 +336,7 @@ namespace Daldevel.Protocols {
 
 					// The slot is filled only after a successful connect. Then the next free slot
 					// is found, and the table grows by one null entry when every slot is taken.
+					this.slot = FtpClient.freeHandle;
 					instances[FtpClient.freeHandle] = this;
 					FtpClient.freeHandle = instances.IndexOf(null);
 					if (FtpClient.freeHandle < 0) {
@@ -959,10 +962,10 @@ namespace Daldevel.Protocols {
 		/// becomes the next free handle.
 		/// </summary>
 		private void ReleaseContext(object info) {
-			FtpNativeAPI.Release((IntPtr) info);
+			var (released, index) = ((IntPtr, int)) info;
+			FtpNativeAPI.Release(released);
 
 			lock (FtpClient.instances) {
-				int index = FtpClient.instances.IndexOf(this);
 				FtpClient.instances[index] = null;
 				FtpClient.freeHandle = FtpClient.instances.IndexOf(null);
 			}
@@ -977,12 +980,9 @@ namespace Daldevel.Protocols {
 				inProgressTransfers.Add(transfer, new TransferProgress());
 
 				IntPtr transferId = FtpNativeAPI.GetTransferTag(transfer);
-				// If the tag is already mapped, the existing mapping is kept and the duplicate-key
-				// exception is ignored.
-				try {
-					this.idTransferMap.Add(transferId, transfer);
-				} catch (ArgumentException) {
-				}
+				// If the tag is already mapped, as after a resume, it now points at the new native
+				// transfer.
+				this.idTransferMap[transferId] = transfer;
 
 				return transferId;
 			}
@@ -1016,7 +1016,7 @@ namespace Daldevel.Protocols {
 			lock (this) {
 				// The context pointer is captured as the work item argument before the field is
 				// reset to zero.
-				System.Threading.ThreadPool.QueueUserWorkItem(ReleaseContext, this.context);
+				System.Threading.ThreadPool.QueueUserWorkItem(ReleaseContext, (this.context, this.slot));
 
 				this.context = IntPtr.Zero;
 				this.state = ConnectionState.Disconnected;

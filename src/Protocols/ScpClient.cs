@@ -191,24 +191,26 @@ namespace Daldevel.Protocols
         public short VerboseLevel { get; set; }
 
         /// <summary>
-        /// Finds the client that owns a native context by scanning the instance slots. It takes the
-        /// instances lock and then each client's lock, which is the reverse of the order Connect
-        /// uses.
+        /// Finds the client that owns a native context by scanning a copy of the instance slots.
+        /// Each client's lock is taken after the instances lock is released, because Connect takes
+        /// the client's lock and then the instances lock.
         /// </summary>
         public static ScpClient InstanceFromContext(IntPtr context)
         {
+            object[] snapshot;
             lock (instances)
             {
-                for (int n = instances.Count, i = 0; i < n; i++)
+                snapshot = instances.ToArray();
+            }
+            for (int n = snapshot.Length, i = 0; i < n; i++)
+            {
+                ScpClient client = (ScpClient)snapshot[i];
+                if (client == null)
+                    continue;
+                lock (client)
                 {
-                    ScpClient client = (ScpClient)instances[i];
-                    if (client == null)
-                        continue;
-                    lock (client)
-                    {
-                        if (client.context == context)
-                            return client;
-                    }
+                    if (client.context == context)
+                        return client;
                 }
             }
             return null;
@@ -281,6 +283,7 @@ namespace Daldevel.Protocols
                     // After the slot is filled, freeHandle moves to the first empty slot, and a
                     // new one is appended if none is left. This keeps freeHandle always pointing
                     // at a null entry.
+                    slot = freeHandle;
                     instances[freeHandle] = this;
                     freeHandle = instances.IndexOf(null);
                     if (freeHandle < 0)
@@ -764,6 +767,8 @@ namespace Daldevel.Protocols
         private Exception callbackException;
 
         private IntPtr context;
+        // The instances slot that the current context was created with; ReleaseContext empties it.
+        private int slot;
 
         private bool isShowingHiddenFiles;
 
@@ -880,10 +885,10 @@ namespace Daldevel.Protocols
         /// </summary>
         private void ReleaseContext(Object info)
         {
-            native.Release((IntPtr)info);
+            var (released, index) = ((IntPtr, int))info;
+            native.Release(released);
             lock (instances)
             {
-                int index = instances.IndexOf(this);
                 instances[index] = null;
                 freeHandle = instances.IndexOf(null);
             }
@@ -900,16 +905,9 @@ namespace Daldevel.Protocols
             {
                 inProgressTransfers.Add(transfer, new TransferProgress());
                 IntPtr id = TransferNativeAPI.GetTransferTag(transfer);
-                // When a tag is already mapped, for example after a resume, the earlier mapping is
-                // kept and the new pointer is not recorded under that id.
-                try
-                {
-                    idTransferMap.Add(id, transfer);
-                }
-                catch (ArgumentException)
-                {
-                    // Ignore already existing id
-                }
+                // When a tag is already mapped, for example after a resume, it now points at the
+                // new native transfer.
+                idTransferMap[id] = transfer;
                 return id;
             }
             return IntPtr.Zero;
@@ -933,7 +931,7 @@ namespace Daldevel.Protocols
                 // zeroed. The release still frees the right handle, and any call made after this
                 // point sees no context and returns IntPtr.Zero.
                 ThreadPool.QueueUserWorkItem(
-                    new WaitCallback(ReleaseContext), context);
+                    new WaitCallback(ReleaseContext), (context, slot));
                 context = IntPtr.Zero;
                 state = ConnectionState.Disconnected;
             }

@@ -52,6 +52,8 @@ namespace Daldevel.Protocols
 		// because static can not be use with P/Invoke callback
 		private static CallbackFromNative callback;
 		private IntPtr context;
+		// The instances slot that the current context was created with; ReleaseContext empties it.
+		private int slot;
 		private static int freeHandle;
 		private static ArrayList instances; // of SftpClient
 		private bool isShowingHiddenFiles;
@@ -444,25 +446,27 @@ namespace Daldevel.Protocols
 		/// <returns>Instance of the class.</returns>
 		public static SftpClient InstanceFromContext(IntPtr context)
 		{
-			// Lock order is instances and then the client; Connect and ReleaseContext take the
-			// same order, which keeps these paths from deadlocking.
+			// Each client's lock is taken after the instances lock is released, on a copy of the
+			// slots, because Connect takes the client's lock and then the instances lock.
+			object[] snapshot;
 			lock (instances)
 			{
-				int count = instances.Count;
-				for (int i = 0; i < count; i++)
+				snapshot = instances.ToArray();
+			}
+			int count = snapshot.Length;
+			for (int i = 0; i < count; i++)
+			{
+				// Free slots hold null and are skipped.
+				SftpClient client = (SftpClient)snapshot[i];
+				if (client == null)
 				{
-					// Free slots hold null and are skipped.
-					SftpClient client = (SftpClient)instances[i];
-					if (client == null)
+					continue;
+				}
+				lock (client)
+				{
+					if (client.context == context)
 					{
-						continue;
-					}
-					lock (client)
-					{
-						if (client.context == context)
-						{
-							return client;
-						}
+						return client;
 					}
 				}
 			}
@@ -538,6 +542,7 @@ namespace Daldevel.Protocols
 					}
 
 					// publish instance to other thread
+					slot = freeHandle;
 					instances[freeHandle] = this;
 					// Picks the next free slot for the following Connect, reusing one freed by
 					// ReleaseContext when there is one, else growing the list by one null entry.
@@ -987,8 +992,7 @@ namespace Daldevel.Protocols
 					}
 
 					// Resume returns a new native transfer; AddProgressTransfer adds progress
-					// under it, and the id map keeps its old pointer if the tag is already
-					// present.
+					// under it, and the id map points the tag at it.
 					idTransfer = native.Resume(context, idTransfer, 0);
 					transferId = AddProgressTransfer(idTransfer);
 
@@ -1225,12 +1229,12 @@ namespace Daldevel.Protocols
 		/// </summary>
 		private void ReleaseContext(Object info)
 		{
-			native.Release((IntPtr)info);
+			var (released, handle) = ((IntPtr, int))info;
+			native.Release(released);
 			lock (instances)
 			{
 				// remove instance of free context to no overflow the array list if many instances are created during program life
 				// remove it at the end because ReleaseContext() can occur after OnDisconnected() if a transfer occurs
-				int handle = instances.IndexOf(this);
 				instances[handle] = null;
 				// Resets freeHandle to the lowest null slot; slot 0 is always null, so this yields
 				// 0 and the next Connect starts at handle 0.
@@ -1253,13 +1257,8 @@ namespace Daldevel.Protocols
 				// The tag is what callers see as the transfer id; the progress table stays keyed
 				// by the native pointer.
 				IntPtr transferId = TransferNativeAPI.GetTransferTag(transfer);
-				try
-				{
-					// On resume the tag already exists and Add throws; the catch keeps the
-					// original mapping.
-					idTransferMap.Add(transferId, transfer);
-				}
-				catch (ArgumentException) { } // in case of resume, the transfer already exists
+				// On resume the tag is already mapped; it now points at the new native transfer.
+				idTransferMap[transferId] = transfer;
 				return transferId;
 			}
 			return IntPtr.Zero;
@@ -1282,7 +1281,7 @@ namespace Daldevel.Protocols
 			lock (this)
 			{
 				// release context later because it can be still used by current calling native methods. This avoids a use-after-free
-				ThreadPool.QueueUserWorkItem(ReleaseContext, context);
+				ThreadPool.QueueUserWorkItem(ReleaseContext, (context, slot));
 				context = IntPtr.Zero;
 				state = ConnectionState.Disconnected;
 				// Dropping prompted passwords makes the next connection ask the handlers again,

@@ -53,6 +53,8 @@ namespace Daldevel.Protocols
 
 		private Exception callbackException;
 		private IntPtr context;
+		// The instances slot that the current context was created with; ReleaseContext empties it.
+		private int slot;
 		private CompletionCode result;
 		private ConnectionState state;
 
@@ -201,23 +203,25 @@ namespace Daldevel.Protocols
 		/// <returns>The object instance associated with the specified context.</returns>
 		public static TftpClient InstanceFromContext(IntPtr context)
 		{
-			// Locks instances first, then each instance. This order differs from Connect, which
-			// locks the instance first and then instances.
+			// Each instance is locked after the instances lock is released, on a copy of the slots,
+			// because Connect locks the instance first and then instances.
+			object[] snapshot;
 			lock (instances)
 			{
-				for (int index = 0, count = instances.Count; index < count; ++index)
+				snapshot = instances.ToArray();
+			}
+			for (int index = 0, count = snapshot.Length; index < count; ++index)
+			{
+				var instance = (TftpClient)snapshot[index];
+				if (instance == null)
 				{
-					var instance = (TftpClient)instances[index];
-					if (instance == null)
+					continue;
+				}
+				lock (instance)
+				{
+					if (instance.context == context)
 					{
-						continue;
-					}
-					lock (instance)
-					{
-						if (instance.context == context)
-						{
-							return instance;
-						}
+						return instance;
 					}
 				}
 			}
@@ -365,6 +369,7 @@ namespace Daldevel.Protocols
 
 					// The slot is claimed only after a successful connect. Callbacks for this
 					// handle that arrive before this point index a slot that still holds null.
+					slot = freeHandle;
 					instances[freeHandle] = this;
 					// Reuses the first empty slot. If none is left, the list grows by one so a
 					// free slot always exists for the next client.
@@ -793,13 +798,13 @@ namespace Daldevel.Protocols
 		/// </summary>
 		private void ReleaseContext(object info)
 		{
-			TftpNativeAPI.Release((IntPtr)info);
+			var (released, index) = ((IntPtr, int))info;
+			TftpNativeAPI.Release(released);
 
 			lock (instances)
 			{
 				// Frees this client's slot and points freeHandle at the lowest empty slot, which
 				// may be this one.
-				var index = instances.IndexOf(this);
 				instances[index] = null;
 				freeHandle = instances.IndexOf(null);
 			}
@@ -853,7 +858,10 @@ namespace Daldevel.Protocols
 		{
 			lock (this)
 			{
-				ThreadPool.QueueUserWorkItem(ReleaseContext, context);
+				// A second disconnect of the same connection finds the context cleared and releases
+				// nothing.
+				if (context != IntPtr.Zero)
+					ThreadPool.QueueUserWorkItem(ReleaseContext, (context, slot));
 				context = IntPtr.Zero;
 
 				state = ConnectionState.Disconnected;
@@ -954,8 +962,8 @@ namespace Daldevel.Protocols
 		}
 
 		/// <summary>
-		/// Builds the result, which also releases the native transfer, then frees any pinned list
-		/// buffer tied to it.
+		/// Reads the final size and progress, then builds the result, which also releases the
+		/// native transfer, then frees any pinned list buffer tied to it.
 		/// </summary>
 		private void OnTransferCompleted(IntPtr transfer)
 		{
@@ -963,23 +971,22 @@ namespace Daldevel.Protocols
 	
 			lock (this)
 			{
+				TransferProgress p;
+				if (inProgressTransfers.TryGetValue(transfer, out p))
+				{
+					p.Completed = true;
+					// The size and progress are read before the native transfer is released:
+					// TftpResult releases it at the end of its constructor.
+					p.Size = TftpNativeAPI.GetTransferSize(transfer);
+					p.Progress = TftpNativeAPI.GetTransferProgress(transfer);
+				}
+
 				var completedTransfer = new TftpResult(transfer);
 
 				// The count before adding decides whether Completed fires. It fires only when the
 				// queue was empty, so one event covers every result waiting to be collected.
 				oldCount = completedTransfers.Count;
 				completedTransfers.Add(completedTransfer);
-
-				TransferProgress p;
-				if (inProgressTransfers.TryGetValue(transfer, out p))
-				{
-					p.Completed = true;
-					// The size and progress are read before the native transfer is released. The
-					// result was built from it above, and TftpResult releases it at the end of its
-					// constructor.
-					p.Size = TftpNativeAPI.GetTransferSize(transfer);
-					p.Progress = TftpNativeAPI.GetTransferProgress(transfer);
-				}
 
 				var transferBuffer = completedTransfer.Buffer;
 				GCHandle bufferHandle;

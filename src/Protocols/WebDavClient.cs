@@ -33,6 +33,8 @@ namespace Daldevel.Protocols
 
 		private Exception callbackException;
 		private IntPtr context;
+		// The instances slot that the current context was created with; ReleaseContext empties it.
+		private int slot;
 		private CompletionCode completionCode;
 		private string sshFingerPrint;
 		private string sslCertificateHash;
@@ -219,27 +221,30 @@ namespace Daldevel.Protocols
 		#region Statics
 
 		/// <summary>
-		/// Walks the client list and locks each one in turn; empty slots are null, so reaching one
-		/// here makes the lock throw.
+		/// Walks a copy of the client list and locks each one in turn, skipping the empty (null)
+		/// slots. The copy is taken under the instances lock, which is released before any client
+		/// is locked, because Connect locks the client first and then instances.
 		/// </summary>
 		public static WebDavClient InstanceFromContext(IntPtr context)
 		{
+			object[] snapshot;
 			lock (instances)
 			{
-				int count = instances.Count;
-				for (int i = 0; i < count; i++)
+				snapshot = instances.ToArray();
+			}
+			int count = snapshot.Length;
+			for (int i = 0; i < count; i++)
+			{
+				WebDavClient c = (WebDavClient)snapshot[i];
+				if (c == null)
 				{
-					WebDavClient c = (WebDavClient)instances[i];
-					if (c == null)
+					continue;
+				}
+				lock (c)
+				{
+					if (c.context == context)
 					{
-						continue;
-					}
-					lock (c)
-					{
-						if (c.context == context)
-						{
-							return c;
-						}
+						return c;
 					}
 				}
 			}
@@ -311,6 +316,7 @@ namespace Daldevel.Protocols
 					state = ConnectionState.Connecting;
 					// The slot is filled only after a successful native Connect; on failure the
 					// context is released above and the slot stays free for the next caller.
+					slot = freeHandle;
 					instances[freeHandle] = this;
 					// Finds the next empty slot; when none is left the list grows by one null
 					// entry, so with slots 0 and 1 taken freeHandle becomes 2.
@@ -1025,10 +1031,10 @@ namespace Daldevel.Protocols
 		/// </summary>
 		private void ReleaseContext(object info)
 		{
-			WebDavNativeAPI.Release((IntPtr)info);
+			var (released, index) = ((IntPtr, int))info;
+			WebDavNativeAPI.Release(released);
 			lock (instances)
 			{
-				int index = instances.IndexOf(this);
 				instances[index] = null;
 				freeHandle = instances.IndexOf(null);
 			}
@@ -1045,15 +1051,9 @@ namespace Daldevel.Protocols
 			{
 				inProgressTransfers.Add(transfer, new TransferProgress());
 				IntPtr id = WebDavNativeAPI.GetTransferTag(transfer);
-				// A resumed transfer can report a tag that is already mapped; the existing entry
-				// is kept and the duplicate key error is ignored.
-				try
-				{
-					idTransferMap.Add(id, transfer);
-				}
-				catch (ArgumentException)
-				{
-				}
+				// A resumed transfer can report a tag that is already mapped; the entry now points
+				// at the new native transfer.
+				idTransferMap[id] = transfer;
 
 				return id;
 			}
@@ -1074,7 +1074,7 @@ namespace Daldevel.Protocols
 			{
 				// The context value is captured before it is cleared below, so the queued release
 				// gets the real pointer while new calls on this client already see no connection.
-				ThreadPool.QueueUserWorkItem(ReleaseContext, this.context);
+				ThreadPool.QueueUserWorkItem(ReleaseContext, (this.context, this.slot));
 
 				this.context = IntPtr.Zero;
 				state = ConnectionState.Disconnected;

@@ -181,6 +181,30 @@ namespace Daldevel.Launcher.Tests
             servers.Clean(tag);
         }
 
+        [Theory]
+        [InlineData("sftp")]
+        [InlineData("scp")]
+        [InlineData("ftp")]
+        [InlineData("webdav")]
+        public void AResumedTransferIsAbortedThroughItsId(string protocol)
+        {
+            string tag = protocol + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            RemoteFile(protocol, tag + ".bin", "old");
+            string big = Path.Combine(Directory.CreateTempSubdirectory("local").FullName, tag + ".bin");
+            File.WriteAllBytes(big, new byte[64 * 1024 * 1024]);
+            using var session = new ClientSession(Client(protocol));
+            session.Connect();
+
+            var id = session.Client.Upload(big, session.Client.HomeDir, TransferMode.TRANSFER_MODE_DETECT_CONFLICTS);
+            Assert.Equal(CompletionCode.FAIL_FILE_DOES_EXIST, Assert.Single(session.Run(id).Details).Result);
+            var resumed = session.Client.ResumeOverwriteAll(id);
+            Assert.NotNull(session.Client.PeekTransferProgress(resumed));
+            session.Client.Abort(resumed);
+            Assert.Equal(CompletionCode.FAIL_ABORTED, session.Run(resumed).Result);
+            session.Disconnect();
+            servers.Clean(tag);
+        }
+
         [Fact]
         public void PausedTransferWaitsUntilResumedAndAbortEndsIt()
         {

@@ -150,7 +150,13 @@ namespace Daldevel.Launcher.Tests
             string folder = Directory.CreateTempSubdirectory("tftp-local").FullName;
             using var session = new Session(server.Port, 2000);
 
-            var download = session.Wait(session.Client.Download("/" + name, folder));
+            var downloadId = session.Client.Download("/" + name, folder);
+            // Before the result is collected, its progress entry holds the final size and progress.
+            Assert.True(SpinWait.SpinUntil(() => session.Client.CompletedTransferCount > 0, 30000));
+            var finished = session.Client.PeekTransferProgress(downloadId);
+            Assert.True(finished.Completed);
+            Assert.Equal((70000L, 70000L), (finished.Size, finished.Progress));
+            var download = session.Wait(downloadId);
             Assert.Equal(CompletionCode.SUCCESS, download.Result);
             Assert.Equal(ResultType.Download, download.DaldevelProtocolsCommandType);
             Assert.Equal(data, File.ReadAllBytes(Path.Combine(folder, name)));
