@@ -15,9 +15,9 @@ namespace Daldevel.Protocols
         /// </summary>
         public struct Attribute
         {
-            public uint flags;
-            public byte backColor;
             public byte textColor;
+            public byte backColor;
+            public byte flags;
         }
 
         [DllImport("DaldevelProtocols", EntryPoint = "TerminalClearScrollback", CallingConvention = CallingConvention.Cdecl)]

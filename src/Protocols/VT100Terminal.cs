@@ -217,9 +217,9 @@ namespace Daldevel.Protocols
 		}
 
 		/// <summary>
-		/// Marked (composing) text was echoed to the remote side, so one key code 1 is sent per
-		/// marked character to erase it before the committed text goes out. Those erase sends raise
-		/// no OnSend event.
+		/// Marked (composing) text was echoed to the remote side, so one backspace (key code 9) is
+		/// sent per marked character to erase it before the committed text goes out. Those erase
+		/// sends raise no OnSend event.
 		/// </summary>
 		public override void InsertText(NSObject text, NSRange replacementRange)
 		{
@@ -227,7 +227,7 @@ namespace Daldevel.Protocols
 			
 			if (markRange > 0) {
 				for (int i = 0; i < markRange; i++) {
-					Send(IntPtr.Zero, 0, 0, 0, 1, false);
+					Send(IntPtr.Zero, 0, 0, 0, 9, false);
 				}
 
 				markRange = 0;
@@ -692,7 +692,7 @@ namespace Daldevel.Protocols
 
 		/// <summary>
 		/// Sizes must be recomputed after a font change because row and column counts depend on
-		/// glyph metrics. The native engine is not resized here.
+		/// glyph metrics, and the native engine is resized to them.
 		/// </summary>
 		public void SetFont(string fontName, float fontHeight)
 		{
@@ -708,7 +708,7 @@ namespace Daldevel.Protocols
 			lineFeed = new NSAttributedString("\n", newLineAttributes);
 			blank = new NSAttributedString(" ", newLineAttributes);
 
-			CalculateTerminalSize();
+			AdjustTerminalSize();
 		}
 
 		private void CalculateTerminalSize()
@@ -744,13 +744,15 @@ namespace Daldevel.Protocols
 
 			// Undoes the previous cursor drawing before new text is merged. Padding that was added
 			// for the cursor is deleted; otherwise the attributes saved from under the cursor are
-			// restored.
+			// restored. Either is done once: a hidden cursor draws nothing to undo next time.
 			if (cursorOffsetLength > 0) {
 				textStorage.DeleteRange(MakeRange((int)cursorOffsetStart, (int)cursorOffsetLength, (int)textStorage.Length));
 			}
 			else if (underCursorAttributes != null) {
-				textStorage.AddAttributes(underCursorAttributes, MakeRange((int)cursorOffsetStart, (int)cursorOffsetLength, (int)textStorage.Length));
+				textStorage.AddAttributes(underCursorAttributes, MakeRange((int)cursorStart, 1, (int)textStorage.Length));
 			}
+			cursorOffsetLength = 0;
+			underCursorAttributes = null;
 
 			int backscrollToRemove;
 			int datastartOffset;

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Text.RegularExpressions;
 using Daldevel.Protocols;
 using Xunit;
@@ -141,6 +144,29 @@ namespace Daldevel.Launcher.Tests
             // Closing the main window closes its sessions.
             run.Send("close");
             run.WaitForServer(l => l.Contains("session closed"));
+        }
+
+        [Fact]
+        public void TextAfterTheCursorIsHiddenShowsAsTheServerSentIt()
+        {
+            // A server of escape sequences: the prompt leaves the cursor after a blank, then the cursor is hidden.
+            using var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string id = Guid.NewGuid().ToString();
+            using LauncherRun run = LauncherRun.StartSignedIn("{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Raw\", \"Hostname\": \"127.0.0.1\", \"Port\": "
+                + ((IPEndPoint)listener.LocalEndpoint).Port + ", \"Username\": \"x\", \"Password\": \"y\" }");
+            run.Open(id);
+            using var client = listener.AcceptTcpClient();
+            var stream = client.GetStream();
+            foreach (var (text, line) in new[] { ("one\r\n$ ", "| $"), ("\x1b[?25ltwo\r\n", "| $ two"), ("three\r\n", "| three"), ("four\r\n", "| four"), ("five", "| five") })
+            {
+                stream.Write(Encoding.UTF8.GetBytes(text));
+                run.WaitFor(l => l.EndsWith(line));
+            }
+
+            var shown = new[] { "one", "$", "$ two", "three", "four", "five" };
+            Assert.All(run.Output.Split('\n').Select(l => Regex.Match(l, @"^  \d+\| (.+)$")).Where(m => m.Success && !m.Groups[1].Value.StartsWith("Connecting to")),
+                m => Assert.Contains(m.Groups[1].Value.TrimEnd(), shown));
         }
 
         [Fact]
