@@ -88,6 +88,27 @@ namespace Daldevel.Launcher.Tests
         }
 
         [Fact]
+        public void BasicAuthenticationWithTheEntrysCredentialsKeepsTheQueryAndReservedCharacters()
+        {
+            using var site = new TestSite { Password = "w@nder:land/#1" };
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(site.Url + "private?tab=2",
+                ", \"AuthenticationMode\": \"Basic\", \"Username\": \"alice\", \"Password\": \"w@nder:land/#1\""));
+            run.Open(EntryId);
+
+            run.WaitFor(l => l.StartsWith("[web] \"Private page\"") && l.EndsWith(":" + new Uri(site.Url).Port + "/private?tab=2"));
+        }
+
+        [Fact]
+        public void AnNtlmChallengeIsAnsweredAndTheServersPageShows()
+        {
+            using var site = new TestSite();
+            using LauncherRun run = LauncherRun.StartSignedIn(Entry(site.Url + "ntlm"));
+            run.Open(EntryId);
+
+            run.WaitFor("[web] \"Unauthorized\" " + site.Url + "ntlm");
+        }
+
+        [Fact]
         public void FormAutoLoginHandsThePageTheEntrysCredentials()
         {
             using var site = new TestSite();
@@ -222,7 +243,8 @@ namespace Daldevel.Launcher.Tests
 
         /// <summary>
         /// Pages: /home, /second (titles "Home page", "Second page"); /private behind HTTP basic
-        /// authentication (alice / wonderland); /login with a login form. Each request is counted.
+        /// authentication (alice / Password, "wonderland" unless set); /ntlm answering 401 with an NTLM challenge;
+        /// /login with a login form. Each request is counted.
         /// </summary>
         private sealed class TestSite : IDisposable
         {
@@ -253,6 +275,8 @@ namespace Daldevel.Launcher.Tests
 
             public int Requests;
 
+            public string Password = "wonderland";
+
             private void Serve()
             {
                 while (listener.IsListening)
@@ -271,7 +295,7 @@ namespace Daldevel.Launcher.Tests
                     string body;
                     if (path == "private")
                     {
-                        string expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("alice:wonderland"));
+                        string expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("alice:" + Password));
                         if (context.Request.Headers["Authorization"] != expected)
                         {
                             context.Response.StatusCode = 401;
@@ -282,6 +306,12 @@ namespace Daldevel.Launcher.Tests
                         {
                             body = "<html><head><title>Private page</title></head><body>secret</body></html>";
                         }
+                    }
+                    else if (path == "ntlm")
+                    {
+                        context.Response.StatusCode = 401;
+                        context.Response.AddHeader("WWW-Authenticate", "NTLM");
+                        body = "<html><head><title>Unauthorized</title></head></html>";
                     }
                     else if (path == "login")
                     {

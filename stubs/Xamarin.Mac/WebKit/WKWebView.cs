@@ -1,8 +1,8 @@
 // Stand-in for WebKit's WKWebView: a plain browser without an engine. LoadRequest fetches the address with HttpClient on a
-// background thread (following redirects, asking the navigation delegate for HTTP basic credentials and for the server's
-// trust) and tells the delegate on the main loop: policy, start, commit, finish, or a provisional failure (an NSError of
-// NSURLErrorDomain whose UserInfo holds NSErrorFailingURLKey). It keeps the back-forward list, the page's URL, its <title>
-// and its HTML, and follows <meta http-equiv="refresh">. No script runs: EvaluateJavaScript answers
+// background thread (following redirects, asking the navigation delegate for HTTP basic credentials, about an NTLM challenge
+// and for the server's trust) and tells the delegate on the main loop: policy, start, commit, finish, or a provisional
+// failure (an NSError of NSURLErrorDomain whose UserInfo holds NSErrorFailingURLKey). It keeps the back-forward list,
+// the page's URL, its <title> and its HTML, and follows <meta http-equiv="refresh">. No script runs: EvaluateJavaScript answers
 // "document.documentElement.outerHTML.toString()" with the page's HTML and anything else with null.
 // The text screen shows each page loaded ([web] "title" url), each failure ([web failed] url: reason) and the last line of
 // each script handed to the page ([web script] ...).
@@ -176,6 +176,14 @@ namespace WebKit
 							return;
 						credential = UrlCredential(uri);
 						continue;
+					}
+					if (status == 401 && basic == null && response.Headers.WwwAuthenticate.Any(h => string.Equals(h.Scheme, "NTLM", StringComparison.OrdinalIgnoreCase))) {
+						// NTLM is not spoken here: the delegate is asked as WebKit asks it, and the server's page shows unless it cancels.
+						var ntlm = new NSUrlProtectionSpace(uri.Host, uri.Port, uri.Scheme, null, NSUrlProtectionSpace.AuthenticationMethodNTLM);
+						if ((await AskAsync(navigation, new NSUrlAuthenticationChallenge(ntlm, null, 0, null, null))).Item1 == NSUrlSessionAuthChallengeDisposition.CancelAuthenticationChallenge) {
+							await FailAsync(navigation, url, -999, "cancelled");
+							return;
+						}
 					}
 					if (credential?.User != null && status != 401)
 						lock (credentials)

@@ -140,10 +140,11 @@ namespace Daldevel.Launcher.MacOS.Views
 
             if (state == SessionState.Closed) {
                 LauncherApp.Current.ThreadManager.InvokeOnMainThread (() => {
+                    var view = View;
                     View.RemoveFromSuperview ();
-                    View.Dispose ();
                     RemoveFromParentViewController ();
                     base.Dispose ();
+                    view.Dispose ();
                 });
             }
         }
@@ -185,7 +186,7 @@ namespace Daldevel.Launcher.MacOS.Views
                 && settings.AuthenticationMode == WebBrowserAuthenticationMode.Basic) {
                 try {
                     var uri = new Uri (settings.Url);
-                    this.Url = $"{uri.Scheme}://{settings.Username}:{SecureStringHelper.ToString (settings.Password)}@{uri.Authority + uri.LocalPath}";
+                    this.Url = $"{uri.Scheme}://{Uri.EscapeDataString (settings.Username)}:{Uri.EscapeDataString (SecureStringHelper.ToString (settings.Password))}@{uri.Authority + uri.PathAndQuery}";
                 } catch (UriFormatException e) {
                     LauncherApp.Current.LogManager.LogException (e, true);
                 }
@@ -309,9 +310,7 @@ namespace Daldevel.Launcher.MacOS.Views
                         } else {
                             completionHandler (NSUrlSessionAuthChallengeDisposition.CancelAuthenticationChallenge, null);
                         }
-                    }
-
-                    if (challenge.ProtectionSpace.AuthenticationMethod == NSUrlProtectionSpace.AuthenticationMethodServerTrust) {
+                    } else if (challenge.ProtectionSpace.AuthenticationMethod == NSUrlProtectionSpace.AuthenticationMethodServerTrust) {
                         var trust = challenge.ProtectionSpace.ServerSecTrust;
 
                         if (trust is null) {
@@ -349,9 +348,12 @@ namespace Daldevel.Launcher.MacOS.Views
                         } else {
                             completionHandler (NSUrlSessionAuthChallengeDisposition.PerformDefaultHandling, null);
                         }
+                    } else {
+                        completionHandler (NSUrlSessionAuthChallengeDisposition.PerformDefaultHandling, null);
                     }
                 } catch (Exception ex) {
                     LauncherApp.Current.LogManager.LogException (ex, true);
+                    completionHandler (NSUrlSessionAuthChallengeDisposition.CancelAuthenticationChallenge, null);
                 }
             }
 
