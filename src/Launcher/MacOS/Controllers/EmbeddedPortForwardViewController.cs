@@ -129,7 +129,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
             terminal.Disconnected += SshTerminalDisconnected;
             terminal.SshServerAuthentication += SshTerminalServerMismatch;
             // The static list keeps this controller alive until a terminal callback or
-            // Disconnecting removes it, so events that arrive after closing still find a live
+            // Disconnecting removes it, so events that arrive before closing still find a live
             // target.
             retainedControllers.Add(this);
         }
@@ -148,9 +148,8 @@ namespace Daldevel.Launcher.MacOS.Controllers
 
         bool closed;
         /// <summary>
-        /// If no connect is pending, the controller is released now. Otherwise the handlers are
-        /// detached and closed is set, and the next terminal callback that still arrives releases
-        /// the controller.
+        /// The controller is released now. If a connect is pending, the handlers are also detached
+        /// and closed is set, so no terminal callback reaches the closed view.
         /// </summary>
         public override void Disconnecting()
         {
@@ -167,6 +166,7 @@ namespace Daldevel.Launcher.MacOS.Controllers
                 terminal.Disconnected -= SshTerminalDisconnected;
                 terminal.SshServerAuthentication -= SshTerminalServerMismatch;
                 closed = true;
+                retainedControllers.Remove(this);
             }
         }
 
