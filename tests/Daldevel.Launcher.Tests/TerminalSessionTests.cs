@@ -36,8 +36,8 @@ namespace Daldevel.Launcher.Tests
             "{ \"ID\": \"" + id + "\", \"SessionType\": \"SSH\", \"DisplayName\": \"" + name + "\", \"Hostname\": \"127.0.0.1\", \"Port\": " + port
             + ", \"Username\": \"" + TerminalServers.User + "\"" + more + " }";
 
-        private string TelnetEntry(string id) =>
-            "{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": " + servers.TelnetPort
+        private string TelnetEntry(string id, int? port = null) =>
+            "{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Telnet\", \"Hostname\": \"127.0.0.1\", \"Port\": " + (port ?? servers.TelnetPort)
             + ", \"Username\": \"" + TerminalServers.User + "\", \"Password\": \"" + TerminalServers.Password + "\" }";
 
         private static void WaitForPrompt(LauncherRun run) => run.WaitFor(l => Regex.IsMatch(l, @"^  \d+\| " + TerminalServers.User + @"@.*\$$"));
@@ -153,8 +153,7 @@ namespace Daldevel.Launcher.Tests
             using var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             string id = Guid.NewGuid().ToString();
-            using LauncherRun run = LauncherRun.StartSignedIn("{ \"ID\": \"" + id + "\", \"SessionType\": \"Telnet\", \"DisplayName\": \"Raw\", \"Hostname\": \"127.0.0.1\", \"Port\": "
-                + ((IPEndPoint)listener.LocalEndpoint).Port + ", \"Username\": \"x\", \"Password\": \"y\" }");
+            using LauncherRun run = LauncherRun.StartSignedIn(TelnetEntry(id, ((IPEndPoint)listener.LocalEndpoint).Port));
             run.Open(id);
             using var client = listener.AcceptTcpClient();
             var stream = client.GetStream();
