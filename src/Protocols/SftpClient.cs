@@ -104,10 +104,11 @@ namespace Daldevel.Protocols
 		{
 			instances = new ArrayList();
 			// freeHandle is the slot the next Connect hands to native code as its handle; slot 0
-			// is taken by the null entry added next, and IndexOf(null) finds that slot 0 first.
-			freeHandle = 0;
+			// is taken by the null entry added next, so the free slots are searched from 1.
+			freeHandle = 1;
 			// forbid handle(0), to avoid converting IntPtr.Zero to handle(0).
 			instances.Add(null);   
+			instances.Add(null);	// slot 1, the first free handle
 			// Kept in a static field so the delegate stays reachable for as long as native code
 			// may call it; a delegate held only by native code could be collected.
 			callback = OnCallbackFromNative;
@@ -495,7 +496,7 @@ namespace Daldevel.Protocols
 			lock (this)
 			{
 				// Marking Disconnecting first makes the memory Upload and Download overloads
-				// refuse new work while the abort runs.
+				// refuse new work while the abort runs; it ends the connection (OnDisconnected).
 				state = ConnectionState.Disconnecting;
 				if (context != IntPtr.Zero)
 				{
@@ -546,7 +547,7 @@ namespace Daldevel.Protocols
 					instances[freeHandle] = this;
 					// Picks the next free slot for the following Connect, reusing one freed by
 					// ReleaseContext when there is one, else growing the list by one null entry.
-					freeHandle = instances.IndexOf(null);
+					freeHandle = instances.IndexOf(null, 1);
 					if (freeHandle < 0)
 					{
 						freeHandle = instances.Count;
@@ -1236,9 +1237,9 @@ namespace Daldevel.Protocols
 				// remove instance of free context to no overflow the array list if many instances are created during program life
 				// remove it at the end because ReleaseContext() can occur after OnDisconnected() if a transfer occurs
 				instances[handle] = null;
-				// Resets freeHandle to the lowest null slot; slot 0 is always null, so this yields
-				// 0 and the next Connect starts at handle 0.
-				freeHandle = instances.IndexOf(null);
+				// Resets freeHandle to the lowest null slot after the reserved slot 0; this one is
+				// null now, so there is always one.
+				freeHandle = instances.IndexOf(null, 1);
 			}
 		}
 

@@ -205,6 +205,26 @@ namespace Daldevel.Launcher.Tests
             servers.Clean(tag);
         }
 
+        [Theory]
+        [InlineData("sftp")]
+        [InlineData("scp")]
+        [InlineData("ftp")]
+        [InlineData("webdav")]
+        public void AbortAllEndsTheTransfersAndThenTheConnection(string protocol)
+        {
+            string tag = protocol + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string big = Path.Combine(Directory.CreateTempSubdirectory("local").FullName, tag + ".bin");
+            File.WriteAllBytes(big, new byte[64 * 1024 * 1024]);
+            using var session = new ClientSession(Client(protocol));
+            session.Connect();
+
+            var id = session.Client.Upload(big, session.Client.HomeDir);
+            session.Client.AbortAll();
+            Assert.Equal(CompletionCode.FAIL_ABORTED, session.Run(id).Result);
+            Assert.True(SpinWait.SpinUntil(() => session.Client.State == ConnectionState.Disconnected, 30000), session.Client.State.ToString());
+            servers.Clean(tag);
+        }
+
         [Fact]
         public void PausedTransferWaitsUntilResumedAndAbortEndsIt()
         {

@@ -337,6 +337,12 @@ namespace DaldevelProtocols
 			if (transfer == IntPtr.Zero) {
 				foreach (var job in jobs.Values)
 					job.Cancel.Cancel();
+				// Once the aborted commands have reported, the context ends, as the callers expect (their state stays
+				// Disconnecting until DISCONNECTED).
+				Worker.Start("file abort", () => {
+					SpinWait.SpinUntil(() => jobs.IsEmpty, 10000);
+					Disconnect();
+				});
 			} else
 				JobOf(transfer)?.Cancel.Cancel();
 		}
@@ -423,9 +429,9 @@ namespace DaldevelProtocols
 					foreach (var conflict in job.Conflicts)
 						transfer.Items.Add(new TransferItem { Path = conflict.Source, Result = (short)CompletionCode.FAIL_FILE_DOES_EXIST, Type = (short)(conflict.Upload ? 6 : 0) });
 				}
-				jobs.TryRemove(transfer.Handle, out _);
 				job.Report();
 				transfer.Complete(result);
+				jobs.TryRemove(transfer.Handle, out _);
 			});
 			return transfer.Handle;
 		}
