@@ -51,6 +51,14 @@ namespace Daldevel.Launcher.Tests
 
         private string ServerPath(string protocol, string name) => Path.Combine(protocol == "webdav" ? servers.DavRoot : servers.Home, name);
 
+        /// <summary>A 64 MB local file, long enough to pause or abort while it is sent.</summary>
+        private static string LargeLocalFile(string tag)
+        {
+            string path = Path.Combine(Directory.CreateTempSubdirectory("local").FullName, tag + ".bin");
+            File.WriteAllBytes(path, new byte[64 * 1024 * 1024]);
+            return path;
+        }
+
         [Theory]
         [InlineData("sftp")]
         [InlineData("scp")]
@@ -190,8 +198,7 @@ namespace Daldevel.Launcher.Tests
         {
             string tag = protocol + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             RemoteFile(protocol, tag + ".bin", "old");
-            string big = Path.Combine(Directory.CreateTempSubdirectory("local").FullName, tag + ".bin");
-            File.WriteAllBytes(big, new byte[64 * 1024 * 1024]);
+            string big = LargeLocalFile(tag);
             using var session = new ClientSession(Client(protocol));
             session.Connect();
 
@@ -213,8 +220,7 @@ namespace Daldevel.Launcher.Tests
         public void AbortAllEndsTheTransfersAndThenTheConnection(string protocol)
         {
             string tag = protocol + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string big = Path.Combine(Directory.CreateTempSubdirectory("local").FullName, tag + ".bin");
-            File.WriteAllBytes(big, new byte[64 * 1024 * 1024]);
+            string big = LargeLocalFile(tag);
             using var session = new ClientSession(Client(protocol));
             session.Connect();
 
@@ -229,9 +235,7 @@ namespace Daldevel.Launcher.Tests
         public void PausedTransferWaitsUntilResumedAndAbortEndsIt()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
-            string local = Directory.CreateTempSubdirectory("local").FullName;
-            string big = Path.Combine(local, tag + ".bin");
-            File.WriteAllBytes(big, new byte[64 * 1024 * 1024]);
+            string big = LargeLocalFile(tag);
             using var session = new ClientSession(Client("sftp"));
             session.Connect();
             var client = (SftpClient)session.Client;
